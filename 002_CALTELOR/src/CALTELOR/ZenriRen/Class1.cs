@@ -1,0 +1,9 @@
+namespace CALTELOR.ZenriRen
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    class Class1
+    {
+    }
+}
