@@ -10,6 +10,7 @@ namespace PublicClass.Common
     public static class StaticParam
     {
         public static string ToolName = "";
+        public static string ToolNameWhole = "";
         public static TableLayoutPanel CellsPanel = null;
         private static bool? _IsComma = null;
 

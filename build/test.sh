@@ -1,0 +1,8 @@
+#!/bin/bash
+# Builds the solution into out/ and runs the xunit tests with Mono under Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build BmsTools.slnx -nologo -v q
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+cd out
+MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" BmsTools.Tests.dll -parallel none "$@"
