@@ -1,5 +1,5 @@
 using TORRIMEX.ZenriRen;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,6 +13,14 @@ namespace LorroRix
     /// </summary>
     public class ParamSettingDal
     {
+        /// <summary>
+        /// 查询全部逆变器协议
+        /// </summary>
+        public List<InverterProtocolInfo> GetInverterProtocolList()
+        {
+            return GetInverterProtocolList(0, null);
+        }
+
         /// <summary>
         /// 查询
         /// </summary>

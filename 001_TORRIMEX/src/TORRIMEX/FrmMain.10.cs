@@ -13,7 +13,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TORRIMEX.CustomControls;
 using TORRIMEX.Frms;
-using TORRIMEX.LorroRix;
+using LorroRix;
 using TORRIMEX.ZenriRen;
 using PublicClass.Tool;
 using static System.Windows.Forms.ListViewItem;

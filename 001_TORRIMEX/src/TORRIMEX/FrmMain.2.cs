@@ -1,4 +1,3 @@
-using LangUsePackage;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -14,10 +13,9 @@ using PublicClass.Common;
 using LorroRix;
 using TORRIMEX.CAN;
 using TORRIMEX.ZenriRen;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 using System.Data;
 using TORRIMEX.CustomControls;
-using TORRIMEX.ExcelTools;
 using ImgType = PublicClass.Common.EnumObj.ImgType;
 
 namespace TORRIMEX

@@ -5,7 +5,7 @@ using TORRIMEX.ZenriRen;
 using DevComponents.DotNetBar;
 using PublicClass.Common;
 using TORRIMEX.CustomControls;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 
 namespace TORRIMEX
 {
@@ -604,7 +604,7 @@ namespace TORRIMEX
                         for (int j = 1; j <= 64; j++)
                         {
                             #region 电芯电压框
-                            TableLayoutBox_BMUcell temp_BMU_cells_box = bmsGroupTemp.GetCellsBox_BMU_ByIndex(j);
+                            ControlTeam temp_BMU_cells_box = bmsGroupTemp.GetCellsBox_BMU_ByIndex(j);
                             if (temp_BMU_cells_box != null)
                             {
                                 string NewTxt =
@@ -627,7 +627,7 @@ namespace TORRIMEX
                             #endregion
 
                             #region BMU及BMUcell温度
-                            TableLayoutBox_BMUcell temp_BMU_box = bmsGroupTemp.GetTempControl_BMU_ByIndex(j);
+                            ControlTeam temp_BMU_box = bmsGroupTemp.GetTempControl_BMU_ByIndex(j);
                             if (temp_BMU_box != null)
                             {
                                 string str2 = "--";

@@ -14,8 +14,6 @@ namespace TORRIMEX
     using DevComponents.DotNetBar.Controls;
 
     using TORRIMEX.Properties;
-    using TORRIMEX.SeriesData.BLL;
-    using TORRIMEX.SeriesData.Model;
 
     using ZenriRen;
     using PublicClass.Common;
@@ -203,7 +201,7 @@ namespace TORRIMEX
                             // Matching is by key.ToString(), so the entries in
                             // SuperAdminViewColunms must use the same double-to-string form as the
                             // keys, for example 156.1 rather than 156.10.
-                            bool isSpadminField = ZenriRen.CommonMethod.SuperAdminViewColunms.Contains(key.ToString());
+                            bool isSpadminField = global::ZenriRen.CommonMethod.SuperAdminViewColunms.Contains(key.ToString());
                             DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn() 
                             { 
                                 Tag = key, 

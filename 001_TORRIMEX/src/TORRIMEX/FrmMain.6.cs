@@ -1,7 +1,6 @@
 using TORRIMEX.CustomControls;
 using TORRIMEX.Frms;
 using TORRIMEX.ZenriRen;
-using TORRIMEX.ZenriRen.STD;
 using TORRIMEX.Properties;
 using PublicClass;
 using PublicClass.Common;
@@ -18,17 +17,14 @@ using System.Threading;
 using System.Windows.Forms;
 
 using static ZenriRen.EnumObj;
-using static ZenriRen.AlarmzEntity;
 using static PublicClass.CANControlCommon;
-using static PublicClass.Common.EnumObj;
+using ImgType = PublicClass.Common.EnumObj.ImgType;
 using static PublicClass.CustomControl.CustomMessageBox;
 using static PublicClass.FileImport;
 using static PublicClass.GzipHelper;
 using static PublicClass.SocketUdpSever;
-using TORRIMEX.ZenriRen.Com_PCAN103;
 using PublicClass.Common;
 using static PublicClass.Common.StaticParam;
-using static ZenriRen.STD.StdEnumObj;
 
 namespace TORRIMEX
 {

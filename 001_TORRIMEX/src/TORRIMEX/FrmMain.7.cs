@@ -381,11 +381,11 @@ namespace TORRIMEX
                  if (isDeleteSussed)
                  {
                      MyUiMethod.ListBoxRemoveItem(lstTableNames, tableName);
-                     WaitingShowThenClose(ImgType.Success, PublicClass.Common.LanguagePack.GetLanguageText(59, "操作成功。"), 500);
+                     WaitingShowThenClose(ImgType.Success, LanguagePack.GetLanguageText(59, "操作成功。"), 500);
                  }
                  else
                  {
-                     WaitingShowThenClose(ImgType.Alert, PublicClass.Common.LanguagePack.GetLanguageText(65, "操作失败。"), 500);
+                     WaitingShowThenClose(ImgType.Alert, LanguagePack.GetLanguageText(65, "操作失败。"), 500);
                  }
              });
         }

@@ -7,9 +7,8 @@ using System.Drawing;
 using System.IO;
 using System.Data;
 using ZenriRen;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 using TORRIMEX.Frms;
-using HV_PACE_PublicMethod.EntryClasses;
 using TORRIMEX.CAN;
 using PublicClass.Common;
 using PublicClass;
@@ -515,14 +514,14 @@ namespace TORRIMEX
                   NormalCellStyle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
                   NormalCellStyle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                   IFont NormalFont = workbook.CreateFont();
-                  NormalFont.Color = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                  NormalFont.Color = NPOI.HSSF.Util.HSSFColor.Black.Index;
                   NormalCellStyle.SetFont(NormalFont);
 
                   var HighlightCellStyle = workbook.CreateCellStyle();
                   HighlightCellStyle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
                   HighlightCellStyle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                   IFont HighlightCellFont = workbook.CreateFont();
-                  HighlightCellFont.Color = NPOI.HSSF.Util.HSSFColor.RED.index;
+                  HighlightCellFont.Color = NPOI.HSSF.Util.HSSFColor.Red.Index;
                   HighlightCellStyle.SetFont(HighlightCellFont);
 
                   for (int rowIndex = 0; rowIndex < mDataView.Rows.Count; rowIndex++)
@@ -554,7 +553,7 @@ namespace TORRIMEX
                           // Width is capped at 20000 units. A column only widens, except column 0
                           // of storage data, which always takes the current row's width.
                           if (tmpW > 20000) tmpW = 20000;
-                          int colW = sheet.GetColumnWidth(ColNum);
+                          int colW = (int)sheet.GetColumnWidth(ColNum);
                           if (tmpW > colW || (isStorageData && ColNum==0) )
                           {                                                        
                               sheet.SetColumnWidth(ColNum, tmpW);

@@ -21,39 +21,39 @@ namespace TORRIMEX
             // A flag counts only when every bit of BitDic[0] is present in LL, because the test
             // compares the masked value with the whole mask. Each matched name is followed by a
             // comma, and the trailing comma is removed at the end.
-            strTemp += (LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(156, "单体过压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(156.1, "单体低压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(156.2, "总体过压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(156.3, "总体低压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(156.4, "充电过流") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(157, "放电过流") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(158, "充电高温") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(158.1, "放电高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(158.2, "充电低温") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(156, "单体过压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(156.1, "单体低压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(156.2, "总体过压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(156.3, "总体低压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(156.4, "充电过流") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(157, "放电过流") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(158, "充电高温") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(158.1, "放电高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(158.2, "充电低温") + "," : "";
             // The keys are double literals, so 171.5 and 171.50 are the same key. A new entry
             // cannot use a trailing zero to make a key distinct from an existing one.
-            strTemp += (LH & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(171.5, "放电低温") + "," : ""; 
-            strTemp += (LH & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(171.4, "环境高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(171.3, "环境低温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(171.2, "充电继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(171.1, "放电继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(172, "负极继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.9, "SOC高") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(171.5, "放电低温") + "," : ""; 
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(171.4, "环境高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(171.3, "环境低温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(171.2, "充电继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(171.1, "放电继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(172, "负极继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.9, "SOC高") + "," : "";
             // 173.11 and 173.1 are different doubles, so the high SOC, low SOC and negative
             // insulation texts each look up a separate key even though the numbers look alike.
-            strTemp += (HL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.11, "SOC低") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173, "正极绝缘漏电") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.1, "负极绝缘漏电") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(173.2, "充电压差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(173.3, "放电压差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(173.4, "充电温差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(173.5, "放电温差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.6, "电芯温升") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.11, "SOC低") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173, "正极绝缘漏电") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.1, "负极绝缘漏电") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(173.2, "充电压差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(173.3, "放电压差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(173.4, "充电温差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(173.5, "放电温差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.6, "电芯温升") + "," : "";
             // Only indices 0 to 2 of HH are mapped here, so a set bit at a higher index adds
             // nothing to the text.
-            strTemp += (HH & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.7, "电芯采样") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173.8, "NTC采样异常") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.12, "端子高温") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.7, "电芯采样") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173.8, "NTC采样异常") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.12, "端子高温") + "," : "";
             // This removes the last separator. TrimEnd strips every trailing comma, so a
             // translated name that itself ends in a comma would lose it when it is the last entry.
             strTemp = strTemp.TrimEnd(',');
@@ -71,33 +71,33 @@ namespace TORRIMEX
         private string Get_Protect_L3_Str_Tb2p4p6(byte LL, byte LH, byte HL, byte HH)
         {
             string strTemp = "";
-            strTemp += (LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(156, "单体过压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(156.1, "单体低压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(156.2, "总体过压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(156.3, "总体低压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(156.4, "充电过流") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(157, "放电过流") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(158, "充电高温") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(158.1, "放电高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(158.2, "充电低温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(171.5, "放电低温") + "," : ""; 
-            strTemp += (LH & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(171.4, "环境高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(171.3, "环境低温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(171.2, "充电继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(171.1, "放电继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(172, "负极继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.9, "SOC高") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.11, "SOC低") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173, "正极绝缘漏电") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.1, "负极绝缘漏电") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(173.2, "充电压差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(173.3, "放电压差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(173.4, "充电温差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(173.5, "放电温差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.6, "电芯温升") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.7, "电芯采样") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173.8, "NTC采样异常") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.12, "端子高温") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(156, "单体过压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(156.1, "单体低压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(156.2, "总体过压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(156.3, "总体低压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(156.4, "充电过流") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(157, "放电过流") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(158, "充电高温") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(158.1, "放电高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(158.2, "充电低温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(171.5, "放电低温") + "," : ""; 
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(171.4, "环境高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(171.3, "环境低温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(171.2, "充电继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(171.1, "放电继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(172, "负极继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.9, "SOC高") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.11, "SOC低") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173, "正极绝缘漏电") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.1, "负极绝缘漏电") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(173.2, "充电压差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(173.3, "放电压差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(173.4, "充电温差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(173.5, "放电温差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.6, "电芯温升") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.7, "电芯采样") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173.8, "NTC采样异常") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.12, "端子高温") + "," : "";
             // The trim must come before the emptiness check below, for the same reason as in the
             // level-2 method.
             strTemp = strTemp.TrimEnd(',');
@@ -113,34 +113,34 @@ namespace TORRIMEX
         private string Get_Fault_Str_Tb2p4p7(byte LL, byte LH, byte HL, byte HH)
         {
             string strTemp = "";
-            strTemp += (LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(165, "充电继电器粘连") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(165.1, "充电继电器失效") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(165.2, "放电继电器粘连") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(165.3, "放电继电器失效") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(165.4, "预充继电器粘连") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(165.5, "预充继电器失效") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(165.6, "负极继电器粘连") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(165.7, "负极继电器失效") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(165.8, "加热膜继电器粘连") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(165.9, "加热膜继电器失效") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(165, "充电继电器粘连") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(165.1, "充电继电器失效") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(165.2, "放电继电器粘连") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(165.3, "放电继电器失效") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(165.4, "预充继电器粘连") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(165.5, "预充继电器失效") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(165.6, "负极继电器粘连") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(165.7, "负极继电器失效") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(165.8, "加热膜继电器粘连") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(165.9, "加热膜继电器失效") + "," : "";
             // The key numbers skip 165.10, because as a double it would equal 165.1, the charge
             // relay failure key.
-            strTemp += (LH & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(165.11, "12V异常") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(165.12, "电芯故障") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(165.13, "预充故障") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(165.14, "加热膜故障") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(165.15, "绝缘板通信故障") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(165.16, "采样板通信故障") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(165.17, "电流分流器故障") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(165.18, "NTC故障") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(165.11, "12V异常") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(165.12, "电芯故障") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(165.13, "预充故障") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(165.14, "加热膜故障") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(165.15, "绝缘板通信故障") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(165.16, "采样板通信故障") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(165.17, "电流分流器故障") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(165.18, "NTC故障") + "," : "";
             // The key numbers in this byte are not in bit order (165.22, 165.23, 165.24, then
             // 165.19, 165.21). The text order follows the bits, not the keys.
-            strTemp += (HL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(165.22, "急停故障") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(165.22, "急停故障") + "," : "";
 
-            strTemp += (HL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(165.23, "水浸故障") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(165.24, "烟感故障") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(165.19, "总压故障") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(165.21, "AFE通讯故障") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(165.23, "水浸故障") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(165.24, "烟感故障") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(165.19, "总压故障") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(165.21, "AFE通讯故障") + "," : "";
 
             // This trims before substituting "none", so a result with no matching bits becomes the
             // "none" text and not an empty string.
@@ -158,12 +158,12 @@ namespace TORRIMEX
         {
             string strTemp = "";
             // Index 0 of LL is the current limit state. The relay states follow from index 1 to 5.
-            strTemp += LanguagePack.GetLanguageText(126.1, "限流") + ":" + ((LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.2, "充电继电器") + ":" + ((LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.3, "放电继电器") + ":" + ((LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.4, "预充继电器") + ":" + ((LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.5, "负极继电器") + ":" + ((LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.6, "加热膜继电器") + ":" + ((LL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.1, "限流") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.2, "充电继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.3, "放电继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.4, "预充继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.5, "负极继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.6, "加热膜继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
 
             // There is no "none" substitution here, because a zero byte still gives six OFF
             // entries.
@@ -178,12 +178,12 @@ namespace TORRIMEX
         private string Get_ControlResponseStatusStr_Tb2p4p9(byte LL, byte LH)
         {
             string strTemp = "";
-            strTemp += LanguagePack.GetLanguageText(126.1, "限流") + ":" + ((LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.2, "充电继电器") + ":" + ((LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.3, "放电继电器") + ":" + ((LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.4, "预充继电器") + ":" + ((LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.5, "负极继电器") + ":" + ((LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.6, "加热膜继电器") + ":" + ((LL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.1, "限流") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.2, "充电继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.3, "放电继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.4, "预充继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.5, "负极继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.6, "加热膜继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
 
             strTemp = strTemp.TrimEnd(',');
             return strTemp;
@@ -197,13 +197,13 @@ namespace TORRIMEX
         private string Get_RelayTrueStatusStr_Tb2p4p10(byte LL, byte LH)
         {
             string strTemp = "";
-            strTemp += LanguagePack.GetLanguageText(126.2, "充电继电器") + ":" + ((LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.3, "放电继电器") + ":" + ((LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.4, "预充继电器") + ":" + ((LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
-            strTemp += LanguagePack.GetLanguageText(126.5, "负极继电器") + ":" + ((LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.2, "充电继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.3, "放电继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.4, "预充继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.5, "负极继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
             // The heater film relay is at index 4 here but at index 5 in the control status
             // methods.
-            strTemp += LanguagePack.GetLanguageText(126.6, "加热膜继电器") + ":" + ((LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
+            strTemp += LanguagePack.GetLanguageText(126.6, "加热膜继电器") + ":" + ((LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(118, "ON") : LanguagePack.GetLanguageText(29, "OFF")) + ",";
 
             strTemp = strTemp.TrimEnd(',');
             return strTemp;
@@ -216,11 +216,11 @@ namespace TORRIMEX
         private string Get_SensorStatusStr_Tb2p4p11(byte LL, byte LH)
         {
             string strTemp = "";
-            strTemp += (LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(129.1, "使用Pack供电") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(129.2, "充电器反接") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(129.3, "充电器接入") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(129.4, "关机状态") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(129.5, "强充") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(129.1, "使用Pack供电") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(129.2, "充电器反接") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(129.3, "充电器接入") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(129.4, "关机状态") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(129.5, "强充") + "," : "";
 
             // Unlike the protection and fault methods, the result is not replaced with the "none"
             // text. When no bit is set, an empty string is returned, and the display must accept
@@ -239,33 +239,33 @@ namespace TORRIMEX
             // This has the same bit-to-name map as the level-2 and level-3 protection methods, so
             // a stored history record decodes to the same names as a live one.
             string strTemp = "";
-            strTemp += (LL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(156, "单体过压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(156.1, "单体低压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(156.2, "总体过压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(156.3, "总体低压") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(156.4, "充电过流") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(157, "放电过流") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(158, "充电高温") + "," : "";
-            strTemp += (LL & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(158.1, "放电高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(158.2, "充电低温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(171.5, "放电低温") + "," : ""; 
-            strTemp += (LH & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(171.4, "环境高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(171.3, "环境低温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(171.2, "充电继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(171.1, "放电继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(172, "负极继电器高温") + "," : "";
-            strTemp += (LH & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.9, "SOC高") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.11, "SOC低") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173, "正极绝缘漏电") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.1, "负极绝缘漏电") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[3]) == Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(173.2, "充电压差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[4]) == Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(173.3, "放电压差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[5]) == Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(173.4, "充电温差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[6]) == Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(173.5, "放电温差") + "," : "";
-            strTemp += (HL & Common.StaticParam.BitDic[7]) == Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.6, "电芯温升") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[0]) == Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.7, "电芯采样") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[1]) == Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173.8, "NTC采样异常") + "," : "";
-            strTemp += (HH & Common.StaticParam.BitDic[2]) == Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.12, "端子高温") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(156, "单体过压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(156.1, "单体低压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(156.2, "总体过压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(156.3, "总体低压") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(156.4, "充电过流") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(157, "放电过流") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(158, "充电高温") + "," : "";
+            strTemp += (LL & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(158.1, "放电高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(158.2, "充电低温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(171.5, "放电低温") + "," : ""; 
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(171.4, "环境高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(171.3, "环境低温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(171.2, "充电继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(171.1, "放电继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(172, "负极继电器高温") + "," : "";
+            strTemp += (LH & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.9, "SOC高") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.11, "SOC低") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173, "正极绝缘漏电") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.1, "负极绝缘漏电") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[3]) == PublicClass.Common.StaticParam.BitDic[3] ? LanguagePack.GetLanguageText(173.2, "充电压差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[4]) == PublicClass.Common.StaticParam.BitDic[4] ? LanguagePack.GetLanguageText(173.3, "放电压差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[5]) == PublicClass.Common.StaticParam.BitDic[5] ? LanguagePack.GetLanguageText(173.4, "充电温差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[6]) == PublicClass.Common.StaticParam.BitDic[6] ? LanguagePack.GetLanguageText(173.5, "放电温差") + "," : "";
+            strTemp += (HL & PublicClass.Common.StaticParam.BitDic[7]) == PublicClass.Common.StaticParam.BitDic[7] ? LanguagePack.GetLanguageText(173.6, "电芯温升") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[0]) == PublicClass.Common.StaticParam.BitDic[0] ? LanguagePack.GetLanguageText(173.7, "电芯采样") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[1]) == PublicClass.Common.StaticParam.BitDic[1] ? LanguagePack.GetLanguageText(173.8, "NTC采样异常") + "," : "";
+            strTemp += (HH & PublicClass.Common.StaticParam.BitDic[2]) == PublicClass.Common.StaticParam.BitDic[2] ? LanguagePack.GetLanguageText(173.12, "端子高温") + "," : "";
             strTemp = strTemp.TrimEnd(',');
             // With no history flag set, this returns the "none" text (key 74), matching the live
             // protection methods.

@@ -12,8 +12,8 @@ using TORRIMEX.Common;
 using PublicClass.Common;
 using LorroRix;
 using ZenriRen;
-using PublicClass.Common.EnumObj;
-using ZenriRen.EnumObj;
+using ImgType = PublicClass.Common.EnumObj.ImgType;
+using static ZenriRen.EnumObj;
 namespace TORRIMEX
 {
 	public class FrmSaveData : Form

@@ -1,10 +1,10 @@
 using TORRIMEX.CAN;
 using TORRIMEX.Frms;
 using ZenriRen;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 using PublicClass;
 using PublicClass.Common;
-using PublicClass.Common.EnumObj;
+using ImgType = PublicClass.Common.EnumObj.ImgType;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

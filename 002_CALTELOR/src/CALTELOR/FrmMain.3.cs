@@ -14,7 +14,7 @@ using CALTELOR.ZenriRen;
 using PublicClass;
 using PublicClass.Common;
 using PublicClass.PublicControl;
-using CALTELOR.ZenriRen.EnumObj;
+using static CALTELOR.ZenriRen.EnumObj;
 using PublicClass.SQLdata;
 using Process = System.Diagnostics.Process;
 

@@ -2,10 +2,10 @@ using DevComponents.DotNetBar;
 using CALTELOR.Ecan;
 using CALTELOR.ZenriRen;
 using NPOI.SS.UserModel;
-using Protocol;
 using PublicClass;
 using PublicClass.Common;
-using PublicClass.Common.EnumObj;
+using ImgType = PublicClass.Common.EnumObj.ImgType;
+using EnumObj = CALTELOR.ZenriRen.EnumObj;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -19,7 +19,6 @@ using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using static CALTELOR.Properties.Resources;
 using CALTELOR.Properties;
-using Jnproto;
 namespace CALTELOR
 {
     public partial class FrmMain
@@ -66,7 +65,7 @@ namespace CALTELOR
                 //将excel导出到excel表中
                 var style = workbook.CreateCellStyle();
                 //设置水平居左、垂直居中模式
-                style.Alignment = HorizontalAlignment.Left;
+                style.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
                 style.VerticalAlignment = VerticalAlignment.Center;
                 var font = workbook.CreateFont();
                 font.Boldweight = (short)FontBoldWeight.Bold;
@@ -98,18 +97,18 @@ namespace CALTELOR
                 sheet1.CreateFreezePane(0, 1, 0, 1);
                 var styleRow = workbook.CreateCellStyle();
                 //设置水平居左、垂直居中模式
-                styleRow.Alignment = HorizontalAlignment.Left;
+                styleRow.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
                 styleRow.VerticalAlignment = VerticalAlignment.Center;
                 var fontRow = workbook.CreateFont();
-                fontRow.Color = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                fontRow.Color = NPOI.HSSF.Util.HSSFColor.Black.Index;
                 styleRow.SetFont(fontRow);
                 //创建工作薄的错误行字体样式
                 var styleRowErr = workbook.CreateCellStyle();
                 //设置水平居左、垂直居中模式
-                styleRowErr.Alignment = HorizontalAlignment.Left;
+                styleRowErr.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
                 styleRowErr.VerticalAlignment = VerticalAlignment.Center;
                 var fontRowErr = workbook.CreateFont();
-                fontRowErr.Color = NPOI.HSSF.Util.HSSFColor.RED.index;
+                fontRowErr.Color = NPOI.HSSF.Util.HSSFColor.Red.Index;
                 styleRowErr.SetFont(fontRowErr);
                 //写数据库的所有行到excel表格
                 for (int i = 0; i < mDataView.Rows.Count; i++)

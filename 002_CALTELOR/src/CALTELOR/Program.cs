@@ -397,7 +397,7 @@ namespace CALTELOR
             var rf = frm.ShowDialog(this);
             if (rf != DialogResult.OK)
                 return;
-            var dbhelper = new LorroRix.AllaZo();
+            var dbhelper = new LorroRix.AllaZo(null);
             var isOk = dbhelper.DeleteTableName(tbName);
             if (isOk) {
                 lstTableNames.Items.Remove(tbName);

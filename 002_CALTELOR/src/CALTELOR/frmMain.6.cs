@@ -2,14 +2,12 @@ namespace CALTELOR
   {
   using Aspose.Cells;
   using DevComponents.DotNetBar;
-  using LocalResource;
   using NPOI.HSSF.UserModel;
   using NPOI.SS.UserModel;
   using LorroRix;
   using PublicClass;
   using System.Data;
   using System.Windows.Forms;
-  using WarringTitle;
 
   public partial class FrmMain : Form
     {

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
 using PublicClass.Entities;
 using System.Data.OleDb;
 using System.Data;

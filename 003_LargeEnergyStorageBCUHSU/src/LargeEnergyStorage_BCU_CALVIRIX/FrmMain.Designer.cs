@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     public partial class FrmMain : Form
     {

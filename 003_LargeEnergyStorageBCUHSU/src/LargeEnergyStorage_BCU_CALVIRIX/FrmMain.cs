@@ -7,27 +7,18 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using LargeEnergyStorage_BCU_CALVIRIX.Ecan;
-using LargeEnergyStorage_BCU_CALVIRIX.PaceCommon;
-using LargeEnergyStorage_BCU_CALVIRIX.LorroRix;
-using LargeEnergyStorage_BCU_CALVIRIX.ZenriRen;
-using LargeEnergyStorage_BCU_CALVIRIX.UView;
-using PublicClass.API.VcId;
-using PublicClass.BLL.PublicBLL;
+using LargeEnergyStorage_BCU_HSU.Ecan;
+using LargeEnergyStorage_BCU_HSU.LorroRix;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
 using PublicClass.Common;
-using PublicClass.Common.EnumObj;
-using PublicClass.Common.Helpers.Serial;
-using PublicClass.Common.ProtocolClassV3;
-using PublicClass.Common.UiFunction;
+using static PublicClass.Common.EnumObj;
 using Color = System.Drawing.Color;
 using Font = System.Drawing.Font;
 using FontStyle = System.Drawing.FontStyle;
 using TabControl = System.Windows.Forms.TabControl;
-using LargeEnergyStorage_BCU_CALVIRIX.Global;
-using LargeEnergyStorage_BCU_CALVIRIX.PaceGwProtocol;
 using System.IO.Compression;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
 	public partial class FrmMain : Form
 	{

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PublicClass.Common;
-using LargeEnergyStorage_BCU_CALVIRIX.ZenriRen;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
 using System.Threading;
 using PublicClass.SQLdata;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     partial class FrmMain
     {

@@ -5,9 +5,9 @@ using System.Resources;
 using PublicClass.Common;
 using PublicClass.SQLdata;
 using System.Threading;
-using LargeEnergyStorage_BCU_CALVIRIX.ZenriRen;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     public partial class FrmMain
     {

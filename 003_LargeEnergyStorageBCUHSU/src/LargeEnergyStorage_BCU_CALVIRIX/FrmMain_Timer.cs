@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LargeEnergyStorage_BCU_CALVIRIX.ZenriRen;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
 using PublicClass.Common;
 using System.Threading;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     public partial class FrmMain
     {

@@ -1,4 +1,4 @@
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     partial class FrmSaveData
     {

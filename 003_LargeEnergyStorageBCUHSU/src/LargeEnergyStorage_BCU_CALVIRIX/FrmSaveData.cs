@@ -6,10 +6,10 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Aspose.Cells;
-using LargeEnergyStorage_BCU_CALVIRIX.LorroRix;
+using LargeEnergyStorage_BCU_HSU.LorroRix;
 using PublicClass.Common;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     public partial class FrmSaveData : Form
     {

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using LargeEnergyStorage_BCU_CALVIRIX.LorroRix;
-using LargeEnergyStorage_BCU_CALVIRIX.ZenriRen;
+using LargeEnergyStorage_BCU_HSU.LorroRix;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using PublicClass.Common;
 using PublicClass.CustomControls;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     /// <summary>
     /// 多语言处理
@@ -36,7 +36,7 @@ namespace LargeEnergyStorage_BCU_CALVIRIX
         /// <summary>
         /// The language workbook is read from a fixed folder under the application base directory.
         /// </summary>
-        private static readonly string LanguageFilePath = AppDomain.CurrentDomain.BaseDirectory + string.Format("Config\\{0}\\{1}\\Config\\Language\\Language.xls", "BmsTools", "LargeEnergyStorage_BCU_CALVIRIX");
+        private static readonly string LanguageFilePath = AppDomain.CurrentDomain.BaseDirectory + string.Format("Config\\{0}\\{1}\\Config\\Language\\Language.xls", "BmsTools", "LargeEnergyStorage_BCU_HSU");
         private static UiMethod MyUiMethod = new UiMethod();
 
         /// <summary>

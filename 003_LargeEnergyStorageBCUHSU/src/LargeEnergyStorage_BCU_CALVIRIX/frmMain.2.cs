@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LargeEnergyStorage_BCU_CALVIRIX.Common;
-using LargeEnergyStorage_BCU_CALVIRIX.Model;
-using LargeEnergyStorage_BCU_CALVIRIX.DataCurve;
 using DevComponents.DotNetBar;
 using Aspose.Cells;
 using System.Drawing;
 using System.Data.SQLite;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX
+namespace LargeEnergyStorage_BCU_HSU
 {
     public partial class FrmMain : Form
     {

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using EssFunctionModule;
-using Tools;
 using System.Runtime;
 
 namespace LargeEnergyStorage_BCU_HSU

@@ -7,7 +7,7 @@ using System.Threading;
 using System.Collections.Concurrent;
 using System.Linq;
 using PublicClass;
-using HV_PACE_CAN_HSU_DATA.CAN;
+using LargeEnergyStorage_BCU_HSU.CAN;
 using LargeEnergyStorage_BCU_HSU.ZenriRen;
 using LargeEnergyStorage_BCU_HSU.Ecan;
 using LargeEnergyStorage_BCU_HSU.CustomControls;

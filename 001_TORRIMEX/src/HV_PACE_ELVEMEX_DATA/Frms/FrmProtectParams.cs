@@ -3,15 +3,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using HV_PACE_ELVEMEX_DATA.BLL;
-using HV_PACE_ELVEMEX_DATA.Helper;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
 using System.Threading;
 using PublicClass.Common;
 using ZenriRen;
 using static ZenriRen.EnumObj;
+using TORRIMEX.CAN;
 
-namespace HV_PACE_ELVEMEX_DATA.Frms
+namespace TORRIMEX.Frms
 {
     public partial class FrmProtectParams : Form
     {
@@ -3577,10 +3576,10 @@ namespace HV_PACE_ELVEMEX_DATA.Frms
                         // send loop.
                         List<byte[]> byteFrames = que_Can.Dequeue();
                         //字节分解框架
-                        List<HV_PACE_ELVEMEX_DATA.CAN.CAN_OBJ> Can_Frames = new List<HV_PACE_ELVEMEX_DATA.CAN.CAN_OBJ>();
+                        List<CAN_OBJ> Can_Frames = new List<CAN_OBJ>();
                         for (int i = 0; i < byteFrames.Count; i++)
                         {
-                            HV_PACE_ELVEMEX_DATA.CAN.CAN_OBJ Can_E = new HV_PACE_ELVEMEX_DATA.CAN.CAN_OBJ
+                            CAN_OBJ Can_E = new CAN_OBJ
                             {
                                 SendType = 0,     //正常发送
                                 Reserved = new byte[3],
@@ -3593,17 +3592,17 @@ namespace HV_PACE_ELVEMEX_DATA.Frms
                             Can_Frames.Add(Can_E);
                         }
                         //发送
-                        ZenriRen.ResponseInfo responseInfo_1 = BmsMainForm.MCan.Send(Can_Frames, true, ZenriRen.EnumObj.BmsType.HostBMS);
+                        global::ZenriRen.ResponseInfo responseInfo_1 = BmsMainForm.MCan.Send(Can_Frames, true, global::ZenriRen.EnumObj.BmsType.HostBMS);
 
                         currentCount++;
                         // The progress text counts commands. For an ALL write covering the 32
                         // command blocks it runs from " 1/32" up to " 32/32".
                         string tmpCount = " " + currentCount + "/" + totalCount;
-                        if (responseInfo_1.Result == ZenriRen.EnumObj.RequestResult.Success)
+                        if (responseInfo_1.Result == global::ZenriRen.EnumObj.RequestResult.Success)
                         {
                             BmsMainForm.WaitingShow(ImgType.Right, LanguagePack.GetLanguageText(59, "操作成功", null) + tmpCount);
                         }
-                        else if (responseInfo_1.Result == ZenriRen.EnumObj.RequestResult.TimeOut)
+                        else if (responseInfo_1.Result == global::ZenriRen.EnumObj.RequestResult.TimeOut)
                         {
                             BmsMainForm.WaitingShow(ImgType.Warning, LanguagePack.GetLanguageText(79, "通讯超时", null) + tmpCount);
                         }

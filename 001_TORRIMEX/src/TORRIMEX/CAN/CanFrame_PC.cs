@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 
 namespace TORRIMEX.CAN
 {

@@ -6,7 +6,7 @@ using System.Threading;
 using System.Data;
 using ZLGCAN;
 using ZenriRen;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 using TORRIMEX.ZenriRen;
 using PublicClass.Common;
 using System.Runtime.InteropServices;
@@ -14,7 +14,7 @@ using TORRIMEX.CAN;
 using TORRIMEX;
 using System.IO.Ports;
 using PublicClass.Entities;
-using PublicClass.Common.EnumObj;
+using CanType_Enum = PublicClass.Common.EnumObj.CanType_Enum;
 
 namespace TORRIMEX.CAN
 {

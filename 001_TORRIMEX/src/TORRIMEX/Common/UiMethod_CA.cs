@@ -3,8 +3,6 @@ System.Windows.Forms;
 using ZenriRen;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using DeviceCommunicationDriver;
-using OApp_CA;
 namespace TORRIMEX.Common
 {
     public static class UiMethod_CA

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Aspose.Cells;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.SuperGrid;
 using TORRIMEX.Properties;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;

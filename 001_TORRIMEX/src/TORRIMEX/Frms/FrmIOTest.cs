@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using TORRIMEX.MyUiMethods;
 using System.Collections.Generic;
 using System.Text;
 

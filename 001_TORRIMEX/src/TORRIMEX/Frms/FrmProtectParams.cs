@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TORRIMEX.Classes;
 using TORRIMEX.Properties;
 using PublicClass;
 

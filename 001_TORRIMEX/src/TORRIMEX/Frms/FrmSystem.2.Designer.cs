@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using TORRIMEX.Class;
 using Microsoft.Win32;
 using System;
 using System.ComponentModel;

@@ -1,13 +1,11 @@
-using CrownCAN_BMS_HistoryQuery.Frms;
 using TORRIMEX.Common;
-using TORRIMEX.Common.Controls;
-using TORRIMEX.Common.UI;
 using TORRIMEX.ZenriRen;
-using TORRIMEX.ZenriRen.Enums;
+using static TORRIMEX.ZenriRen.Enums;
+using RangeType = TORRIMEX.ZenriRen.Enums.RangeType;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using PublicClass;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
 using PublicClass.Common.UI;
 using System;
 using System.Collections.Generic;

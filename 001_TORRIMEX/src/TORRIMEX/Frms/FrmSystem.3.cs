@@ -1,9 +1,10 @@
 using TORRIMEX.ZenriRen;
-using TORRIMEX.ZenriRen.Enums;
+using static TORRIMEX.ZenriRen.Enums;
+using RangeType = TORRIMEX.ZenriRen.Enums.RangeType;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using PublicClass.Common;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using TORRIMEX.CommonClass;
 using System.Drawing;
 using System.Windows.Forms;
 namespace TORRIMEX.Frms

@@ -12,7 +12,7 @@ namespace TORRIMEX.Frms
     using TORRIMEX.ZenriRen;
     using PublicClass;
     using PublicClass.Common;
-    using PublicClass.Common.EnumObj;
+    using static PublicClass.Common.EnumObj;
 
     public partial class FrmSystem : Form
     {

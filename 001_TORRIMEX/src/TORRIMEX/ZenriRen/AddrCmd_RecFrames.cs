@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using TORRIMEX.CAN;
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 
 namespace TORRIMEX.ZenriRen;
 

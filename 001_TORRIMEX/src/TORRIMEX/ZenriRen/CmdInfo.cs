@@ -1,4 +1,4 @@
-using ZenriRen.EnumObj;
+using static ZenriRen.EnumObj;
 
 namespace TORRIMEX.ZenriRen;
 

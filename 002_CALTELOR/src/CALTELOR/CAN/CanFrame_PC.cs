@@ -1,4 +1,4 @@
-using CALTELOR.ZenriRen.EnumObj;
+using static CALTELOR.ZenriRen.EnumObj;
 using System;
 using System.Runtime.InteropServices;
 

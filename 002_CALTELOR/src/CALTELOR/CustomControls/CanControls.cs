@@ -1,7 +1,7 @@
 using CALTELOR.ZenriRen;
-using CALTELOR.ZenriRen.EnumObj;
+using static CALTELOR.ZenriRen.EnumObj;
 using PublicClass;
-using PublicClass.Common.EnumObj;
+using ImgType = PublicClass.Common.EnumObj.ImgType;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

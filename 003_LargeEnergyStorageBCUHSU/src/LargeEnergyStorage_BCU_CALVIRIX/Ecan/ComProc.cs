@@ -1,5 +1,5 @@
-using HV_PACE_CAN_CALVIRIX_DATA.CAN;
-using LargeEnergyStorage_BCU_CALVIRIX.ZenriRen;
+using LargeEnergyStorage_BCU_HSU.CAN;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
 using PublicClass.Common;
 using PublicClass.Entities;
 using System;
@@ -9,9 +9,8 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using PublicClass;
-using PublicClass.Util;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX.Ecan
+namespace LargeEnergyStorage_BCU_HSU.Ecan
 {
     public class ComProc
     {

@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
-using LargeEnergyStorage_BCU_CALVIRIX.ZenriRen;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
 using DevComponents.DotNetBar.Controls;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
 using System.Data;
 
-namespace LargeEnergyStorage_BCU_CALVIRIX.LorroRix
+namespace LargeEnergyStorage_BCU_HSU.LorroRix
 {
     public class ParamSettingDal
     {

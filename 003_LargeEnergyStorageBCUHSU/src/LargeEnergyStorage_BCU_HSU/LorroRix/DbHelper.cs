@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.IO;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
 
 namespace LargeEnergyStorage_BCU_HSU.LorroRix
 {

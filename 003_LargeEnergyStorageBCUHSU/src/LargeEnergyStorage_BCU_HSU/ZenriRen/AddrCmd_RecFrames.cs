@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using SELBEVIO.CAN;
+using LargeEnergyStorage_BCU_HSU.CAN;
 
 namespace LargeEnergyStorage_BCU_HSU.ZenriRen
 {

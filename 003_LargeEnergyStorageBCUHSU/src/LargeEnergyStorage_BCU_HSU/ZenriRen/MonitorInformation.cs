@@ -1,5 +1,5 @@
 using PublicClass.Common;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
  
 
 

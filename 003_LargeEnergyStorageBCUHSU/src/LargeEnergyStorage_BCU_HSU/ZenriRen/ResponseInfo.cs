@@ -1,6 +1,6 @@
 using System;
-using SELBEVIO.CAN;
-using PublicClass.Common.EnumObj;
+using LargeEnergyStorage_BCU_HSU.CAN;
+using static PublicClass.Common.EnumObj;
 
 namespace LargeEnergyStorage_BCU_HSU.ZenriRen
 {

@@ -1,5 +1,5 @@
 using TORRIMEX.CAN;
-using PublicClass.Common.EnumObj;
+using static PublicClass.Common.EnumObj;
 
 namespace TORRIMEX.Upgrade_CAN.BMS_Common;
 
