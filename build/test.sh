@@ -6,7 +6,7 @@ dotnet build BmsTools.slnx -nologo -v q
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd out
 rc=0
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" BmsTools.Tests.dll -parallel none -xml test-results.xml "$@" || rc=$?
+MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" BmsTools.Tests.dll -parallel none -noshadow -xml test-results.xml "$@" || rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse("test-results.xml").getroot().find("assembly")

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using PublicClass.Common;
@@ -47,7 +48,8 @@ namespace BmsTools_Home
                 string key = Tools[i, 1];
                 StaticParam.ToolSettingDic[key] = settings.TryGetValue(key, out string lang) ? lang : "中文(简体)";
             }
-            Assembly ass = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "Config\\" + tool + ".dll");
+            // Path.Combine: under Mono a backslash in the loaded path keeps the tool's <dll>.config (its dllmap) from being found
+            Assembly ass = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", tool + ".dll"));
             Form frm = ass.CreateInstance(tool + ".FrmMain") as Form;
             frm.Tag = isCan ? "USBCAN" : "RS485";
             return frm;

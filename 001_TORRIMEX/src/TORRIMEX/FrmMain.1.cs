@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -27,6 +28,18 @@ namespace TORRIMEX
             }
             FrmSaveData frmSaveData = new FrmSaveData(tableName, this) { StartPosition = FormStartPosition.CenterScreen };
             frmSaveData.BtnOK_Click(frmSaveData.btnOK, null);
+        }
+
+        /// <summary>
+        /// FrmBcu 功能开关按钮（BtnSysFnR_XX/BtnSysFnW_XX、BtnBaseFnR_XX/BtnBaseFnW_XX）的读写
+        /// </summary>
+        internal void BcuFunctionButton_Click(object sender, EventArgs e)
+        {
+            string name = (sender as Control).Name;
+            if (name.StartsWith("BtnSysFnR_")) BtnSysFnR_Click(sender, e);
+            else if (name.StartsWith("BtnSysFnW_")) BtnSysFnW_Click(sender, e);
+            else if (name.StartsWith("BtnBaseFnR_")) BtnBaseFnR_Click(sender, e);
+            else if (name.StartsWith("BtnBaseFnW_")) BtnBaseFnW_Click(sender, e);
         }
 
         /// <summary>

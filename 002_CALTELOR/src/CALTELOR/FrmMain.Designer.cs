@@ -1034,6 +1034,7 @@ namespace CALTELOR
             // textBox18
             // 
             textBox18.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox18.Margin = new System.Windows.Forms.Padding(1);
             textBox18.ReadOnly = true;
             textBox18.Name = "textBox18";
             // 
@@ -1047,8 +1048,8 @@ namespace CALTELOR
             // 
             // TxtFault
             // 
-            TxtFault.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             TxtFault.Dock = System.Windows.Forms.DockStyle.Fill;
+            TxtFault.Margin = new System.Windows.Forms.Padding(1);
             TxtFault.Multiline = true;
             TxtFault.ReadOnly = true;
             TxtFault.Name = "TxtFault";
@@ -2536,6 +2537,7 @@ namespace CALTELOR
             // textBox14
             // 
             textBox14.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox14.Margin = new System.Windows.Forms.Padding(1);
             textBox14.ReadOnly = true;
             textBox14.Name = "textBox14";
             // 
@@ -2565,6 +2567,7 @@ namespace CALTELOR
             // textBox23
             // 
             textBox23.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox23.Margin = new System.Windows.Forms.Padding(1);
             textBox23.ReadOnly = true;
             textBox23.Name = "textBox23";
             // 
@@ -3646,6 +3649,7 @@ namespace CALTELOR
             // textBox1
             // 
             textBox1.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox1.Margin = new System.Windows.Forms.Padding(1);
             textBox1.Name = "textBox1";
             // 
             // Btn_CanMc_ReadVer
@@ -3669,6 +3673,7 @@ namespace CALTELOR
             // textBox8
             // 
             textBox8.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox8.Margin = new System.Windows.Forms.Padding(1);
             textBox8.Name = "textBox8";
             // 
             // button13_snR
@@ -3727,6 +3732,7 @@ namespace CALTELOR
             // textBox2
             // 
             textBox2.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox2.Margin = new System.Windows.Forms.Padding(1);
             textBox2.Name = "textBox2";
             // 
             // Btn_CanMc_AfeRead
@@ -3790,6 +3796,7 @@ namespace CALTELOR
             // TxtSetCellCount
             // 
             TxtSetCellCount.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtSetCellCount.Margin = new System.Windows.Forms.Padding(1);
             TxtSetCellCount.Name = "TxtSetCellCount";
             // 
             // BtnCountGet
@@ -3813,6 +3820,7 @@ namespace CALTELOR
             // TxtSetTempCount
             // 
             TxtSetTempCount.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtSetTempCount.Margin = new System.Windows.Forms.Padding(1);
             TxtSetTempCount.Name = "TxtSetTempCount";
             // 
             // BtnCountSet
@@ -3837,6 +3845,7 @@ namespace CALTELOR
             // TxtSetDzCount
             // 
             TxtSetDzCount.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtSetDzCount.Margin = new System.Windows.Forms.Padding(1);
             TxtSetDzCount.Name = "TxtSetDzCount";
             // 
             // groupBox9
@@ -3879,6 +3888,7 @@ namespace CALTELOR
             // textBox7
             // 
             textBox7.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox7.Margin = new System.Windows.Forms.Padding(1);
             textBox7.Name = "textBox7";
             // 
             // button2
@@ -3902,6 +3912,7 @@ namespace CALTELOR
             // textBox9
             // 
             textBox9.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox9.Margin = new System.Windows.Forms.Padding(1);
             textBox9.Name = "textBox9";
             // 
             // label40
@@ -3915,6 +3926,7 @@ namespace CALTELOR
             // textBox10
             // 
             textBox10.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox10.Margin = new System.Windows.Forms.Padding(1);
             textBox10.Name = "textBox10";
             // 
             // button5
@@ -4184,7 +4196,7 @@ namespace CALTELOR
             tableLayoutPanel11.Controls.Add(LblCaliC28, 3, 14);
             tableLayoutPanel11.Controls.Add(TxtCaliC28, 4, 14);
             tableLayoutPanel11.Controls.Add(TxtCaliDiff28, 5, 14);
-            tableLayoutPanel11.RowCount = 15;
+            tableLayoutPanel11.RowCount = 16;
             tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -4200,6 +4212,7 @@ namespace CALTELOR
             tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             tableLayoutPanel11.Name = "tableLayoutPanel11";
             // 
             // label68
@@ -4241,6 +4254,7 @@ namespace CALTELOR
             // TxtCaliC1
             // 
             TxtCaliC1.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC1.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC1.Name = "TxtCaliC1";
             // 
             // TxtCaliDiff1
@@ -4264,6 +4278,7 @@ namespace CALTELOR
             // TxtCaliC2
             // 
             TxtCaliC2.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC2.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC2.Name = "TxtCaliC2";
             // 
             // TxtCaliDiff2
@@ -4287,6 +4302,7 @@ namespace CALTELOR
             // TxtCaliC3
             // 
             TxtCaliC3.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC3.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC3.Name = "TxtCaliC3";
             // 
             // TxtCaliDiff3
@@ -4310,6 +4326,7 @@ namespace CALTELOR
             // TxtCaliC4
             // 
             TxtCaliC4.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC4.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC4.Name = "TxtCaliC4";
             // 
             // TxtCaliDiff4
@@ -4333,6 +4350,7 @@ namespace CALTELOR
             // TxtCaliC5
             // 
             TxtCaliC5.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC5.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC5.Name = "TxtCaliC5";
             // 
             // TxtCaliDiff5
@@ -4356,6 +4374,7 @@ namespace CALTELOR
             // TxtCaliC6
             // 
             TxtCaliC6.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC6.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC6.Name = "TxtCaliC6";
             // 
             // TxtCaliDiff6
@@ -4379,6 +4398,7 @@ namespace CALTELOR
             // TxtCaliC7
             // 
             TxtCaliC7.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC7.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC7.Name = "TxtCaliC7";
             // 
             // TxtCaliDiff7
@@ -4402,6 +4422,7 @@ namespace CALTELOR
             // TxtCaliC8
             // 
             TxtCaliC8.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC8.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC8.Name = "TxtCaliC8";
             // 
             // TxtCaliDiff8
@@ -4425,6 +4446,7 @@ namespace CALTELOR
             // TxtCaliC9
             // 
             TxtCaliC9.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC9.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC9.Name = "TxtCaliC9";
             // 
             // TxtCaliDiff9
@@ -4448,6 +4470,7 @@ namespace CALTELOR
             // TxtCaliC10
             // 
             TxtCaliC10.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC10.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC10.Name = "TxtCaliC10";
             // 
             // TxtCaliDiff10
@@ -4471,6 +4494,7 @@ namespace CALTELOR
             // TxtCaliC11
             // 
             TxtCaliC11.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC11.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC11.Name = "TxtCaliC11";
             // 
             // TxtCaliDiff11
@@ -4494,6 +4518,7 @@ namespace CALTELOR
             // TxtCaliC12
             // 
             TxtCaliC12.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC12.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC12.Name = "TxtCaliC12";
             // 
             // TxtCaliDiff12
@@ -4517,6 +4542,7 @@ namespace CALTELOR
             // TxtCaliC13
             // 
             TxtCaliC13.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC13.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC13.Name = "TxtCaliC13";
             // 
             // TxtCaliDiff13
@@ -4540,6 +4566,7 @@ namespace CALTELOR
             // TxtCaliC14
             // 
             TxtCaliC14.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC14.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC14.Name = "TxtCaliC14";
             // 
             // TxtCaliDiff14
@@ -4563,6 +4590,7 @@ namespace CALTELOR
             // TxtCaliC15
             // 
             TxtCaliC15.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC15.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC15.Name = "TxtCaliC15";
             // 
             // TxtCaliDiff15
@@ -4586,6 +4614,7 @@ namespace CALTELOR
             // TxtCaliC16
             // 
             TxtCaliC16.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC16.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC16.Name = "TxtCaliC16";
             // 
             // TxtCaliDiff16
@@ -4609,6 +4638,7 @@ namespace CALTELOR
             // TxtCaliC17
             // 
             TxtCaliC17.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC17.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC17.Name = "TxtCaliC17";
             // 
             // TxtCaliDiff17
@@ -4632,6 +4662,7 @@ namespace CALTELOR
             // TxtCaliC18
             // 
             TxtCaliC18.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC18.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC18.Name = "TxtCaliC18";
             // 
             // TxtCaliDiff18
@@ -4655,6 +4686,7 @@ namespace CALTELOR
             // TxtCaliC19
             // 
             TxtCaliC19.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC19.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC19.Name = "TxtCaliC19";
             // 
             // TxtCaliDiff19
@@ -4678,6 +4710,7 @@ namespace CALTELOR
             // TxtCaliC20
             // 
             TxtCaliC20.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC20.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC20.Name = "TxtCaliC20";
             // 
             // TxtCaliDiff20
@@ -4701,6 +4734,7 @@ namespace CALTELOR
             // TxtCaliC21
             // 
             TxtCaliC21.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC21.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC21.Name = "TxtCaliC21";
             // 
             // TxtCaliDiff21
@@ -4724,6 +4758,7 @@ namespace CALTELOR
             // TxtCaliC22
             // 
             TxtCaliC22.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC22.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC22.Name = "TxtCaliC22";
             // 
             // TxtCaliDiff22
@@ -4747,6 +4782,7 @@ namespace CALTELOR
             // TxtCaliC23
             // 
             TxtCaliC23.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC23.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC23.Name = "TxtCaliC23";
             // 
             // TxtCaliDiff23
@@ -4770,6 +4806,7 @@ namespace CALTELOR
             // TxtCaliC24
             // 
             TxtCaliC24.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC24.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC24.Name = "TxtCaliC24";
             // 
             // TxtCaliDiff24
@@ -4793,6 +4830,7 @@ namespace CALTELOR
             // TxtCaliC25
             // 
             TxtCaliC25.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC25.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC25.Name = "TxtCaliC25";
             // 
             // TxtCaliDiff25
@@ -4816,6 +4854,7 @@ namespace CALTELOR
             // TxtCaliC26
             // 
             TxtCaliC26.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC26.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC26.Name = "TxtCaliC26";
             // 
             // TxtCaliDiff26
@@ -4839,6 +4878,7 @@ namespace CALTELOR
             // TxtCaliC27
             // 
             TxtCaliC27.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC27.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC27.Name = "TxtCaliC27";
             // 
             // TxtCaliDiff27
@@ -4862,6 +4902,7 @@ namespace CALTELOR
             // TxtCaliC28
             // 
             TxtCaliC28.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtCaliC28.Margin = new System.Windows.Forms.Padding(1);
             TxtCaliC28.Name = "TxtCaliC28";
             // 
             // TxtCaliDiff28
@@ -4879,7 +4920,7 @@ namespace CALTELOR
             groupBox4.Dock = System.Windows.Forms.DockStyle.Fill;
             groupBox4.Controls.Add(tableLayoutPanel27);
             groupBox4.Text = "风扇运行参数";
-            groupBox4.Size = new System.Drawing.Size(400, 260);
+            groupBox4.Size = new System.Drawing.Size(400, 235);
             groupBox4.Name = "groupBox4";
             // 
             // tableLayoutPanel27
@@ -4943,6 +4984,7 @@ namespace CALTELOR
             // textBox3
             // 
             textBox3.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox3.Margin = new System.Windows.Forms.Padding(1);
             textBox3.Name = "textBox3";
             // 
             // label17
@@ -4956,6 +4998,7 @@ namespace CALTELOR
             // textBox4
             // 
             textBox4.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox4.Margin = new System.Windows.Forms.Padding(1);
             textBox4.Name = "textBox4";
             // 
             // label18
@@ -4969,6 +5012,7 @@ namespace CALTELOR
             // textBox5
             // 
             textBox5.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox5.Margin = new System.Windows.Forms.Padding(1);
             textBox5.Name = "textBox5";
             // 
             // label20
@@ -4982,6 +5026,7 @@ namespace CALTELOR
             // textBox6
             // 
             textBox6.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            textBox6.Margin = new System.Windows.Forms.Padding(1);
             textBox6.Name = "textBox6";
             // 
             // label21
@@ -6059,6 +6104,7 @@ namespace CALTELOR
             // Txt_default_CellsCount
             // 
             Txt_default_CellsCount.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_CellsCount.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_CellsCount.Name = "Txt_default_CellsCount";
             // 
             // Lbl_default_TempCount_lbl
@@ -6072,6 +6118,7 @@ namespace CALTELOR
             // Txt_default_TempCount
             // 
             Txt_default_TempCount.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_TempCount.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_TempCount.Name = "Txt_default_TempCount";
             // 
             // Lbl_default_DzCount_lbl
@@ -6085,6 +6132,7 @@ namespace CALTELOR
             // Txt_default_dzCount
             // 
             Txt_default_dzCount.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_dzCount.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_dzCount.Name = "Txt_default_dzCount";
             // 
             // Lbl_default_FanFn_lbl
@@ -6114,6 +6162,7 @@ namespace CALTELOR
             // Txt_default_OpenFanCellTemp
             // 
             Txt_default_OpenFanCellTemp.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_OpenFanCellTemp.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_OpenFanCellTemp.Name = "Txt_default_OpenFanCellTemp";
             // 
             // Lbl_default_Unit1_lbl
@@ -6134,6 +6183,7 @@ namespace CALTELOR
             // Txt_default_OpenFanDzTemp
             // 
             Txt_default_OpenFanDzTemp.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_OpenFanDzTemp.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_OpenFanDzTemp.Name = "Txt_default_OpenFanDzTemp";
             // 
             // Lbl_default_Unit2_lbl
@@ -6154,6 +6204,7 @@ namespace CALTELOR
             // Txt_default_CloseFanCellTemp
             // 
             Txt_default_CloseFanCellTemp.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_CloseFanCellTemp.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_CloseFanCellTemp.Name = "Txt_default_CloseFanCellTemp";
             // 
             // Lbl_default_Unit3_lbl
@@ -6174,6 +6225,7 @@ namespace CALTELOR
             // Txt_default_CloaseFanDzTemp
             // 
             Txt_default_CloaseFanDzTemp.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_CloaseFanDzTemp.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_CloaseFanDzTemp.Name = "Txt_default_CloaseFanDzTemp";
             // 
             // Lbl_default_Unit4_lbl
@@ -6273,6 +6325,7 @@ namespace CALTELOR
             // Txt_default_tpCount
             // 
             Txt_default_tpCount.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_default_tpCount.Margin = new System.Windows.Forms.Padding(1);
             Txt_default_tpCount.Name = "Txt_default_tpCount";
             // 
             // Lbl_default_TpLocation_lbl
@@ -6925,6 +6978,7 @@ namespace CALTELOR
             // txtStoreBegin
             // 
             txtStoreBegin.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtStoreBegin.Margin = new System.Windows.Forms.Padding(1);
             txtStoreBegin.Text = "1";
             txtStoreBegin.Name = "txtStoreBegin";
             // 
@@ -6939,6 +6993,7 @@ namespace CALTELOR
             // txtStoreEnd
             // 
             txtStoreEnd.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtStoreEnd.Margin = new System.Windows.Forms.Padding(1);
             txtStoreEnd.Text = "100";
             txtStoreEnd.Name = "txtStoreEnd";
             // 

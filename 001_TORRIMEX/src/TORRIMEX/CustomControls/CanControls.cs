@@ -20,6 +20,7 @@ namespace TORRIMEX.CustomControls
         Label LblAddressComm = null;
         DevComponents.DotNetBar.Controls.ProgressBarX prBar = null;
         FrmMain BaseForm = null;
+        bool IsLoaded = false;
 
         public CanControls(ComProc mCan, TableLayoutPanel pnlDisplayAddr, ComboBox cmbxDisplayAddr, Label lblAddressComm, DevComponents.DotNetBar.Controls.ProgressBarX barX, FrmMain baseForm)
         {
@@ -63,6 +64,7 @@ namespace TORRIMEX.CustomControls
             cmbBaudRate.SelectedIndex = 5;
             CmbxDisplayAddr.DisplayMember = "Text";
             FillDisplayAddr();
+            IsLoaded = true;
         }
 
         /// <summary>
@@ -200,7 +202,7 @@ namespace TORRIMEX.CustomControls
         private void CmbxMainAddr_SelectedIndexChanged(object sender, EventArgs e)
         {
             MCan.MainBmsAddr = CmbxMainAddr.SelectedIndex;
-            if (CmbxDisplayAddr.DisplayMember == "Text") FillDisplayAddr();
+            if (IsLoaded) FillDisplayAddr();
         }
 
         private void SlaveSettings_Changed(object sender, EventArgs e)
@@ -215,7 +217,7 @@ namespace TORRIMEX.CustomControls
             MCan.SlaveAddrStart = CmbxSlaveStart.SelectedIndex + 2;
             MCan.SlaveAddrEnd = CmbxSlaveEnd.SelectedIndex + 2;
             MCan.IsGetSlaveData = ChkIsSlave.Checked;
-            if (CmbxDisplayAddr.DisplayMember == "Text") FillDisplayAddr();
+            if (IsLoaded) FillDisplayAddr();
         }
 
         private void ChkIsSummaryData_CheckedChanged(object sender, EventArgs e)
