@@ -103,6 +103,7 @@ namespace TORRIMEX
             this.lbl_Monitor_HallCurrent_A = new System.Windows.Forms.Label();
             this.LblSpecialStatus = new System.Windows.Forms.Label();
             this.textBox18 = new System.Windows.Forms.TextBox();
+            this.tableLayoutPanel47 = new System.Windows.Forms.TableLayoutPanel();
             this.GrpbxTemp = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel37 = new System.Windows.Forms.TableLayoutPanel();
             this.label8dsaf = new System.Windows.Forms.Label();
@@ -561,6 +562,7 @@ namespace TORRIMEX
             this.tableLayoutPanel32.SuspendLayout();
             this.groupBox11.SuspendLayout();
             this.tableLayoutPanel15.SuspendLayout();
+            this.tableLayoutPanel47.SuspendLayout();
             this.GrpbxTemp.SuspendLayout();
             this.tableLayoutPanel37.SuspendLayout();
             this.grpbxSystemStaus_dsa.SuspendLayout();
@@ -1042,27 +1044,26 @@ namespace TORRIMEX
             this.tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tbpnlSysInfo.Controls.Add(this.tableLayoutPanel32, 0, 0);
             this.tbpnlSysInfo.Controls.Add(this.groupBox11, 0, 1);
-            this.tbpnlSysInfo.Controls.Add(this.GrpbxTemp, 1, 1);
-            this.tbpnlSysInfo.Controls.Add(this.grpbxSystemStaus_dsa, 1, 2);
-            this.tbpnlSysInfo.Controls.Add(this.tableLayoutPanel35, 0, 3);
-            this.tbpnlSysInfo.Controls.Add(this.grpSwicthControl, 0, 4);
-            this.tbpnlSysInfo.Controls.Add(this.groupBox8, 1, 4);
-            this.tbpnlSysInfo.Controls.Add(this.groupBox7, 0, 2);
+            this.tbpnlSysInfo.Controls.Add(this.tableLayoutPanel47, 1, 1);
+            this.tbpnlSysInfo.Controls.Add(this.tableLayoutPanel35, 0, 2);
+            this.tbpnlSysInfo.Controls.Add(this.grpSwicthControl, 0, 3);
+            this.tbpnlSysInfo.Controls.Add(this.groupBox8, 1, 3);
+            this.tbpnlSysInfo.Controls.Add(this.groupBox7, 0, 4);
             this.tbpnlSysInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbpnlSysInfo.Font = new System.Drawing.Font("宋体", 10F);
             this.tbpnlSysInfo.Margin = new System.Windows.Forms.Padding(0);
             this.tbpnlSysInfo.Name = "tbpnlSysInfo";
-            this.tbpnlSysInfo.RowCount = 5;
-            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tbpnlSysInfo.RowCount = 6;
+            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 300F));
+            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 86F));
             this.tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tbpnlSysInfo.TabIndex = 31;
             // 
             // tableLayoutPanel32
             // 
-            this.tableLayoutPanel32.AutoSize = true;
             this.tableLayoutPanel32.BackColor = System.Drawing.Color.White;
             this.tableLayoutPanel32.ColumnCount = 6;
             this.tbpnlSysInfo.SetColumnSpan(this.tableLayoutPanel32, 2);
@@ -1079,10 +1080,10 @@ namespace TORRIMEX
             this.tableLayoutPanel32.Controls.Add(this.lblMainPackSn, 4, 0);
             this.tableLayoutPanel32.Controls.Add(this.lblButtomSn, 5, 0);
             this.tableLayoutPanel32.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel32.Margin = new System.Windows.Forms.Padding(3);
+            this.tableLayoutPanel32.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
             this.tableLayoutPanel32.Name = "tableLayoutPanel32";
             this.tableLayoutPanel32.RowCount = 1;
-            this.tableLayoutPanel32.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel32.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel32.TabIndex = 32;
             // 
             // lblVersionlbl
@@ -1163,7 +1164,6 @@ namespace TORRIMEX
             this.groupBox11.ForeColor = System.Drawing.Color.Black;
             this.groupBox11.Name = "groupBox11";
             this.groupBox11.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.tbpnlSysInfo.SetRowSpan(this.groupBox11, 2);
             this.groupBox11.TabIndex = 39;
             this.groupBox11.TabStop = false;
             this.groupBox11.Text = "电池信息";
@@ -1236,16 +1236,16 @@ namespace TORRIMEX
             this.tableLayoutPanel15.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel15.Name = "tableLayoutPanel15";
             this.tableLayoutPanel15.RowCount = 11;
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
             this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel15.TabIndex = 40;
             // 
@@ -1842,6 +1842,21 @@ namespace TORRIMEX
             this.textBox18.Text = "--";
             this.textBox18.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
+            // tableLayoutPanel47
+            // 
+            this.tableLayoutPanel47.BackColor = System.Drawing.Color.White;
+            this.tableLayoutPanel47.ColumnCount = 1;
+            this.tableLayoutPanel47.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel47.Controls.Add(this.GrpbxTemp, 0, 0);
+            this.tableLayoutPanel47.Controls.Add(this.grpbxSystemStaus_dsa, 0, 1);
+            this.tableLayoutPanel47.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel47.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel47.Name = "tableLayoutPanel47";
+            this.tableLayoutPanel47.RowCount = 2;
+            this.tableLayoutPanel47.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 210F));
+            this.tableLayoutPanel47.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel47.TabIndex = 94;
+            // 
             // GrpbxTemp
             // 
             this.GrpbxTemp.BackColor = System.Drawing.Color.White;
@@ -1851,7 +1866,7 @@ namespace TORRIMEX
             this.GrpbxTemp.ForeColor = System.Drawing.Color.Black;
             this.GrpbxTemp.Name = "GrpbxTemp";
             this.GrpbxTemp.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.GrpbxTemp.TabIndex = 94;
+            this.GrpbxTemp.TabIndex = 95;
             this.GrpbxTemp.TabStop = false;
             this.GrpbxTemp.Text = "单体电压/温度";
             // 
@@ -1882,44 +1897,44 @@ namespace TORRIMEX
             this.tableLayoutPanel37.Controls.Add(this.TxtMinT_ps, 1, 4);
             this.tableLayoutPanel37.Controls.Add(this.TxtMinT_val, 3, 4);
             this.tableLayoutPanel37.Controls.Add(this.LblMinT_unit, 4, 4);
-            this.tableLayoutPanel37.Controls.Add(this.LblVdiff, 0, 5);
+            this.tableLayoutPanel37.Controls.Add(this.LblVdiff, 2, 5);
             this.tableLayoutPanel37.Controls.Add(this.TxtVdiff, 3, 5);
-            this.tableLayoutPanel37.Controls.Add(this.LblTdiff, 0, 6);
+            this.tableLayoutPanel37.Controls.Add(this.LblTdiff, 2, 6);
             this.tableLayoutPanel37.Controls.Add(this.TxtTdiff, 3, 6);
-            this.tableLayoutPanel37.Controls.Add(this.LblMore_1, 3, 7);
-            this.tableLayoutPanel37.Controls.Add(this.LblMore_2, 4, 7);
+            this.tableLayoutPanel37.Controls.Add(this.LblMore_1, 1, 5);
+            this.tableLayoutPanel37.Controls.Add(this.LblMore_2, 1, 6);
             this.tableLayoutPanel37.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel37.Font = new System.Drawing.Font("宋体", 10F);
             this.tableLayoutPanel37.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel37.Name = "tableLayoutPanel37";
             this.tableLayoutPanel37.RowCount = 8;
-            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
             this.tableLayoutPanel37.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel37.TabIndex = 95;
+            this.tableLayoutPanel37.TabIndex = 96;
             // 
             // label8dsaf
             // 
-            this.label8dsaf.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label8dsaf.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label8dsaf.AutoSize = true;
             this.label8dsaf.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label8dsaf.Name = "label8dsaf";
-            this.label8dsaf.TabIndex = 96;
+            this.label8dsaf.TabIndex = 97;
             this.label8dsaf.Text = "位置";
             this.label8dsaf.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // label6dsaf
             // 
-            this.label6dsaf.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label6dsaf.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label6dsaf.AutoSize = true;
             this.label6dsaf.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label6dsaf.Name = "label6dsaf";
-            this.label6dsaf.TabIndex = 97;
+            this.label6dsaf.TabIndex = 98;
             this.label6dsaf.Text = "数值";
             this.label6dsaf.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -1929,7 +1944,7 @@ namespace TORRIMEX
             this.LblMaxV.AutoSize = true;
             this.LblMaxV.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMaxV.Name = "LblMaxV";
-            this.LblMaxV.TabIndex = 98;
+            this.LblMaxV.TabIndex = 99;
             this.LblMaxV.Text = "最高电压";
             this.LblMaxV.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -1942,7 +1957,7 @@ namespace TORRIMEX
             this.TxtMaxV_ps.Name = "TxtMaxV_ps";
             this.TxtMaxV_ps.ReadOnly = true;
             this.TxtMaxV_ps.Size = new System.Drawing.Size(80, 23);
-            this.TxtMaxV_ps.TabIndex = 99;
+            this.TxtMaxV_ps.TabIndex = 0;
             this.TxtMaxV_ps.Text = "--";
             this.TxtMaxV_ps.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1955,7 +1970,7 @@ namespace TORRIMEX
             this.TxtMaxV_val.Name = "TxtMaxV_val";
             this.TxtMaxV_val.ReadOnly = true;
             this.TxtMaxV_val.Size = new System.Drawing.Size(80, 23);
-            this.TxtMaxV_val.TabIndex = 0;
+            this.TxtMaxV_val.TabIndex = 1;
             this.TxtMaxV_val.Text = "--";
             this.TxtMaxV_val.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1965,7 +1980,7 @@ namespace TORRIMEX
             this.LblMaxV_unit.AutoSize = true;
             this.LblMaxV_unit.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMaxV_unit.Name = "LblMaxV_unit";
-            this.LblMaxV_unit.TabIndex = 1;
+            this.LblMaxV_unit.TabIndex = 2;
             this.LblMaxV_unit.Text = "mV";
             this.LblMaxV_unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -1975,7 +1990,7 @@ namespace TORRIMEX
             this.LblMinV.AutoSize = true;
             this.LblMinV.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMinV.Name = "LblMinV";
-            this.LblMinV.TabIndex = 2;
+            this.LblMinV.TabIndex = 3;
             this.LblMinV.Text = "最低电压";
             this.LblMinV.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -1988,7 +2003,7 @@ namespace TORRIMEX
             this.TxtMinV_ps.Name = "TxtMinV_ps";
             this.TxtMinV_ps.ReadOnly = true;
             this.TxtMinV_ps.Size = new System.Drawing.Size(80, 23);
-            this.TxtMinV_ps.TabIndex = 3;
+            this.TxtMinV_ps.TabIndex = 4;
             this.TxtMinV_ps.Text = "--";
             this.TxtMinV_ps.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2001,7 +2016,7 @@ namespace TORRIMEX
             this.TxtMinV_val.Name = "TxtMinV_val";
             this.TxtMinV_val.ReadOnly = true;
             this.TxtMinV_val.Size = new System.Drawing.Size(80, 23);
-            this.TxtMinV_val.TabIndex = 4;
+            this.TxtMinV_val.TabIndex = 5;
             this.TxtMinV_val.Text = "--";
             this.TxtMinV_val.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2011,7 +2026,7 @@ namespace TORRIMEX
             this.LblMinV_unit.AutoSize = true;
             this.LblMinV_unit.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMinV_unit.Name = "LblMinV_unit";
-            this.LblMinV_unit.TabIndex = 5;
+            this.LblMinV_unit.TabIndex = 6;
             this.LblMinV_unit.Text = "mV";
             this.LblMinV_unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2021,7 +2036,7 @@ namespace TORRIMEX
             this.label39.AutoSize = true;
             this.label39.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label39.Name = "label39";
-            this.label39.TabIndex = 6;
+            this.label39.TabIndex = 7;
             this.label39.Text = "最高温度";
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2034,7 +2049,7 @@ namespace TORRIMEX
             this.TxtMaxT_ps.Name = "TxtMaxT_ps";
             this.TxtMaxT_ps.ReadOnly = true;
             this.TxtMaxT_ps.Size = new System.Drawing.Size(80, 23);
-            this.TxtMaxT_ps.TabIndex = 7;
+            this.TxtMaxT_ps.TabIndex = 8;
             this.TxtMaxT_ps.Text = "--";
             this.TxtMaxT_ps.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2047,7 +2062,7 @@ namespace TORRIMEX
             this.TxtMaxT_val.Name = "TxtMaxT_val";
             this.TxtMaxT_val.ReadOnly = true;
             this.TxtMaxT_val.Size = new System.Drawing.Size(80, 23);
-            this.TxtMaxT_val.TabIndex = 8;
+            this.TxtMaxT_val.TabIndex = 9;
             this.TxtMaxT_val.Text = "--";
             this.TxtMaxT_val.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2057,7 +2072,7 @@ namespace TORRIMEX
             this.LblMaxT_unit.AutoSize = true;
             this.LblMaxT_unit.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMaxT_unit.Name = "LblMaxT_unit";
-            this.LblMaxT_unit.TabIndex = 9;
+            this.LblMaxT_unit.TabIndex = 10;
             this.LblMaxT_unit.Text = "℃";
             this.LblMaxT_unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2067,7 +2082,7 @@ namespace TORRIMEX
             this.label40.AutoSize = true;
             this.label40.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label40.Name = "label40";
-            this.label40.TabIndex = 10;
+            this.label40.TabIndex = 11;
             this.label40.Text = "最低温度";
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2080,7 +2095,7 @@ namespace TORRIMEX
             this.TxtMinT_ps.Name = "TxtMinT_ps";
             this.TxtMinT_ps.ReadOnly = true;
             this.TxtMinT_ps.Size = new System.Drawing.Size(80, 23);
-            this.TxtMinT_ps.TabIndex = 11;
+            this.TxtMinT_ps.TabIndex = 12;
             this.TxtMinT_ps.Text = "--";
             this.TxtMinT_ps.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2093,7 +2108,7 @@ namespace TORRIMEX
             this.TxtMinT_val.Name = "TxtMinT_val";
             this.TxtMinT_val.ReadOnly = true;
             this.TxtMinT_val.Size = new System.Drawing.Size(80, 23);
-            this.TxtMinT_val.TabIndex = 12;
+            this.TxtMinT_val.TabIndex = 13;
             this.TxtMinT_val.Text = "--";
             this.TxtMinT_val.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2103,7 +2118,7 @@ namespace TORRIMEX
             this.LblMinT_unit.AutoSize = true;
             this.LblMinT_unit.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMinT_unit.Name = "LblMinT_unit";
-            this.LblMinT_unit.TabIndex = 13;
+            this.LblMinT_unit.TabIndex = 14;
             this.LblMinT_unit.Text = "℃";
             this.LblMinT_unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2113,7 +2128,7 @@ namespace TORRIMEX
             this.LblVdiff.AutoSize = true;
             this.LblVdiff.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblVdiff.Name = "LblVdiff";
-            this.LblVdiff.TabIndex = 14;
+            this.LblVdiff.TabIndex = 15;
             this.LblVdiff.Text = "压差";
             this.LblVdiff.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2126,7 +2141,7 @@ namespace TORRIMEX
             this.TxtVdiff.Name = "TxtVdiff";
             this.TxtVdiff.ReadOnly = true;
             this.TxtVdiff.Size = new System.Drawing.Size(80, 23);
-            this.TxtVdiff.TabIndex = 15;
+            this.TxtVdiff.TabIndex = 16;
             this.TxtVdiff.Text = "--";
             this.TxtVdiff.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2136,7 +2151,7 @@ namespace TORRIMEX
             this.LblTdiff.AutoSize = true;
             this.LblTdiff.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblTdiff.Name = "LblTdiff";
-            this.LblTdiff.TabIndex = 16;
+            this.LblTdiff.TabIndex = 17;
             this.LblTdiff.Text = "温差";
             this.LblTdiff.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2149,21 +2164,21 @@ namespace TORRIMEX
             this.TxtTdiff.Name = "TxtTdiff";
             this.TxtTdiff.ReadOnly = true;
             this.TxtTdiff.Size = new System.Drawing.Size(80, 23);
-            this.TxtTdiff.TabIndex = 17;
+            this.TxtTdiff.TabIndex = 18;
             this.TxtTdiff.Text = "--";
             this.TxtTdiff.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // LblMore_1
             // 
-            this.LblMore_1.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.LblMore_1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.LblMore_1.AutoSize = true;
             this.LblMore_1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.LblMore_1.ForeColor = System.Drawing.Color.Blue;
             this.LblMore_1.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMore_1.Name = "LblMore_1";
-            this.LblMore_1.TabIndex = 18;
+            this.LblMore_1.TabIndex = 19;
             this.LblMore_1.Text = "更多>>";
-            this.LblMore_1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblMore_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblMore_1.Click += new System.EventHandler(this.LblMore_Click);
             // 
             // LblMore_2
@@ -2174,7 +2189,7 @@ namespace TORRIMEX
             this.LblMore_2.ForeColor = System.Drawing.Color.Blue;
             this.LblMore_2.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblMore_2.Name = "LblMore_2";
-            this.LblMore_2.TabIndex = 19;
+            this.LblMore_2.TabIndex = 20;
             this.LblMore_2.Text = "电芯详情>>";
             this.LblMore_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblMore_2.Click += new System.EventHandler(this.LblMore_Click);
@@ -2188,7 +2203,7 @@ namespace TORRIMEX
             this.grpbxSystemStaus_dsa.ForeColor = System.Drawing.Color.Black;
             this.grpbxSystemStaus_dsa.Name = "grpbxSystemStaus_dsa";
             this.grpbxSystemStaus_dsa.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.grpbxSystemStaus_dsa.TabIndex = 20;
+            this.grpbxSystemStaus_dsa.TabIndex = 21;
             this.grpbxSystemStaus_dsa.TabStop = false;
             this.grpbxSystemStaus_dsa.Text = "系统状态";
             // 
@@ -2215,10 +2230,11 @@ namespace TORRIMEX
             this.tableLayoutPanel28.Font = new System.Drawing.Font("宋体", 10F);
             this.tableLayoutPanel28.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel28.Name = "tableLayoutPanel28";
-            this.tableLayoutPanel28.RowCount = 2;
-            this.tableLayoutPanel28.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel28.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel28.TabIndex = 21;
+            this.tableLayoutPanel28.RowCount = 3;
+            this.tableLayoutPanel28.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel28.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel28.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel28.TabIndex = 22;
             // 
             // label183
             // 
@@ -2227,7 +2243,7 @@ namespace TORRIMEX
             this.label183.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label183.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label183.Name = "label183";
-            this.label183.TabIndex = 22;
+            this.label183.TabIndex = 23;
             this.label183.Text = "初始化";
             this.label183.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2238,7 +2254,7 @@ namespace TORRIMEX
             this.label176.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label176.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label176.Name = "label176";
-            this.label176.TabIndex = 23;
+            this.label176.TabIndex = 24;
             this.label176.Text = "待机";
             this.label176.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2249,7 +2265,7 @@ namespace TORRIMEX
             this.lblCharge.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblCharge.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblCharge.Name = "lblCharge";
-            this.lblCharge.TabIndex = 24;
+            this.lblCharge.TabIndex = 25;
             this.lblCharge.Text = "充电";
             this.lblCharge.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2260,7 +2276,7 @@ namespace TORRIMEX
             this.lblDischarge.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblDischarge.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblDischarge.Name = "lblDischarge";
-            this.lblDischarge.TabIndex = 25;
+            this.lblDischarge.TabIndex = 26;
             this.lblDischarge.Text = "放电";
             this.lblDischarge.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2271,7 +2287,7 @@ namespace TORRIMEX
             this.label168.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label168.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label168.Name = "label168";
-            this.label168.TabIndex = 26;
+            this.label168.TabIndex = 27;
             this.label168.Text = "故障";
             this.label168.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2282,7 +2298,7 @@ namespace TORRIMEX
             this.label170.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label170.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label170.Name = "label170";
-            this.label170.TabIndex = 27;
+            this.label170.TabIndex = 28;
             this.label170.Text = "关机";
             this.label170.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2293,7 +2309,7 @@ namespace TORRIMEX
             this.label171.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label171.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label171.Name = "label171";
-            this.label171.TabIndex = 28;
+            this.label171.TabIndex = 29;
             this.label171.Text = "升级";
             this.label171.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2304,7 +2320,7 @@ namespace TORRIMEX
             this.label172.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label172.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label172.Name = "label172";
-            this.label172.TabIndex = 29;
+            this.label172.TabIndex = 30;
             this.label172.Text = "休眠";
             this.label172.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2315,7 +2331,7 @@ namespace TORRIMEX
             this.LblPowerFailure.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.LblPowerFailure.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblPowerFailure.Name = "LblPowerFailure";
-            this.LblPowerFailure.TabIndex = 30;
+            this.LblPowerFailure.TabIndex = 31;
             this.LblPowerFailure.Text = "掉电";
             this.LblPowerFailure.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2326,7 +2342,7 @@ namespace TORRIMEX
             this.label196.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label196.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label196.Name = "label196";
-            this.label196.TabIndex = 31;
+            this.label196.TabIndex = 32;
             this.label196.Text = "系统锁定";
             this.label196.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label196.Visible = false;
@@ -2343,13 +2359,12 @@ namespace TORRIMEX
             this.tableLayoutPanel35.Controls.Add(this.groupBox1, 1, 0);
             this.tableLayoutPanel35.Controls.Add(this.grpbxFaultStatus, 1, 1);
             this.tableLayoutPanel35.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel35.Margin = new System.Windows.Forms.Padding(3);
+            this.tableLayoutPanel35.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel35.Name = "tableLayoutPanel35";
             this.tableLayoutPanel35.RowCount = 2;
-            this.tableLayoutPanel35.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 70F));
-            this.tableLayoutPanel35.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 70F));
-            this.tableLayoutPanel35.Size = new System.Drawing.Size(1000, 140);
-            this.tableLayoutPanel35.TabIndex = 32;
+            this.tableLayoutPanel35.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel35.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel35.TabIndex = 33;
             // 
             // grpbxProtect1
             // 
@@ -2360,7 +2375,7 @@ namespace TORRIMEX
             this.grpbxProtect1.ForeColor = System.Drawing.Color.Black;
             this.grpbxProtect1.Name = "grpbxProtect1";
             this.grpbxProtect1.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.grpbxProtect1.TabIndex = 33;
+            this.grpbxProtect1.TabIndex = 34;
             this.grpbxProtect1.TabStop = false;
             this.grpbxProtect1.Text = "一级保护";
             // 
@@ -2378,7 +2393,7 @@ namespace TORRIMEX
             this.txtProtect1.ReadOnly = true;
             this.txtProtect1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtProtect1.Size = new System.Drawing.Size(100, 23);
-            this.txtProtect1.TabIndex = 34;
+            this.txtProtect1.TabIndex = 35;
             this.txtProtect1.Text = "--";
             // 
             // grpbxProtect2
@@ -2390,7 +2405,7 @@ namespace TORRIMEX
             this.grpbxProtect2.ForeColor = System.Drawing.Color.Black;
             this.grpbxProtect2.Name = "grpbxProtect2";
             this.grpbxProtect2.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.grpbxProtect2.TabIndex = 35;
+            this.grpbxProtect2.TabIndex = 36;
             this.grpbxProtect2.TabStop = false;
             this.grpbxProtect2.Text = "二级保护";
             // 
@@ -2408,7 +2423,7 @@ namespace TORRIMEX
             this.txtProtect2.ReadOnly = true;
             this.txtProtect2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtProtect2.Size = new System.Drawing.Size(100, 23);
-            this.txtProtect2.TabIndex = 36;
+            this.txtProtect2.TabIndex = 37;
             this.txtProtect2.Text = "--";
             // 
             // groupBox1
@@ -2420,7 +2435,7 @@ namespace TORRIMEX
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox1.TabIndex = 37;
+            this.groupBox1.TabIndex = 38;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "三级保护";
             // 
@@ -2438,7 +2453,7 @@ namespace TORRIMEX
             this.txtProtect3.ReadOnly = true;
             this.txtProtect3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtProtect3.Size = new System.Drawing.Size(100, 23);
-            this.txtProtect3.TabIndex = 38;
+            this.txtProtect3.TabIndex = 39;
             this.txtProtect3.Text = "--";
             // 
             // grpbxFaultStatus
@@ -2450,7 +2465,7 @@ namespace TORRIMEX
             this.grpbxFaultStatus.ForeColor = System.Drawing.Color.Black;
             this.grpbxFaultStatus.Name = "grpbxFaultStatus";
             this.grpbxFaultStatus.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.grpbxFaultStatus.TabIndex = 39;
+            this.grpbxFaultStatus.TabIndex = 40;
             this.grpbxFaultStatus.TabStop = false;
             this.grpbxFaultStatus.Text = "故障";
             // 
@@ -2468,7 +2483,7 @@ namespace TORRIMEX
             this.txtFault.ReadOnly = true;
             this.txtFault.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtFault.Size = new System.Drawing.Size(100, 23);
-            this.txtFault.TabIndex = 40;
+            this.txtFault.TabIndex = 41;
             this.txtFault.Text = "--";
             // 
             // grpSwicthControl
@@ -2480,7 +2495,7 @@ namespace TORRIMEX
             this.grpSwicthControl.ForeColor = System.Drawing.Color.Black;
             this.grpSwicthControl.Name = "grpSwicthControl";
             this.grpSwicthControl.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.grpSwicthControl.TabIndex = 41;
+            this.grpSwicthControl.TabIndex = 42;
             this.grpSwicthControl.TabStop = false;
             this.grpSwicthControl.Text = "开关状态";
             // 
@@ -2493,26 +2508,25 @@ namespace TORRIMEX
             this.tableLayoutPanel38.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel38.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel38.Controls.Add(this.CombxSwitchStatus, 0, 0);
-            this.tableLayoutPanel38.Controls.Add(this.lblLimit, 1, 1);
-            this.tableLayoutPanel38.Controls.Add(this.lblChargeMos, 2, 1);
-            this.tableLayoutPanel38.Controls.Add(this.lblDischargeMos, 3, 1);
-            this.tableLayoutPanel38.Controls.Add(this.lblPrecharge, 1, 2);
-            this.tableLayoutPanel38.Controls.Add(this.lblFuji, 2, 2);
-            this.tableLayoutPanel38.Controls.Add(this.lblHeater, 3, 2);
+            this.tableLayoutPanel38.Controls.Add(this.lblLimit, 1, 0);
+            this.tableLayoutPanel38.Controls.Add(this.lblChargeMos, 2, 0);
+            this.tableLayoutPanel38.Controls.Add(this.lblDischargeMos, 3, 0);
+            this.tableLayoutPanel38.Controls.Add(this.lblPrecharge, 1, 1);
+            this.tableLayoutPanel38.Controls.Add(this.lblFuji, 2, 1);
+            this.tableLayoutPanel38.Controls.Add(this.lblHeater, 3, 1);
             this.tableLayoutPanel38.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel38.Font = new System.Drawing.Font("宋体", 10F);
             this.tableLayoutPanel38.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel38.Name = "tableLayoutPanel38";
             this.tableLayoutPanel38.RowCount = 3;
-            this.tableLayoutPanel38.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel38.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel38.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel38.TabIndex = 42;
+            this.tableLayoutPanel38.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel38.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanel38.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel38.TabIndex = 43;
             // 
             // CombxSwitchStatus
             // 
             this.CombxSwitchStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.tableLayoutPanel38.SetColumnSpan(this.CombxSwitchStatus, 2);
             this.CombxSwitchStatus.Cursor = System.Windows.Forms.Cursors.Hand;
             this.CombxSwitchStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CombxSwitchStatus.FormattingEnabled = true;
@@ -2522,8 +2536,9 @@ namespace TORRIMEX
             "暴力模式"});
             this.CombxSwitchStatus.Margin = new System.Windows.Forms.Padding(1);
             this.CombxSwitchStatus.Name = "CombxSwitchStatus";
+            this.tableLayoutPanel38.SetRowSpan(this.CombxSwitchStatus, 2);
             this.CombxSwitchStatus.Size = new System.Drawing.Size(140, 25);
-            this.CombxSwitchStatus.TabIndex = 43;
+            this.CombxSwitchStatus.TabIndex = 44;
             this.CombxSwitchStatus.SelectedIndexChanged += new System.EventHandler(this.CombxSwitchStatus_SelectedIndexChanged);
             // 
             // lblLimit
@@ -2533,7 +2548,7 @@ namespace TORRIMEX
             this.lblLimit.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblLimit.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblLimit.Name = "lblLimit";
-            this.lblLimit.TabIndex = 44;
+            this.lblLimit.TabIndex = 45;
             this.lblLimit.Text = "限流 关";
             this.lblLimit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2544,7 +2559,7 @@ namespace TORRIMEX
             this.lblChargeMos.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblChargeMos.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblChargeMos.Name = "lblChargeMos";
-            this.lblChargeMos.TabIndex = 45;
+            this.lblChargeMos.TabIndex = 46;
             this.lblChargeMos.Text = "充电 关";
             this.lblChargeMos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2555,7 +2570,7 @@ namespace TORRIMEX
             this.lblDischargeMos.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblDischargeMos.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblDischargeMos.Name = "lblDischargeMos";
-            this.lblDischargeMos.TabIndex = 46;
+            this.lblDischargeMos.TabIndex = 47;
             this.lblDischargeMos.Text = "放电 关";
             this.lblDischargeMos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2566,7 +2581,7 @@ namespace TORRIMEX
             this.lblPrecharge.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblPrecharge.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblPrecharge.Name = "lblPrecharge";
-            this.lblPrecharge.TabIndex = 47;
+            this.lblPrecharge.TabIndex = 48;
             this.lblPrecharge.Text = "预充 关";
             this.lblPrecharge.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2577,7 +2592,7 @@ namespace TORRIMEX
             this.lblFuji.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblFuji.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblFuji.Name = "lblFuji";
-            this.lblFuji.TabIndex = 48;
+            this.lblFuji.TabIndex = 49;
             this.lblFuji.Text = "负极 关";
             this.lblFuji.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2588,7 +2603,7 @@ namespace TORRIMEX
             this.lblHeater.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.lblHeater.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblHeater.Name = "lblHeater";
-            this.lblHeater.TabIndex = 49;
+            this.lblHeater.TabIndex = 50;
             this.lblHeater.Text = "加热 关";
             this.lblHeater.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2601,7 +2616,7 @@ namespace TORRIMEX
             this.groupBox8.ForeColor = System.Drawing.Color.Black;
             this.groupBox8.Name = "groupBox8";
             this.groupBox8.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox8.TabIndex = 50;
+            this.groupBox8.TabIndex = 51;
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "继电器控制";
             // 
@@ -2610,11 +2625,11 @@ namespace TORRIMEX
             this.tableLayoutPanel6.BackColor = System.Drawing.Color.White;
             this.tableLayoutPanel6.ColumnCount = 7;
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 64F));
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 64F));
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 64F));
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel6.Controls.Add(this.label3, 0, 0);
             this.tableLayoutPanel6.Controls.Add(this.button2, 1, 0);
@@ -2630,10 +2645,11 @@ namespace TORRIMEX
             this.tableLayoutPanel6.Font = new System.Drawing.Font("宋体", 10F);
             this.tableLayoutPanel6.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel6.Name = "tableLayoutPanel6";
-            this.tableLayoutPanel6.RowCount = 2;
-            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel6.TabIndex = 51;
+            this.tableLayoutPanel6.RowCount = 3;
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel6.TabIndex = 52;
             // 
             // label3
             // 
@@ -2641,7 +2657,7 @@ namespace TORRIMEX
             this.label3.AutoSize = true;
             this.label3.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label3.Name = "label3";
-            this.label3.TabIndex = 52;
+            this.label3.TabIndex = 53;
             this.label3.Text = "充电";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2652,14 +2668,15 @@ namespace TORRIMEX
             this.button2.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button2.FlatAppearance.BorderSize = 0;
+            this.button2.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.button2.FlatAppearance.BorderSize = 1;
             this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button2.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button2.ForeColor = System.Drawing.Color.White;
             this.button2.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(56, 26);
-            this.button2.TabIndex = 53;
+            this.button2.TabIndex = 54;
             this.button2.Tag = "OFF";
             this.button2.Text = "";
             this.button2.UseVisualStyleBackColor = false;
@@ -2671,7 +2688,7 @@ namespace TORRIMEX
             this.label166.AutoSize = true;
             this.label166.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label166.Name = "label166";
-            this.label166.TabIndex = 54;
+            this.label166.TabIndex = 55;
             this.label166.Text = "放电";
             this.label166.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2682,14 +2699,15 @@ namespace TORRIMEX
             this.button6.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button6.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button6.FlatAppearance.BorderSize = 0;
+            this.button6.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.button6.FlatAppearance.BorderSize = 1;
             this.button6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button6.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button6.ForeColor = System.Drawing.Color.White;
             this.button6.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(56, 26);
-            this.button6.TabIndex = 55;
+            this.button6.TabIndex = 56;
             this.button6.Tag = "OFF";
             this.button6.Text = "";
             this.button6.UseVisualStyleBackColor = false;
@@ -2701,7 +2719,7 @@ namespace TORRIMEX
             this.label169.AutoSize = true;
             this.label169.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label169.Name = "label169";
-            this.label169.TabIndex = 56;
+            this.label169.TabIndex = 57;
             this.label169.Text = "预充";
             this.label169.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2712,14 +2730,15 @@ namespace TORRIMEX
             this.button11.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button11.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button11.FlatAppearance.BorderSize = 0;
+            this.button11.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.button11.FlatAppearance.BorderSize = 1;
             this.button11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button11.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button11.ForeColor = System.Drawing.Color.White;
             this.button11.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button11.Name = "button11";
             this.button11.Size = new System.Drawing.Size(56, 26);
-            this.button11.TabIndex = 57;
+            this.button11.TabIndex = 58;
             this.button11.Tag = "OFF";
             this.button11.Text = "";
             this.button11.UseVisualStyleBackColor = false;
@@ -2731,7 +2750,7 @@ namespace TORRIMEX
             this.label167.AutoSize = true;
             this.label167.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label167.Name = "label167";
-            this.label167.TabIndex = 58;
+            this.label167.TabIndex = 59;
             this.label167.Text = "负极";
             this.label167.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2742,14 +2761,15 @@ namespace TORRIMEX
             this.button7.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button7.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button7.FlatAppearance.BorderSize = 0;
+            this.button7.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.button7.FlatAppearance.BorderSize = 1;
             this.button7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button7.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button7.ForeColor = System.Drawing.Color.White;
             this.button7.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(56, 26);
-            this.button7.TabIndex = 59;
+            this.button7.TabIndex = 60;
             this.button7.Tag = "OFF";
             this.button7.Text = "";
             this.button7.UseVisualStyleBackColor = false;
@@ -2761,7 +2781,7 @@ namespace TORRIMEX
             this.label1.AutoSize = true;
             this.label1.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label1.Name = "label1";
-            this.label1.TabIndex = 60;
+            this.label1.TabIndex = 61;
             this.label1.Text = "加热";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -2772,14 +2792,15 @@ namespace TORRIMEX
             this.button1.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.FlatAppearance.BorderSize = 0;
+            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.button1.FlatAppearance.BorderSize = 1;
             this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button1.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button1.ForeColor = System.Drawing.Color.White;
             this.button1.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(56, 26);
-            this.button1.TabIndex = 61;
+            this.button1.TabIndex = 62;
             this.button1.Tag = "OFF";
             this.button1.Text = "";
             this.button1.UseVisualStyleBackColor = false;
@@ -2788,13 +2809,14 @@ namespace TORRIMEX
             // groupBox7
             // 
             this.groupBox7.BackColor = System.Drawing.Color.White;
+            this.tbpnlSysInfo.SetColumnSpan(this.groupBox7, 2);
             this.groupBox7.Controls.Add(this.tableLayoutPanel45);
             this.groupBox7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox7.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold);
             this.groupBox7.ForeColor = System.Drawing.Color.Black;
             this.groupBox7.Name = "groupBox7";
             this.groupBox7.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox7.TabIndex = 62;
+            this.groupBox7.TabIndex = 63;
             this.groupBox7.TabStop = false;
             this.groupBox7.Text = "传感器状态";
             // 
@@ -2821,10 +2843,11 @@ namespace TORRIMEX
             this.tableLayoutPanel45.Font = new System.Drawing.Font("宋体", 10F);
             this.tableLayoutPanel45.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel45.Name = "tableLayoutPanel45";
-            this.tableLayoutPanel45.RowCount = 2;
-            this.tableLayoutPanel45.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel45.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel45.TabIndex = 63;
+            this.tableLayoutPanel45.RowCount = 3;
+            this.tableLayoutPanel45.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel45.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel45.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel45.TabIndex = 64;
             // 
             // label10
             // 
@@ -2833,7 +2856,7 @@ namespace TORRIMEX
             this.label10.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label10.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label10.Name = "label10";
-            this.label10.TabIndex = 64;
+            this.label10.TabIndex = 65;
             this.label10.Text = "传感器0 关";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2844,7 +2867,7 @@ namespace TORRIMEX
             this.label11.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label11.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label11.Name = "label11";
-            this.label11.TabIndex = 65;
+            this.label11.TabIndex = 66;
             this.label11.Text = "传感器1 关";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2855,7 +2878,7 @@ namespace TORRIMEX
             this.label13.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label13.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label13.Name = "label13";
-            this.label13.TabIndex = 66;
+            this.label13.TabIndex = 67;
             this.label13.Text = "传感器2 关";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2866,7 +2889,7 @@ namespace TORRIMEX
             this.label165.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label165.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label165.Name = "label165";
-            this.label165.TabIndex = 67;
+            this.label165.TabIndex = 68;
             this.label165.Text = "传感器3 关";
             this.label165.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2877,7 +2900,7 @@ namespace TORRIMEX
             this.label14.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label14.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label14.Name = "label14";
-            this.label14.TabIndex = 68;
+            this.label14.TabIndex = 69;
             this.label14.Text = "传感器4 关";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2888,7 +2911,7 @@ namespace TORRIMEX
             this.label134.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label134.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label134.Name = "label134";
-            this.label134.TabIndex = 69;
+            this.label134.TabIndex = 70;
             this.label134.Text = "传感器5 关";
             this.label134.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2899,7 +2922,7 @@ namespace TORRIMEX
             this.label144.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label144.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label144.Name = "label144";
-            this.label144.TabIndex = 70;
+            this.label144.TabIndex = 71;
             this.label144.Text = "传感器6 关";
             this.label144.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2910,7 +2933,7 @@ namespace TORRIMEX
             this.label163.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label163.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label163.Name = "label163";
-            this.label163.TabIndex = 71;
+            this.label163.TabIndex = 72;
             this.label163.Text = "并机";
             this.label163.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2921,7 +2944,7 @@ namespace TORRIMEX
             this.label164.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label164.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label164.Name = "label164";
-            this.label164.TabIndex = 72;
+            this.label164.TabIndex = 73;
             this.label164.Text = "绝缘";
             this.label164.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2932,7 +2955,7 @@ namespace TORRIMEX
             this.label184.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.label184.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label184.Name = "label184";
-            this.label184.TabIndex = 73;
+            this.label184.TabIndex = 74;
             this.label184.Text = "传感器15 关";
             this.label184.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -2947,29 +2970,28 @@ namespace TORRIMEX
             this.tableLayoutPanel61.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel61.Name = "tableLayoutPanel61";
             this.tableLayoutPanel61.RowCount = 2;
-            this.tableLayoutPanel61.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel61.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 56F));
             this.tableLayoutPanel61.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel61.TabIndex = 74;
+            this.tableLayoutPanel61.TabIndex = 75;
             // 
             // groupBox19_dk
             // 
-            this.groupBox19_dk.AutoSize = true;
             this.groupBox19_dk.BackColor = System.Drawing.Color.White;
             this.groupBox19_dk.Controls.Add(this.tableLayoutPanel64);
-            this.groupBox19_dk.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox19_dk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox19_dk.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold);
             this.groupBox19_dk.ForeColor = System.Drawing.Color.Black;
             this.groupBox19_dk.Name = "groupBox19_dk";
             this.groupBox19_dk.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox19_dk.TabIndex = 75;
+            this.groupBox19_dk.TabIndex = 76;
             this.groupBox19_dk.TabStop = false;
             this.groupBox19_dk.Text = "BCU";
             // 
             // tableLayoutPanel64
             // 
-            this.tableLayoutPanel64.AutoSize = true;
             this.tableLayoutPanel64.BackColor = System.Drawing.Color.White;
-            this.tableLayoutPanel64.ColumnCount = 17;
+            this.tableLayoutPanel64.ColumnCount = 18;
+            this.tableLayoutPanel64.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel64.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel64.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel64.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
@@ -3009,8 +3031,8 @@ namespace TORRIMEX
             this.tableLayoutPanel64.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel64.Name = "tableLayoutPanel64";
             this.tableLayoutPanel64.RowCount = 1;
-            this.tableLayoutPanel64.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel64.TabIndex = 76;
+            this.tableLayoutPanel64.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel64.TabIndex = 77;
             // 
             // label187
             // 
@@ -3018,7 +3040,7 @@ namespace TORRIMEX
             this.label187.AutoSize = true;
             this.label187.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label187.Name = "label187";
-            this.label187.TabIndex = 77;
+            this.label187.TabIndex = 78;
             this.label187.Text = "主机地址:";
             this.label187.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3028,7 +3050,7 @@ namespace TORRIMEX
             this.Txt_Grp_MainAddr.AutoSize = true;
             this.Txt_Grp_MainAddr.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.Txt_Grp_MainAddr.Name = "Txt_Grp_MainAddr";
-            this.Txt_Grp_MainAddr.TabIndex = 78;
+            this.Txt_Grp_MainAddr.TabIndex = 79;
             this.Txt_Grp_MainAddr.Text = "--";
             this.Txt_Grp_MainAddr.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3038,7 +3060,7 @@ namespace TORRIMEX
             this.label189.AutoSize = true;
             this.label189.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label189.Name = "label189";
-            this.label189.TabIndex = 79;
+            this.label189.TabIndex = 80;
             this.label189.Text = "从机地址:";
             this.label189.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label189.Visible = false;
@@ -3049,7 +3071,7 @@ namespace TORRIMEX
             this.Txt_Grp_SlaveAddr.AutoSize = true;
             this.Txt_Grp_SlaveAddr.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.Txt_Grp_SlaveAddr.Name = "Txt_Grp_SlaveAddr";
-            this.Txt_Grp_SlaveAddr.TabIndex = 80;
+            this.Txt_Grp_SlaveAddr.TabIndex = 81;
             this.Txt_Grp_SlaveAddr.Text = "--";
             this.Txt_Grp_SlaveAddr.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Txt_Grp_SlaveAddr.Visible = false;
@@ -3060,7 +3082,7 @@ namespace TORRIMEX
             this.label188.AutoSize = true;
             this.label188.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label188.Name = "label188";
-            this.label188.TabIndex = 81;
+            this.label188.TabIndex = 82;
             this.label188.Text = "类型:";
             this.label188.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3070,7 +3092,7 @@ namespace TORRIMEX
             this.Txt_Grp_BmsType.AutoSize = true;
             this.Txt_Grp_BmsType.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.Txt_Grp_BmsType.Name = "Txt_Grp_BmsType";
-            this.Txt_Grp_BmsType.TabIndex = 82;
+            this.Txt_Grp_BmsType.TabIndex = 83;
             this.Txt_Grp_BmsType.Text = "--";
             this.Txt_Grp_BmsType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3080,7 +3102,7 @@ namespace TORRIMEX
             this.LblBcuCmmStatus.AutoSize = true;
             this.LblBcuCmmStatus.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblBcuCmmStatus.Name = "LblBcuCmmStatus";
-            this.LblBcuCmmStatus.TabIndex = 83;
+            this.LblBcuCmmStatus.TabIndex = 84;
             this.LblBcuCmmStatus.Text = "--";
             this.LblBcuCmmStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3090,7 +3112,7 @@ namespace TORRIMEX
             this.LblT1.AutoSize = true;
             this.LblT1.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblT1.Name = "LblT1";
-            this.LblT1.TabIndex = 84;
+            this.LblT1.TabIndex = 85;
             this.LblT1.Text = "BCU-T1:";
             this.LblT1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblT1.Visible = false;
@@ -3101,7 +3123,7 @@ namespace TORRIMEX
             this.TxtT_bcuT1.AutoSize = true;
             this.TxtT_bcuT1.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.TxtT_bcuT1.Name = "TxtT_bcuT1";
-            this.TxtT_bcuT1.TabIndex = 85;
+            this.TxtT_bcuT1.TabIndex = 86;
             this.TxtT_bcuT1.Text = "--";
             this.TxtT_bcuT1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.TxtT_bcuT1.Visible = false;
@@ -3112,7 +3134,7 @@ namespace TORRIMEX
             this.LblT2.AutoSize = true;
             this.LblT2.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblT2.Name = "LblT2";
-            this.LblT2.TabIndex = 86;
+            this.LblT2.TabIndex = 87;
             this.LblT2.Text = "BCU-T2:";
             this.LblT2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblT2.Visible = false;
@@ -3123,7 +3145,7 @@ namespace TORRIMEX
             this.TxtT_bcuT2.AutoSize = true;
             this.TxtT_bcuT2.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.TxtT_bcuT2.Name = "TxtT_bcuT2";
-            this.TxtT_bcuT2.TabIndex = 87;
+            this.TxtT_bcuT2.TabIndex = 88;
             this.TxtT_bcuT2.Text = "--";
             this.TxtT_bcuT2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.TxtT_bcuT2.Visible = false;
@@ -3134,7 +3156,7 @@ namespace TORRIMEX
             this.LblT3.AutoSize = true;
             this.LblT3.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblT3.Name = "LblT3";
-            this.LblT3.TabIndex = 88;
+            this.LblT3.TabIndex = 89;
             this.LblT3.Text = "BCU-T3:";
             this.LblT3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblT3.Visible = false;
@@ -3145,7 +3167,7 @@ namespace TORRIMEX
             this.TxtT_bcuT3.AutoSize = true;
             this.TxtT_bcuT3.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.TxtT_bcuT3.Name = "TxtT_bcuT3";
-            this.TxtT_bcuT3.TabIndex = 89;
+            this.TxtT_bcuT3.TabIndex = 90;
             this.TxtT_bcuT3.Text = "--";
             this.TxtT_bcuT3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.TxtT_bcuT3.Visible = false;
@@ -3156,7 +3178,7 @@ namespace TORRIMEX
             this.LblT4.AutoSize = true;
             this.LblT4.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblT4.Name = "LblT4";
-            this.LblT4.TabIndex = 90;
+            this.LblT4.TabIndex = 91;
             this.LblT4.Text = "BCU-T4:";
             this.LblT4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblT4.Visible = false;
@@ -3167,7 +3189,7 @@ namespace TORRIMEX
             this.TxtT_bcuT4.AutoSize = true;
             this.TxtT_bcuT4.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.TxtT_bcuT4.Name = "TxtT_bcuT4";
-            this.TxtT_bcuT4.TabIndex = 91;
+            this.TxtT_bcuT4.TabIndex = 92;
             this.TxtT_bcuT4.Text = "--";
             this.TxtT_bcuT4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.TxtT_bcuT4.Visible = false;
@@ -3178,7 +3200,7 @@ namespace TORRIMEX
             this.LblT5.AutoSize = true;
             this.LblT5.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblT5.Name = "LblT5";
-            this.LblT5.TabIndex = 92;
+            this.LblT5.TabIndex = 93;
             this.LblT5.Text = "BCU-T5:";
             this.LblT5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblT5.Visible = false;
@@ -3189,7 +3211,7 @@ namespace TORRIMEX
             this.TxtT_bcuT5.AutoSize = true;
             this.TxtT_bcuT5.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.TxtT_bcuT5.Name = "TxtT_bcuT5";
-            this.TxtT_bcuT5.TabIndex = 93;
+            this.TxtT_bcuT5.TabIndex = 94;
             this.TxtT_bcuT5.Text = "--";
             this.TxtT_bcuT5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.TxtT_bcuT5.Visible = false;
@@ -3206,7 +3228,7 @@ namespace TORRIMEX
             this.TbpnlTempVots.Name = "TbpnlTempVots";
             this.TbpnlTempVots.RowCount = 1;
             this.TbpnlTempVots.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.TbpnlTempVots.TabIndex = 94;
+            this.TbpnlTempVots.TabIndex = 95;
             // 
             // tableLayoutPanel65
             // 
@@ -3229,7 +3251,7 @@ namespace TORRIMEX
             this.tableLayoutPanel65.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel65.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel65.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel65.TabIndex = 95;
+            this.tableLayoutPanel65.TabIndex = 96;
             this.tableLayoutPanel65.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.TableLayoutPanel65_ControlRemoved);
             // 
             // tbpnlRealData
@@ -3260,7 +3282,7 @@ namespace TORRIMEX
             this.tbpnlRealData.RowCount = 2;
             this.tbpnlRealData.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tbpnlRealData.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tbpnlRealData.TabIndex = 96;
+            this.tbpnlRealData.TabIndex = 97;
             // 
             // chk_DisPlayRealTimeData
             // 
@@ -3269,7 +3291,7 @@ namespace TORRIMEX
             this.chk_DisPlayRealTimeData.Cursor = System.Windows.Forms.Cursors.Hand;
             this.chk_DisPlayRealTimeData.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.chk_DisPlayRealTimeData.Name = "chk_DisPlayRealTimeData";
-            this.chk_DisPlayRealTimeData.TabIndex = 97;
+            this.chk_DisPlayRealTimeData.TabIndex = 98;
             this.chk_DisPlayRealTimeData.Text = "自动保存";
             this.chk_DisPlayRealTimeData.UseVisualStyleBackColor = true;
             this.chk_DisPlayRealTimeData.CheckedChanged += new System.EventHandler(this.Chk_DisPlayRealTimeData_CheckedChanged);
@@ -3286,7 +3308,7 @@ namespace TORRIMEX
             this.Btn_ClearRealTimeData.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.Btn_ClearRealTimeData.Name = "Btn_ClearRealTimeData";
             this.Btn_ClearRealTimeData.Size = new System.Drawing.Size(70, 30);
-            this.Btn_ClearRealTimeData.TabIndex = 98;
+            this.Btn_ClearRealTimeData.TabIndex = 99;
             this.Btn_ClearRealTimeData.Text = "清空";
             this.Btn_ClearRealTimeData.UseVisualStyleBackColor = false;
             this.Btn_ClearRealTimeData.Click += new System.EventHandler(this.Btn_ClearRealTimeData_Click);
@@ -3303,7 +3325,7 @@ namespace TORRIMEX
             this.btn_SaveRealTimeData.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btn_SaveRealTimeData.Name = "btn_SaveRealTimeData";
             this.btn_SaveRealTimeData.Size = new System.Drawing.Size(70, 30);
-            this.btn_SaveRealTimeData.TabIndex = 99;
+            this.btn_SaveRealTimeData.TabIndex = 0;
             this.btn_SaveRealTimeData.Text = "导出";
             this.btn_SaveRealTimeData.UseVisualStyleBackColor = false;
             this.btn_SaveRealTimeData.Click += new System.EventHandler(this.Btn_SaveRealTimeData_Click);
@@ -3315,7 +3337,7 @@ namespace TORRIMEX
             this.chkRealDataToBottom.Cursor = System.Windows.Forms.Cursors.Hand;
             this.chkRealDataToBottom.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.chkRealDataToBottom.Name = "chkRealDataToBottom";
-            this.chkRealDataToBottom.TabIndex = 0;
+            this.chkRealDataToBottom.TabIndex = 1;
             this.chkRealDataToBottom.Text = "滚动到底部";
             this.chkRealDataToBottom.UseVisualStyleBackColor = true;
             this.chkRealDataToBottom.CheckedChanged += new System.EventHandler(this.ChkRealDataToBottom_CheckedChanged);
@@ -3326,7 +3348,7 @@ namespace TORRIMEX
             this.lblRealTbName.AutoSize = true;
             this.lblRealTbName.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblRealTbName.Name = "lblRealTbName";
-            this.lblRealTbName.TabIndex = 1;
+            this.lblRealTbName.TabIndex = 2;
             this.lblRealTbName.Text = "保存表:";
             this.lblRealTbName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -3336,7 +3358,7 @@ namespace TORRIMEX
             this.lblSaveTbName.AutoSize = true;
             this.lblSaveTbName.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblSaveTbName.Name = "lblSaveTbName";
-            this.lblSaveTbName.TabIndex = 2;
+            this.lblSaveTbName.TabIndex = 3;
             this.lblSaveTbName.Text = "";
             this.lblSaveTbName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3346,7 +3368,7 @@ namespace TORRIMEX
             this.lblHasRecordCount.AutoSize = true;
             this.lblHasRecordCount.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblHasRecordCount.Name = "lblHasRecordCount";
-            this.lblHasRecordCount.TabIndex = 3;
+            this.lblHasRecordCount.TabIndex = 4;
             this.lblHasRecordCount.Text = "";
             this.lblHasRecordCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3362,7 +3384,7 @@ namespace TORRIMEX
             this.tabControl3.Name = "tabControl3";
             this.tabControl3.SelectedIndex = 0;
             this.tabControl3.Size = new System.Drawing.Size(1030, 826);
-            this.tabControl3.TabIndex = 4;
+            this.tabControl3.TabIndex = 5;
             // 
             // tabPage10
             // 
@@ -3371,7 +3393,7 @@ namespace TORRIMEX
             this.tabPage10.Margin = new System.Windows.Forms.Padding(0);
             this.tabPage10.Name = "tabPage10";
             this.tabPage10.Size = new System.Drawing.Size(1030, 826);
-            this.tabPage10.TabIndex = 5;
+            this.tabPage10.TabIndex = 6;
             this.tabPage10.Text = "汇总数据";
             // 
             // tabPage11
@@ -3381,7 +3403,7 @@ namespace TORRIMEX
             this.tabPage11.Margin = new System.Windows.Forms.Padding(0);
             this.tabPage11.Name = "tabPage11";
             this.tabPage11.Size = new System.Drawing.Size(1030, 826);
-            this.tabPage11.TabIndex = 6;
+            this.tabPage11.TabIndex = 7;
             this.tabPage11.Text = "板间数据";
             // 
             // tabPage12
@@ -3392,7 +3414,7 @@ namespace TORRIMEX
             this.tabPage12.Margin = new System.Windows.Forms.Padding(0);
             this.tabPage12.Name = "tabPage12";
             this.tabPage12.Size = new System.Drawing.Size(1030, 826);
-            this.tabPage12.TabIndex = 7;
+            this.tabPage12.TabIndex = 8;
             this.tabPage12.Text = "汇总数据(列表)";
             // 
             // tabPage13
@@ -3403,7 +3425,7 @@ namespace TORRIMEX
             this.tabPage13.Margin = new System.Windows.Forms.Padding(0);
             this.tabPage13.Name = "tabPage13";
             this.tabPage13.Size = new System.Drawing.Size(1030, 826);
-            this.tabPage13.TabIndex = 8;
+            this.tabPage13.TabIndex = 9;
             this.tabPage13.Text = "板间数据(列表)";
             // 
             // tableLayoutPanel57
@@ -3432,7 +3454,7 @@ namespace TORRIMEX
             this.tableLayoutPanel57.RowCount = 2;
             this.tableLayoutPanel57.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel57.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel57.TabIndex = 9;
+            this.tableLayoutPanel57.TabIndex = 10;
             // 
             // checkBox2
             // 
@@ -3441,7 +3463,7 @@ namespace TORRIMEX
             this.checkBox2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.checkBox2.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.checkBox2.Name = "checkBox2";
-            this.checkBox2.TabIndex = 10;
+            this.checkBox2.TabIndex = 11;
             this.checkBox2.Text = "自动保存";
             this.checkBox2.UseVisualStyleBackColor = true;
             this.checkBox2.CheckedChanged += new System.EventHandler(this.CheckBox2_CheckedChanged);
@@ -3458,7 +3480,7 @@ namespace TORRIMEX
             this.button20.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button20.Name = "button20";
             this.button20.Size = new System.Drawing.Size(70, 30);
-            this.button20.TabIndex = 11;
+            this.button20.TabIndex = 12;
             this.button20.Text = "清空";
             this.button20.UseVisualStyleBackColor = false;
             this.button20.Click += new System.EventHandler(this.Button20_Click);
@@ -3470,7 +3492,7 @@ namespace TORRIMEX
             this.checkBox3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.checkBox3.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.checkBox3.Name = "checkBox3";
-            this.checkBox3.TabIndex = 12;
+            this.checkBox3.TabIndex = 13;
             this.checkBox3.Text = "滚动到底部";
             this.checkBox3.UseVisualStyleBackColor = true;
             this.checkBox3.CheckedChanged += new System.EventHandler(this.CheckBox3_CheckedChanged);
@@ -3481,7 +3503,7 @@ namespace TORRIMEX
             this.label142.AutoSize = true;
             this.label142.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label142.Name = "label142";
-            this.label142.TabIndex = 13;
+            this.label142.TabIndex = 14;
             this.label142.Text = "";
             this.label142.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3491,7 +3513,7 @@ namespace TORRIMEX
             this.label134_summaryCount.AutoSize = true;
             this.label134_summaryCount.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label134_summaryCount.Name = "label134_summaryCount";
-            this.label134_summaryCount.TabIndex = 14;
+            this.label134_summaryCount.TabIndex = 15;
             this.label134_summaryCount.Text = "";
             this.label134_summaryCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3521,7 +3543,7 @@ namespace TORRIMEX
             this.tableLayoutPanel59.RowCount = 2;
             this.tableLayoutPanel59.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel59.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel59.TabIndex = 15;
+            this.tableLayoutPanel59.TabIndex = 16;
             // 
             // checkBox4
             // 
@@ -3530,7 +3552,7 @@ namespace TORRIMEX
             this.checkBox4.Cursor = System.Windows.Forms.Cursors.Hand;
             this.checkBox4.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.checkBox4.Name = "checkBox4";
-            this.checkBox4.TabIndex = 16;
+            this.checkBox4.TabIndex = 17;
             this.checkBox4.Text = "自动保存";
             this.checkBox4.UseVisualStyleBackColor = true;
             this.checkBox4.CheckedChanged += new System.EventHandler(this.CheckBox4_CheckedChanged);
@@ -3547,7 +3569,7 @@ namespace TORRIMEX
             this.button23.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button23.Name = "button23";
             this.button23.Size = new System.Drawing.Size(70, 30);
-            this.button23.TabIndex = 17;
+            this.button23.TabIndex = 18;
             this.button23.Text = "清空";
             this.button23.UseVisualStyleBackColor = false;
             this.button23.Click += new System.EventHandler(this.Button23_Click);
@@ -3559,7 +3581,7 @@ namespace TORRIMEX
             this.checkBox5.Cursor = System.Windows.Forms.Cursors.Hand;
             this.checkBox5.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.checkBox5.Name = "checkBox5";
-            this.checkBox5.TabIndex = 18;
+            this.checkBox5.TabIndex = 19;
             this.checkBox5.Text = "滚动到底部";
             this.checkBox5.UseVisualStyleBackColor = true;
             this.checkBox5.CheckedChanged += new System.EventHandler(this.CheckBox5_CheckedChanged);
@@ -3570,7 +3592,7 @@ namespace TORRIMEX
             this.label145.AutoSize = true;
             this.label145.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label145.Name = "label145";
-            this.label145.TabIndex = 19;
+            this.label145.TabIndex = 20;
             this.label145.Text = "";
             this.label145.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3580,7 +3602,7 @@ namespace TORRIMEX
             this.label144_InterverCount.AutoSize = true;
             this.label144_InterverCount.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label144_InterverCount.Name = "label144_InterverCount";
-            this.label144_InterverCount.TabIndex = 20;
+            this.label144_InterverCount.TabIndex = 21;
             this.label144_InterverCount.Text = "";
             this.label144_InterverCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3600,7 +3622,7 @@ namespace TORRIMEX
             this.tableLayoutPanel29.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel29.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel29.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel29.TabIndex = 21;
+            this.tableLayoutPanel29.TabIndex = 22;
             // 
             // lblAllTables
             // 
@@ -3608,7 +3630,7 @@ namespace TORRIMEX
             this.lblAllTables.AutoSize = true;
             this.lblAllTables.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblAllTables.Name = "lblAllTables";
-            this.lblAllTables.TabIndex = 22;
+            this.lblAllTables.TabIndex = 23;
             this.lblAllTables.Text = "已保存的数据表：";
             this.lblAllTables.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3620,7 +3642,7 @@ namespace TORRIMEX
             this.lstTableNames.ItemHeight = 17;
             this.lstTableNames.Margin = new System.Windows.Forms.Padding(3);
             this.lstTableNames.Name = "lstTableNames";
-            this.lstTableNames.TabIndex = 23;
+            this.lstTableNames.TabIndex = 24;
             this.lstTableNames.DoubleClick += new System.EventHandler(this.LstTableNames_DoubleClick);
             // 
             // tableLayoutPanel36
@@ -3638,7 +3660,7 @@ namespace TORRIMEX
             this.tableLayoutPanel36.Name = "tableLayoutPanel36";
             this.tableLayoutPanel36.RowCount = 1;
             this.tableLayoutPanel36.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel36.TabIndex = 24;
+            this.tableLayoutPanel36.TabIndex = 25;
             // 
             // btnExportHistory
             // 
@@ -3652,7 +3674,7 @@ namespace TORRIMEX
             this.btnExportHistory.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnExportHistory.Name = "btnExportHistory";
             this.btnExportHistory.Size = new System.Drawing.Size(70, 30);
-            this.btnExportHistory.TabIndex = 25;
+            this.btnExportHistory.TabIndex = 26;
             this.btnExportHistory.Text = "导出";
             this.btnExportHistory.UseVisualStyleBackColor = false;
             this.btnExportHistory.Click += new System.EventHandler(this.BtnExportHistory_Click);
@@ -3670,7 +3692,7 @@ namespace TORRIMEX
             this.btnDeletetb.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnDeletetb.Name = "btnDeletetb";
             this.btnDeletetb.Size = new System.Drawing.Size(70, 30);
-            this.btnDeletetb.TabIndex = 26;
+            this.btnDeletetb.TabIndex = 27;
             this.btnDeletetb.Text = "删除";
             this.btnDeletetb.UseVisualStyleBackColor = false;
             this.btnDeletetb.Click += new System.EventHandler(this.BtnDeletetb_Click);
@@ -3685,7 +3707,7 @@ namespace TORRIMEX
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.SelectedIndex = 0;
             this.tabControl2.Size = new System.Drawing.Size(1030, 826);
-            this.tabControl2.TabIndex = 27;
+            this.tabControl2.TabIndex = 28;
             // 
             // tbpgAlarmRecord
             // 
@@ -3695,7 +3717,7 @@ namespace TORRIMEX
             this.tbpgAlarmRecord.Margin = new System.Windows.Forms.Padding(0);
             this.tbpgAlarmRecord.Name = "tbpgAlarmRecord";
             this.tbpgAlarmRecord.Size = new System.Drawing.Size(1030, 826);
-            this.tbpgAlarmRecord.TabIndex = 28;
+            this.tbpgAlarmRecord.TabIndex = 29;
             this.tbpgAlarmRecord.Text = "告警记录";
             // 
             // tbpgRunRecord
@@ -3706,7 +3728,7 @@ namespace TORRIMEX
             this.tbpgRunRecord.Margin = new System.Windows.Forms.Padding(0);
             this.tbpgRunRecord.Name = "tbpgRunRecord";
             this.tbpgRunRecord.Size = new System.Drawing.Size(1030, 826);
-            this.tbpgRunRecord.TabIndex = 29;
+            this.tbpgRunRecord.TabIndex = 30;
             this.tbpgRunRecord.Text = "运行记录";
             // 
             // tbpnlStore_all
@@ -3725,7 +3747,7 @@ namespace TORRIMEX
             this.tbpnlStore_all.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tbpnlStore_all.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tbpnlStore_all.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tbpnlStore_all.TabIndex = 30;
+            this.tbpnlStore_all.TabIndex = 31;
             // 
             // tbpnlStoreRight
             // 
@@ -3754,7 +3776,7 @@ namespace TORRIMEX
             this.tbpnlStoreRight.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tbpnlStoreRight.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tbpnlStoreRight.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tbpnlStoreRight.TabIndex = 31;
+            this.tbpnlStoreRight.TabIndex = 32;
             // 
             // lblStoreRange
             // 
@@ -3762,7 +3784,7 @@ namespace TORRIMEX
             this.lblStoreRange.AutoSize = true;
             this.lblStoreRange.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblStoreRange.Name = "lblStoreRange";
-            this.lblStoreRange.TabIndex = 32;
+            this.lblStoreRange.TabIndex = 33;
             this.lblStoreRange.Text = "范围";
             this.lblStoreRange.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -3774,7 +3796,7 @@ namespace TORRIMEX
             this.txtStoreBegin.Margin = new System.Windows.Forms.Padding(1);
             this.txtStoreBegin.Name = "txtStoreBegin";
             this.txtStoreBegin.Size = new System.Drawing.Size(100, 23);
-            this.txtStoreBegin.TabIndex = 33;
+            this.txtStoreBegin.TabIndex = 34;
             this.txtStoreBegin.Text = "1";
             // 
             // label30jhjk
@@ -3783,7 +3805,7 @@ namespace TORRIMEX
             this.label30jhjk.AutoSize = true;
             this.label30jhjk.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label30jhjk.Name = "label30jhjk";
-            this.label30jhjk.TabIndex = 34;
+            this.label30jhjk.TabIndex = 35;
             this.label30jhjk.Text = "~";
             this.label30jhjk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -3795,7 +3817,7 @@ namespace TORRIMEX
             this.txtStoreEnd.Margin = new System.Windows.Forms.Padding(1);
             this.txtStoreEnd.Name = "txtStoreEnd";
             this.txtStoreEnd.Size = new System.Drawing.Size(100, 23);
-            this.txtStoreEnd.TabIndex = 35;
+            this.txtStoreEnd.TabIndex = 36;
             this.txtStoreEnd.Text = "100";
             // 
             // btnStoreRead
@@ -3810,7 +3832,7 @@ namespace TORRIMEX
             this.btnStoreRead.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnStoreRead.Name = "btnStoreRead";
             this.btnStoreRead.Size = new System.Drawing.Size(70, 30);
-            this.btnStoreRead.TabIndex = 36;
+            this.btnStoreRead.TabIndex = 37;
             this.btnStoreRead.Text = "读取";
             this.btnStoreRead.UseVisualStyleBackColor = false;
             this.btnStoreRead.Click += new System.EventHandler(this.BtnStoreRead_Click);
@@ -3828,7 +3850,7 @@ namespace TORRIMEX
             this.btnStorePause.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnStorePause.Name = "btnStorePause";
             this.btnStorePause.Size = new System.Drawing.Size(70, 30);
-            this.btnStorePause.TabIndex = 37;
+            this.btnStorePause.TabIndex = 38;
             this.btnStorePause.Text = "暂停";
             this.btnStorePause.UseVisualStyleBackColor = false;
             this.btnStorePause.Click += new System.EventHandler(this.BtnStorePause_Click);
@@ -3845,7 +3867,7 @@ namespace TORRIMEX
             this.btnStoreSave.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnStoreSave.Name = "btnStoreSave";
             this.btnStoreSave.Size = new System.Drawing.Size(70, 30);
-            this.btnStoreSave.TabIndex = 38;
+            this.btnStoreSave.TabIndex = 39;
             this.btnStoreSave.Text = "导出";
             this.btnStoreSave.UseVisualStyleBackColor = false;
             this.btnStoreSave.Click += new System.EventHandler(this.BtnStoreSave_Click);
@@ -3862,7 +3884,7 @@ namespace TORRIMEX
             this.btnStoreDelete.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnStoreDelete.Name = "btnStoreDelete";
             this.btnStoreDelete.Size = new System.Drawing.Size(70, 30);
-            this.btnStoreDelete.TabIndex = 39;
+            this.btnStoreDelete.TabIndex = 40;
             this.btnStoreDelete.Text = "删除";
             this.btnStoreDelete.UseVisualStyleBackColor = false;
             this.btnStoreDelete.Visible = false;
@@ -3875,7 +3897,7 @@ namespace TORRIMEX
             this.tbpnlStoreRight.SetColumnSpan(this.lblStoreMsg, 4);
             this.lblStoreMsg.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblStoreMsg.Name = "lblStoreMsg";
-            this.lblStoreMsg.TabIndex = 40;
+            this.lblStoreMsg.TabIndex = 41;
             this.lblStoreMsg.Text = "";
             this.lblStoreMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3896,7 +3918,7 @@ namespace TORRIMEX
             this.tbpnlBMStime.RowCount = 2;
             this.tbpnlBMStime.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tbpnlBMStime.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tbpnlBMStime.TabIndex = 41;
+            this.tbpnlBMStime.TabIndex = 42;
             // 
             // label182
             // 
@@ -3906,7 +3928,7 @@ namespace TORRIMEX
             this.label182.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Bold);
             this.label182.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label182.Name = "label182";
-            this.label182.TabIndex = 42;
+            this.label182.TabIndex = 43;
             this.label182.Text = "--";
             this.label182.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3922,7 +3944,7 @@ namespace TORRIMEX
             this.btnBMStimeRead.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnBMStimeRead.Name = "btnBMStimeRead";
             this.btnBMStimeRead.Size = new System.Drawing.Size(90, 30);
-            this.btnBMStimeRead.TabIndex = 43;
+            this.btnBMStimeRead.TabIndex = 44;
             this.btnBMStimeRead.Text = "读取时间";
             this.btnBMStimeRead.UseVisualStyleBackColor = false;
             this.btnBMStimeRead.Click += new System.EventHandler(this.BtnBMStimeRead_Click);
@@ -3939,7 +3961,7 @@ namespace TORRIMEX
             this.btnBMStimeWrite.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnBMStimeWrite.Name = "btnBMStimeWrite";
             this.btnBMStimeWrite.Size = new System.Drawing.Size(90, 30);
-            this.btnBMStimeWrite.TabIndex = 44;
+            this.btnBMStimeWrite.TabIndex = 45;
             this.btnBMStimeWrite.Text = "校准时间";
             this.btnBMStimeWrite.UseVisualStyleBackColor = false;
             this.btnBMStimeWrite.Click += new System.EventHandler(this.BtnBMStimeWrite_Click);
@@ -3959,7 +3981,7 @@ namespace TORRIMEX
             this.tbpnlRunRecord_all.RowCount = 2;
             this.tbpnlRunRecord_all.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tbpnlRunRecord_all.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tbpnlRunRecord_all.TabIndex = 45;
+            this.tbpnlRunRecord_all.TabIndex = 46;
             // 
             // gridvw_RunRecord
             // 
@@ -3979,7 +4001,7 @@ namespace TORRIMEX
             this.tbpnlRunRecord_all.SetRowSpan(this.gridvw_RunRecord, 2);
             this.gridvw_RunRecord.RowTemplate.Height = 23;
             this.gridvw_RunRecord.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.gridvw_RunRecord.TabIndex = 46;
+            this.gridvw_RunRecord.TabIndex = 47;
             // 
             // grpRunrecord
             // 
@@ -3991,7 +4013,7 @@ namespace TORRIMEX
             this.grpRunrecord.ForeColor = System.Drawing.Color.Black;
             this.grpRunrecord.Name = "grpRunrecord";
             this.grpRunrecord.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.grpRunrecord.TabIndex = 47;
+            this.grpRunrecord.TabIndex = 48;
             this.grpRunrecord.TabStop = false;
             this.grpRunrecord.Text = "运行记录";
             // 
@@ -4023,7 +4045,7 @@ namespace TORRIMEX
             this.tableLayoutPanel46.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel46.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel46.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel46.TabIndex = 48;
+            this.tableLayoutPanel46.TabIndex = 49;
             // 
             // lblRunrecordRange
             // 
@@ -4031,7 +4053,7 @@ namespace TORRIMEX
             this.lblRunrecordRange.AutoSize = true;
             this.lblRunrecordRange.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblRunrecordRange.Name = "lblRunrecordRange";
-            this.lblRunrecordRange.TabIndex = 49;
+            this.lblRunrecordRange.TabIndex = 50;
             this.lblRunrecordRange.Text = "范围";
             this.lblRunrecordRange.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4043,7 +4065,7 @@ namespace TORRIMEX
             this.txtRunRecord_from.Margin = new System.Windows.Forms.Padding(1);
             this.txtRunRecord_from.Name = "txtRunRecord_from";
             this.txtRunRecord_from.Size = new System.Drawing.Size(100, 23);
-            this.txtRunRecord_from.TabIndex = 50;
+            this.txtRunRecord_from.TabIndex = 51;
             this.txtRunRecord_from.Text = "1";
             // 
             // label38
@@ -4052,7 +4074,7 @@ namespace TORRIMEX
             this.label38.AutoSize = true;
             this.label38.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label38.Name = "label38";
-            this.label38.TabIndex = 51;
+            this.label38.TabIndex = 52;
             this.label38.Text = "~";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4064,7 +4086,7 @@ namespace TORRIMEX
             this.txtRunRecord_to.Margin = new System.Windows.Forms.Padding(1);
             this.txtRunRecord_to.Name = "txtRunRecord_to";
             this.txtRunRecord_to.Size = new System.Drawing.Size(100, 23);
-            this.txtRunRecord_to.TabIndex = 52;
+            this.txtRunRecord_to.TabIndex = 53;
             this.txtRunRecord_to.Text = "100";
             // 
             // btnRunRecord_read
@@ -4079,7 +4101,7 @@ namespace TORRIMEX
             this.btnRunRecord_read.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnRunRecord_read.Name = "btnRunRecord_read";
             this.btnRunRecord_read.Size = new System.Drawing.Size(70, 30);
-            this.btnRunRecord_read.TabIndex = 53;
+            this.btnRunRecord_read.TabIndex = 54;
             this.btnRunRecord_read.Text = "读取";
             this.btnRunRecord_read.UseVisualStyleBackColor = false;
             this.btnRunRecord_read.Click += new System.EventHandler(this.BtnRunRecord_read_Click);
@@ -4097,7 +4119,7 @@ namespace TORRIMEX
             this.btnRunRecord_pause.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnRunRecord_pause.Name = "btnRunRecord_pause";
             this.btnRunRecord_pause.Size = new System.Drawing.Size(70, 30);
-            this.btnRunRecord_pause.TabIndex = 54;
+            this.btnRunRecord_pause.TabIndex = 55;
             this.btnRunRecord_pause.Text = "暂停";
             this.btnRunRecord_pause.UseVisualStyleBackColor = false;
             this.btnRunRecord_pause.Click += new System.EventHandler(this.BtnRunRecord_pause_Click);
@@ -4114,7 +4136,7 @@ namespace TORRIMEX
             this.btnRunRecord_export.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnRunRecord_export.Name = "btnRunRecord_export";
             this.btnRunRecord_export.Size = new System.Drawing.Size(70, 30);
-            this.btnRunRecord_export.TabIndex = 55;
+            this.btnRunRecord_export.TabIndex = 56;
             this.btnRunRecord_export.Text = "导出";
             this.btnRunRecord_export.UseVisualStyleBackColor = false;
             this.btnRunRecord_export.Click += new System.EventHandler(this.BtnRunRecord_export_Click);
@@ -4131,7 +4153,7 @@ namespace TORRIMEX
             this.btnRunRecord_delte.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnRunRecord_delte.Name = "btnRunRecord_delte";
             this.btnRunRecord_delte.Size = new System.Drawing.Size(70, 30);
-            this.btnRunRecord_delte.TabIndex = 56;
+            this.btnRunRecord_delte.TabIndex = 57;
             this.btnRunRecord_delte.Text = "删除";
             this.btnRunRecord_delte.UseVisualStyleBackColor = false;
             this.btnRunRecord_delte.Visible = false;
@@ -4144,7 +4166,7 @@ namespace TORRIMEX
             this.tableLayoutPanel46.SetColumnSpan(this.lblRunrecordMsg, 4);
             this.lblRunrecordMsg.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblRunrecordMsg.Name = "lblRunrecordMsg";
-            this.lblRunrecordMsg.TabIndex = 57;
+            this.lblRunrecordMsg.TabIndex = 58;
             this.lblRunrecordMsg.Text = "";
             this.lblRunrecordMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -4160,7 +4182,7 @@ namespace TORRIMEX
             this.tableLayoutPanel20.RowCount = 2;
             this.tableLayoutPanel20.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel20.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel20.TabIndex = 58;
+            this.tableLayoutPanel20.TabIndex = 59;
             // 
             // tableLayoutPanel30
             // 
@@ -4183,7 +4205,7 @@ namespace TORRIMEX
             this.tableLayoutPanel30.Name = "tableLayoutPanel30";
             this.tableLayoutPanel30.RowCount = 1;
             this.tableLayoutPanel30.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel30.TabIndex = 59;
+            this.tableLayoutPanel30.TabIndex = 60;
             // 
             // BtnParamsRead_ALL
             // 
@@ -4197,7 +4219,7 @@ namespace TORRIMEX
             this.BtnParamsRead_ALL.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnParamsRead_ALL.Name = "BtnParamsRead_ALL";
             this.BtnParamsRead_ALL.Size = new System.Drawing.Size(90, 30);
-            this.BtnParamsRead_ALL.TabIndex = 60;
+            this.BtnParamsRead_ALL.TabIndex = 61;
             this.BtnParamsRead_ALL.Text = "全部读取";
             this.BtnParamsRead_ALL.UseVisualStyleBackColor = false;
             // 
@@ -4214,7 +4236,7 @@ namespace TORRIMEX
             this.BtnParamsWrite_ALL.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnParamsWrite_ALL.Name = "BtnParamsWrite_ALL";
             this.BtnParamsWrite_ALL.Size = new System.Drawing.Size(90, 30);
-            this.BtnParamsWrite_ALL.TabIndex = 61;
+            this.BtnParamsWrite_ALL.TabIndex = 62;
             this.BtnParamsWrite_ALL.Text = "全部写入";
             this.BtnParamsWrite_ALL.UseVisualStyleBackColor = false;
             // 
@@ -4231,7 +4253,7 @@ namespace TORRIMEX
             this.btnParamsReset.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnParamsReset.Name = "btnParamsReset";
             this.btnParamsReset.Size = new System.Drawing.Size(90, 30);
-            this.btnParamsReset.TabIndex = 62;
+            this.btnParamsReset.TabIndex = 63;
             this.btnParamsReset.Text = "恢复默认";
             this.btnParamsReset.UseVisualStyleBackColor = false;
             this.btnParamsReset.Click += new System.EventHandler(this.BtnParamsReset_Click);
@@ -4248,7 +4270,7 @@ namespace TORRIMEX
             this.btnParamsSetDefault.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnParamsSetDefault.Name = "btnParamsSetDefault";
             this.btnParamsSetDefault.Size = new System.Drawing.Size(90, 30);
-            this.btnParamsSetDefault.TabIndex = 63;
+            this.btnParamsSetDefault.TabIndex = 64;
             this.btnParamsSetDefault.Text = "出厂参数";
             this.btnParamsSetDefault.UseVisualStyleBackColor = false;
             this.btnParamsSetDefault.Click += new System.EventHandler(this.BtnParamsSetDefault_Click);
@@ -4265,7 +4287,7 @@ namespace TORRIMEX
             this.btnParamClear.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnParamClear.Name = "btnParamClear";
             this.btnParamClear.Size = new System.Drawing.Size(90, 30);
-            this.btnParamClear.TabIndex = 64;
+            this.btnParamClear.TabIndex = 65;
             this.btnParamClear.Text = "清空";
             this.btnParamClear.UseVisualStyleBackColor = false;
             this.btnParamClear.Click += new System.EventHandler(this.BtnParamClear_Click);
@@ -4285,7 +4307,7 @@ namespace TORRIMEX
             this.TbpnlSocAll.Name = "TbpnlSocAll";
             this.TbpnlSocAll.RowCount = 1;
             this.TbpnlSocAll.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.TbpnlSocAll.TabIndex = 65;
+            this.TbpnlSocAll.TabIndex = 66;
             // 
             // tableLayoutPanel43
             // 
@@ -4306,7 +4328,7 @@ namespace TORRIMEX
             this.tableLayoutPanel43.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel43.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel43.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel43.TabIndex = 66;
+            this.tableLayoutPanel43.TabIndex = 67;
             // 
             // tableLayoutPanel48
             // 
@@ -4327,7 +4349,7 @@ namespace TORRIMEX
             this.tableLayoutPanel48.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel48.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel48.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel48.TabIndex = 67;
+            this.tableLayoutPanel48.TabIndex = 68;
             // 
             // groupBox29
             // 
@@ -4340,7 +4362,7 @@ namespace TORRIMEX
             this.groupBox29.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox29.Name = "groupBox29";
             this.groupBox29.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox29.TabIndex = 68;
+            this.groupBox29.TabIndex = 69;
             this.groupBox29.TabStop = false;
             this.groupBox29.Text = "容量设置(mAh)";
             // 
@@ -4383,7 +4405,7 @@ namespace TORRIMEX
             this.tableLayoutPanel16.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel16.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel16.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel16.TabIndex = 69;
+            this.tableLayoutPanel16.TabIndex = 70;
             // 
             // label132
             // 
@@ -4391,7 +4413,7 @@ namespace TORRIMEX
             this.label132.AutoSize = true;
             this.label132.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label132.Name = "label132";
-            this.label132.TabIndex = 70;
+            this.label132.TabIndex = 71;
             this.label132.Text = "剩余容量";
             this.label132.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4403,7 +4425,7 @@ namespace TORRIMEX
             this.textBox71.Margin = new System.Windows.Forms.Padding(1);
             this.textBox71.Name = "textBox71";
             this.textBox71.Size = new System.Drawing.Size(100, 23);
-            this.textBox71.TabIndex = 71;
+            this.textBox71.TabIndex = 72;
             // 
             // lblRemainMsg
             // 
@@ -4412,7 +4434,7 @@ namespace TORRIMEX
             this.lblRemainMsg.ForeColor = System.Drawing.Color.Red;
             this.lblRemainMsg.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblRemainMsg.Name = "lblRemainMsg";
-            this.lblRemainMsg.TabIndex = 72;
+            this.lblRemainMsg.TabIndex = 73;
             this.lblRemainMsg.Text = "*";
             this.lblRemainMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblRemainMsg.Visible = false;
@@ -4423,7 +4445,7 @@ namespace TORRIMEX
             this.label131.AutoSize = true;
             this.label131.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label131.Name = "label131";
-            this.label131.TabIndex = 73;
+            this.label131.TabIndex = 74;
             this.label131.Text = "满充容量";
             this.label131.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4435,7 +4457,7 @@ namespace TORRIMEX
             this.textBox70.Margin = new System.Windows.Forms.Padding(1);
             this.textBox70.Name = "textBox70";
             this.textBox70.Size = new System.Drawing.Size(100, 23);
-            this.textBox70.TabIndex = 74;
+            this.textBox70.TabIndex = 75;
             // 
             // lblFullMsg
             // 
@@ -4444,7 +4466,7 @@ namespace TORRIMEX
             this.lblFullMsg.ForeColor = System.Drawing.Color.Red;
             this.lblFullMsg.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblFullMsg.Name = "lblFullMsg";
-            this.lblFullMsg.TabIndex = 75;
+            this.lblFullMsg.TabIndex = 76;
             this.lblFullMsg.Text = "*";
             this.lblFullMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblFullMsg.Visible = false;
@@ -4455,7 +4477,7 @@ namespace TORRIMEX
             this.label44.AutoSize = true;
             this.label44.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label44.Name = "label44";
-            this.label44.TabIndex = 76;
+            this.label44.TabIndex = 77;
             this.label44.Text = "设计容量";
             this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4467,7 +4489,7 @@ namespace TORRIMEX
             this.textBox8.Margin = new System.Windows.Forms.Padding(1);
             this.textBox8.Name = "textBox8";
             this.textBox8.Size = new System.Drawing.Size(100, 23);
-            this.textBox8.TabIndex = 77;
+            this.textBox8.TabIndex = 78;
             // 
             // lblDesignMsg
             // 
@@ -4476,7 +4498,7 @@ namespace TORRIMEX
             this.lblDesignMsg.ForeColor = System.Drawing.Color.Red;
             this.lblDesignMsg.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblDesignMsg.Name = "lblDesignMsg";
-            this.lblDesignMsg.TabIndex = 78;
+            this.lblDesignMsg.TabIndex = 79;
             this.lblDesignMsg.Text = "*";
             this.lblDesignMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDesignMsg.Visible = false;
@@ -4487,7 +4509,7 @@ namespace TORRIMEX
             this.LblRCC_real.AutoSize = true;
             this.LblRCC_real.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblRCC_real.Name = "LblRCC_real";
-            this.LblRCC_real.TabIndex = 79;
+            this.LblRCC_real.TabIndex = 80;
             this.LblRCC_real.Text = "剩余容量(真实)";
             this.LblRCC_real.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblRCC_real.Visible = false;
@@ -4500,7 +4522,7 @@ namespace TORRIMEX
             this.TxtRCC_real.Margin = new System.Windows.Forms.Padding(1);
             this.TxtRCC_real.Name = "TxtRCC_real";
             this.TxtRCC_real.Size = new System.Drawing.Size(100, 23);
-            this.TxtRCC_real.TabIndex = 80;
+            this.TxtRCC_real.TabIndex = 81;
             this.TxtRCC_real.Visible = false;
             // 
             // LblFCC_real
@@ -4509,7 +4531,7 @@ namespace TORRIMEX
             this.LblFCC_real.AutoSize = true;
             this.LblFCC_real.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblFCC_real.Name = "LblFCC_real";
-            this.LblFCC_real.TabIndex = 81;
+            this.LblFCC_real.TabIndex = 82;
             this.LblFCC_real.Text = "满充容量(真实)";
             this.LblFCC_real.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblFCC_real.Visible = false;
@@ -4522,7 +4544,7 @@ namespace TORRIMEX
             this.TxtFCC_real.Margin = new System.Windows.Forms.Padding(1);
             this.TxtFCC_real.Name = "TxtFCC_real";
             this.TxtFCC_real.Size = new System.Drawing.Size(100, 23);
-            this.TxtFCC_real.TabIndex = 82;
+            this.TxtFCC_real.TabIndex = 83;
             this.TxtFCC_real.Visible = false;
             // 
             // LblRCC_cali
@@ -4531,7 +4553,7 @@ namespace TORRIMEX
             this.LblRCC_cali.AutoSize = true;
             this.LblRCC_cali.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblRCC_cali.Name = "LblRCC_cali";
-            this.LblRCC_cali.TabIndex = 83;
+            this.LblRCC_cali.TabIndex = 84;
             this.LblRCC_cali.Text = "剩余容量(校准)";
             this.LblRCC_cali.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblRCC_cali.Visible = false;
@@ -4544,7 +4566,7 @@ namespace TORRIMEX
             this.TxtRCC_cali.Margin = new System.Windows.Forms.Padding(1);
             this.TxtRCC_cali.Name = "TxtRCC_cali";
             this.TxtRCC_cali.Size = new System.Drawing.Size(100, 23);
-            this.TxtRCC_cali.TabIndex = 84;
+            this.TxtRCC_cali.TabIndex = 85;
             this.TxtRCC_cali.Visible = false;
             // 
             // LblFCC_cali
@@ -4553,7 +4575,7 @@ namespace TORRIMEX
             this.LblFCC_cali.AutoSize = true;
             this.LblFCC_cali.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblFCC_cali.Name = "LblFCC_cali";
-            this.LblFCC_cali.TabIndex = 85;
+            this.LblFCC_cali.TabIndex = 86;
             this.LblFCC_cali.Text = "满充容量(校准)";
             this.LblFCC_cali.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblFCC_cali.Visible = false;
@@ -4566,7 +4588,7 @@ namespace TORRIMEX
             this.TxtFCC_cali.Margin = new System.Windows.Forms.Padding(1);
             this.TxtFCC_cali.Name = "TxtFCC_cali";
             this.TxtFCC_cali.Size = new System.Drawing.Size(100, 23);
-            this.TxtFCC_cali.TabIndex = 86;
+            this.TxtFCC_cali.TabIndex = 87;
             this.TxtFCC_cali.Visible = false;
             // 
             // tableLayoutPanel4
@@ -4585,7 +4607,7 @@ namespace TORRIMEX
             this.tableLayoutPanel4.Name = "tableLayoutPanel4";
             this.tableLayoutPanel4.RowCount = 1;
             this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel4.TabIndex = 87;
+            this.tableLayoutPanel4.TabIndex = 88;
             // 
             // Btn_ReadBatteryCapacity
             // 
@@ -4599,7 +4621,7 @@ namespace TORRIMEX
             this.Btn_ReadBatteryCapacity.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.Btn_ReadBatteryCapacity.Name = "Btn_ReadBatteryCapacity";
             this.Btn_ReadBatteryCapacity.Size = new System.Drawing.Size(70, 30);
-            this.Btn_ReadBatteryCapacity.TabIndex = 88;
+            this.Btn_ReadBatteryCapacity.TabIndex = 89;
             this.Btn_ReadBatteryCapacity.Text = "读取";
             this.Btn_ReadBatteryCapacity.UseVisualStyleBackColor = false;
             this.Btn_ReadBatteryCapacity.Click += new System.EventHandler(this.Btn_ReadBatteryCapacity_Click);
@@ -4617,7 +4639,7 @@ namespace TORRIMEX
             this.button41.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button41.Name = "button41";
             this.button41.Size = new System.Drawing.Size(70, 30);
-            this.button41.TabIndex = 89;
+            this.button41.TabIndex = 90;
             this.button41.Text = "设置";
             this.button41.UseVisualStyleBackColor = false;
             this.button41.Click += new System.EventHandler(this.Button41_Click);
@@ -4628,7 +4650,7 @@ namespace TORRIMEX
             this.label22.AutoSize = true;
             this.label22.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label22.Name = "label22";
-            this.label22.TabIndex = 90;
+            this.label22.TabIndex = 91;
             this.label22.Text = "历史充电容量";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4640,7 +4662,7 @@ namespace TORRIMEX
             this.TxtHistoryChgCP.Margin = new System.Windows.Forms.Padding(1);
             this.TxtHistoryChgCP.Name = "TxtHistoryChgCP";
             this.TxtHistoryChgCP.Size = new System.Drawing.Size(100, 23);
-            this.TxtHistoryChgCP.TabIndex = 91;
+            this.TxtHistoryChgCP.TabIndex = 92;
             this.TxtHistoryChgCP.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.TxtHistoryChgCP.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.TxtHistoryChgCP.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -4651,7 +4673,7 @@ namespace TORRIMEX
             this.label23.AutoSize = true;
             this.label23.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label23.Name = "label23";
-            this.label23.TabIndex = 92;
+            this.label23.TabIndex = 93;
             this.label23.Text = "历史放电容量";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4663,7 +4685,7 @@ namespace TORRIMEX
             this.TxtHistoryDsgCP.Margin = new System.Windows.Forms.Padding(1);
             this.TxtHistoryDsgCP.Name = "TxtHistoryDsgCP";
             this.TxtHistoryDsgCP.Size = new System.Drawing.Size(100, 23);
-            this.TxtHistoryDsgCP.TabIndex = 93;
+            this.TxtHistoryDsgCP.TabIndex = 94;
             this.TxtHistoryDsgCP.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.TxtHistoryDsgCP.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.TxtHistoryDsgCP.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -4680,7 +4702,7 @@ namespace TORRIMEX
             this.button3.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(70, 30);
-            this.button3.TabIndex = 94;
+            this.button3.TabIndex = 95;
             this.button3.Text = "读取";
             this.button3.UseVisualStyleBackColor = false;
             this.button3.Click += new System.EventHandler(this.Button3_Click);
@@ -4698,7 +4720,7 @@ namespace TORRIMEX
             this.button4.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(70, 30);
-            this.button4.TabIndex = 95;
+            this.button4.TabIndex = 96;
             this.button4.Text = "写入";
             this.button4.UseVisualStyleBackColor = false;
             this.button4.Click += new System.EventHandler(this.Button4_Click);
@@ -4714,7 +4736,7 @@ namespace TORRIMEX
             this.groupBox5.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox5.TabIndex = 96;
+            this.groupBox5.TabIndex = 97;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "历史充放电容量(mAh)";
             // 
@@ -4740,7 +4762,7 @@ namespace TORRIMEX
             this.tableLayoutPanel14.RowCount = 2;
             this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel14.TabIndex = 97;
+            this.tableLayoutPanel14.TabIndex = 98;
             // 
             // label21
             // 
@@ -4748,7 +4770,7 @@ namespace TORRIMEX
             this.label21.AutoSize = true;
             this.label21.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label21.Name = "label21";
-            this.label21.TabIndex = 98;
+            this.label21.TabIndex = 99;
             this.label21.Text = "分流器电流(A)";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4760,7 +4782,7 @@ namespace TORRIMEX
             this.pTxt_DiverterCurrSet.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_DiverterCurrSet.Name = "pTxt_DiverterCurrSet";
             this.pTxt_DiverterCurrSet.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_DiverterCurrSet.TabIndex = 99;
+            this.pTxt_DiverterCurrSet.TabIndex = 0;
             // 
             // BtnDiverterCurrSet
             // 
@@ -4775,7 +4797,7 @@ namespace TORRIMEX
             this.BtnDiverterCurrSet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnDiverterCurrSet.Name = "BtnDiverterCurrSet";
             this.BtnDiverterCurrSet.Size = new System.Drawing.Size(70, 30);
-            this.BtnDiverterCurrSet.TabIndex = 0;
+            this.BtnDiverterCurrSet.TabIndex = 1;
             this.BtnDiverterCurrSet.Text = "设置";
             this.BtnDiverterCurrSet.UseVisualStyleBackColor = false;
             this.BtnDiverterCurrSet.Click += new System.EventHandler(this.BtnDiverterCurrSet_Click);
@@ -4791,7 +4813,7 @@ namespace TORRIMEX
             this.groupBox10.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox10.TabIndex = 1;
+            this.groupBox10.TabIndex = 2;
             this.groupBox10.TabStop = false;
             this.groupBox10.Text = "分流器电流";
             // 
@@ -4813,7 +4835,7 @@ namespace TORRIMEX
             this.tableLayoutPanel23.Name = "tableLayoutPanel23";
             this.tableLayoutPanel23.RowCount = 1;
             this.tableLayoutPanel23.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel23.TabIndex = 2;
+            this.tableLayoutPanel23.TabIndex = 3;
             // 
             // label25
             // 
@@ -4821,7 +4843,7 @@ namespace TORRIMEX
             this.label25.AutoSize = true;
             this.label25.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label25.Name = "label25";
-            this.label25.TabIndex = 3;
+            this.label25.TabIndex = 4;
             this.label25.Text = "地址";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4833,7 +4855,7 @@ namespace TORRIMEX
             this.pTxt_485CanAddr.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_485CanAddr.Name = "pTxt_485CanAddr";
             this.pTxt_485CanAddr.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_485CanAddr.TabIndex = 4;
+            this.pTxt_485CanAddr.TabIndex = 5;
             // 
             // Btn485CanAddrGet
             // 
@@ -4847,7 +4869,7 @@ namespace TORRIMEX
             this.Btn485CanAddrGet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.Btn485CanAddrGet.Name = "Btn485CanAddrGet";
             this.Btn485CanAddrGet.Size = new System.Drawing.Size(70, 30);
-            this.Btn485CanAddrGet.TabIndex = 5;
+            this.Btn485CanAddrGet.TabIndex = 6;
             this.Btn485CanAddrGet.Text = "读取";
             this.Btn485CanAddrGet.UseVisualStyleBackColor = false;
             this.Btn485CanAddrGet.Click += new System.EventHandler(this.Btn485CanAddrGet_Click);
@@ -4865,7 +4887,7 @@ namespace TORRIMEX
             this.Btn485CanAddrSet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.Btn485CanAddrSet.Name = "Btn485CanAddrSet";
             this.Btn485CanAddrSet.Size = new System.Drawing.Size(70, 30);
-            this.Btn485CanAddrSet.TabIndex = 6;
+            this.Btn485CanAddrSet.TabIndex = 7;
             this.Btn485CanAddrSet.Text = "设置";
             this.Btn485CanAddrSet.UseVisualStyleBackColor = false;
             this.Btn485CanAddrSet.Click += new System.EventHandler(this.Btn485CanAddrSet_Click);
@@ -4881,7 +4903,7 @@ namespace TORRIMEX
             this.groupBox12.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox12.Name = "groupBox12";
             this.groupBox12.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox12.TabIndex = 7;
+            this.groupBox12.TabIndex = 8;
             this.groupBox12.TabStop = false;
             this.groupBox12.Text = "485/CAN地址";
             // 
@@ -4904,7 +4926,7 @@ namespace TORRIMEX
             this.tableLayoutPanel24.Name = "tableLayoutPanel24";
             this.tableLayoutPanel24.RowCount = 1;
             this.tableLayoutPanel24.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel24.TabIndex = 8;
+            this.tableLayoutPanel24.TabIndex = 9;
             // 
             // parameterLbl_105
             // 
@@ -4912,7 +4934,7 @@ namespace TORRIMEX
             this.parameterLbl_105.AutoSize = true;
             this.parameterLbl_105.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.parameterLbl_105.Name = "parameterLbl_105";
-            this.parameterLbl_105.TabIndex = 9;
+            this.parameterLbl_105.TabIndex = 10;
             this.parameterLbl_105.Text = "满充电压(V)";
             this.parameterLbl_105.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4924,7 +4946,7 @@ namespace TORRIMEX
             this.pTxt_FullVoltInput.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_FullVoltInput.Name = "pTxt_FullVoltInput";
             this.pTxt_FullVoltInput.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_FullVoltInput.TabIndex = 10;
+            this.pTxt_FullVoltInput.TabIndex = 11;
             this.pTxt_FullVoltInput.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_FullVoltInput.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_FullVoltInput.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -4935,7 +4957,7 @@ namespace TORRIMEX
             this.parameterLbl_106.AutoSize = true;
             this.parameterLbl_106.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.parameterLbl_106.Name = "parameterLbl_106";
-            this.parameterLbl_106.TabIndex = 11;
+            this.parameterLbl_106.TabIndex = 12;
             this.parameterLbl_106.Text = "满充电流(A)";
             this.parameterLbl_106.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4947,7 +4969,7 @@ namespace TORRIMEX
             this.pTxt_FullCurrInput.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_FullCurrInput.Name = "pTxt_FullCurrInput";
             this.pTxt_FullCurrInput.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_FullCurrInput.TabIndex = 12;
+            this.pTxt_FullCurrInput.TabIndex = 13;
             this.pTxt_FullCurrInput.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_FullCurrInput.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_FullCurrInput.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -4958,7 +4980,7 @@ namespace TORRIMEX
             this.label30.AutoSize = true;
             this.label30.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label30.Name = "label30";
-            this.label30.TabIndex = 13;
+            this.label30.TabIndex = 14;
             this.label30.Text = "SOC告警(%)";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4970,7 +4992,7 @@ namespace TORRIMEX
             this.pTxt_SocWarningSet.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_SocWarningSet.Name = "pTxt_SocWarningSet";
             this.pTxt_SocWarningSet.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_SocWarningSet.TabIndex = 14;
+            this.pTxt_SocWarningSet.TabIndex = 15;
             this.pTxt_SocWarningSet.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_SocWarningSet.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_SocWarningSet.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -4981,7 +5003,7 @@ namespace TORRIMEX
             this.label31.AutoSize = true;
             this.label31.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label31.Name = "label31";
-            this.label31.TabIndex = 15;
+            this.label31.TabIndex = 16;
             this.label31.Text = "SOC告警恢复(%)";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -4993,7 +5015,7 @@ namespace TORRIMEX
             this.pTxt_SocReleaseSet.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_SocReleaseSet.Name = "pTxt_SocReleaseSet";
             this.pTxt_SocReleaseSet.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_SocReleaseSet.TabIndex = 16;
+            this.pTxt_SocReleaseSet.TabIndex = 17;
             this.pTxt_SocReleaseSet.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_SocReleaseSet.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_SocReleaseSet.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -5010,7 +5032,7 @@ namespace TORRIMEX
             this.BtnPrmGet_16.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnPrmGet_16.Name = "BtnPrmGet_16";
             this.BtnPrmGet_16.Size = new System.Drawing.Size(70, 30);
-            this.BtnPrmGet_16.TabIndex = 17;
+            this.BtnPrmGet_16.TabIndex = 18;
             this.BtnPrmGet_16.Text = "读取";
             this.BtnPrmGet_16.UseVisualStyleBackColor = false;
             this.BtnPrmGet_16.Click += new System.EventHandler(this.BtnPrmGet_16_Click);
@@ -5028,7 +5050,7 @@ namespace TORRIMEX
             this.BtnPrmSet_16.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnPrmSet_16.Name = "BtnPrmSet_16";
             this.BtnPrmSet_16.Size = new System.Drawing.Size(70, 30);
-            this.BtnPrmSet_16.TabIndex = 18;
+            this.BtnPrmSet_16.TabIndex = 19;
             this.BtnPrmSet_16.Text = "设置";
             this.BtnPrmSet_16.UseVisualStyleBackColor = false;
             this.BtnPrmSet_16.Click += new System.EventHandler(this.BtnPrmSet_16_Click);
@@ -5044,7 +5066,7 @@ namespace TORRIMEX
             this.groupBox6.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox6.TabIndex = 19;
+            this.groupBox6.TabIndex = 20;
             this.groupBox6.TabStop = false;
             this.groupBox6.Text = "满充参数";
             // 
@@ -5076,7 +5098,7 @@ namespace TORRIMEX
             this.tableLayoutPanel55.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel55.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel55.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel55.TabIndex = 20;
+            this.tableLayoutPanel55.TabIndex = 21;
             // 
             // LblBalanceOnVolt
             // 
@@ -5084,7 +5106,7 @@ namespace TORRIMEX
             this.LblBalanceOnVolt.AutoSize = true;
             this.LblBalanceOnVolt.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblBalanceOnVolt.Name = "LblBalanceOnVolt";
-            this.LblBalanceOnVolt.TabIndex = 21;
+            this.LblBalanceOnVolt.TabIndex = 22;
             this.LblBalanceOnVolt.Text = "均衡开启电压(mV)";
             this.LblBalanceOnVolt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5096,7 +5118,7 @@ namespace TORRIMEX
             this.pTxt_BalanceOnVolt.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_BalanceOnVolt.Name = "pTxt_BalanceOnVolt";
             this.pTxt_BalanceOnVolt.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_BalanceOnVolt.TabIndex = 22;
+            this.pTxt_BalanceOnVolt.TabIndex = 23;
             this.pTxt_BalanceOnVolt.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_BalanceOnVolt.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_BalanceOnVolt.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -5107,7 +5129,7 @@ namespace TORRIMEX
             this.LblBalanceOnVdiff.AutoSize = true;
             this.LblBalanceOnVdiff.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblBalanceOnVdiff.Name = "LblBalanceOnVdiff";
-            this.LblBalanceOnVdiff.TabIndex = 23;
+            this.LblBalanceOnVdiff.TabIndex = 24;
             this.LblBalanceOnVdiff.Text = "均衡开启压差(mV)";
             this.LblBalanceOnVdiff.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5119,7 +5141,7 @@ namespace TORRIMEX
             this.pTxt_BalanceOnVdiff.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_BalanceOnVdiff.Name = "pTxt_BalanceOnVdiff";
             this.pTxt_BalanceOnVdiff.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_BalanceOnVdiff.TabIndex = 24;
+            this.pTxt_BalanceOnVdiff.TabIndex = 25;
             this.pTxt_BalanceOnVdiff.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_BalanceOnVdiff.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_BalanceOnVdiff.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -5136,7 +5158,7 @@ namespace TORRIMEX
             this.BtnBalanceParamGet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnBalanceParamGet.Name = "BtnBalanceParamGet";
             this.BtnBalanceParamGet.Size = new System.Drawing.Size(70, 30);
-            this.BtnBalanceParamGet.TabIndex = 25;
+            this.BtnBalanceParamGet.TabIndex = 26;
             this.BtnBalanceParamGet.Text = "读取";
             this.BtnBalanceParamGet.UseVisualStyleBackColor = false;
             this.BtnBalanceParamGet.Click += new System.EventHandler(this.BtnBalanceParamGet_Click);
@@ -5154,7 +5176,7 @@ namespace TORRIMEX
             this.BtnBalanceParamSet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnBalanceParamSet.Name = "BtnBalanceParamSet";
             this.BtnBalanceParamSet.Size = new System.Drawing.Size(70, 30);
-            this.BtnBalanceParamSet.TabIndex = 26;
+            this.BtnBalanceParamSet.TabIndex = 27;
             this.BtnBalanceParamSet.Text = "设置";
             this.BtnBalanceParamSet.UseVisualStyleBackColor = false;
             this.BtnBalanceParamSet.Click += new System.EventHandler(this.BtnBalanceParamSet_Click);
@@ -5170,7 +5192,7 @@ namespace TORRIMEX
             this.groupBox2.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox2.TabIndex = 27;
+            this.groupBox2.TabIndex = 28;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "均衡参数";
             // 
@@ -5196,7 +5218,7 @@ namespace TORRIMEX
             this.tableLayoutPanel10.RowCount = 2;
             this.tableLayoutPanel10.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel10.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel10.TabIndex = 28;
+            this.tableLayoutPanel10.TabIndex = 29;
             // 
             // label27
             // 
@@ -5204,7 +5226,7 @@ namespace TORRIMEX
             this.label27.AutoSize = true;
             this.label27.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label27.Name = "label27";
-            this.label27.TabIndex = 29;
+            this.label27.TabIndex = 30;
             this.label27.Text = "自动唤醒";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5220,7 +5242,7 @@ namespace TORRIMEX
             this.CmbxSlaveCount.Margin = new System.Windows.Forms.Padding(1);
             this.CmbxSlaveCount.Name = "CmbxSlaveCount";
             this.CmbxSlaveCount.Size = new System.Drawing.Size(100, 25);
-            this.CmbxSlaveCount.TabIndex = 30;
+            this.CmbxSlaveCount.TabIndex = 31;
             // 
             // label26
             // 
@@ -5228,7 +5250,7 @@ namespace TORRIMEX
             this.label26.AutoSize = true;
             this.label26.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label26.Name = "label26";
-            this.label26.TabIndex = 31;
+            this.label26.TabIndex = 32;
             this.label26.Text = "从机数量";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5240,7 +5262,7 @@ namespace TORRIMEX
             this.pTxt_SlaveCount.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_SlaveCount.Name = "pTxt_SlaveCount";
             this.pTxt_SlaveCount.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_SlaveCount.TabIndex = 32;
+            this.pTxt_SlaveCount.TabIndex = 33;
             this.pTxt_SlaveCount.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_SlaveCount.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_SlaveCount.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -5257,7 +5279,7 @@ namespace TORRIMEX
             this.BtnSlaveBoardCountGet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnSlaveBoardCountGet.Name = "BtnSlaveBoardCountGet";
             this.BtnSlaveBoardCountGet.Size = new System.Drawing.Size(70, 30);
-            this.BtnSlaveBoardCountGet.TabIndex = 33;
+            this.BtnSlaveBoardCountGet.TabIndex = 34;
             this.BtnSlaveBoardCountGet.Text = "读取";
             this.BtnSlaveBoardCountGet.UseVisualStyleBackColor = false;
             this.BtnSlaveBoardCountGet.Click += new System.EventHandler(this.BtnSlaveBoardCountGet_Click);
@@ -5275,7 +5297,7 @@ namespace TORRIMEX
             this.BtnSlaveBoardCountSet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnSlaveBoardCountSet.Name = "BtnSlaveBoardCountSet";
             this.BtnSlaveBoardCountSet.Size = new System.Drawing.Size(70, 30);
-            this.BtnSlaveBoardCountSet.TabIndex = 34;
+            this.BtnSlaveBoardCountSet.TabIndex = 35;
             this.BtnSlaveBoardCountSet.Text = "设置";
             this.BtnSlaveBoardCountSet.UseVisualStyleBackColor = false;
             this.BtnSlaveBoardCountSet.Click += new System.EventHandler(this.BtnSlaveBoardCountSet_Click);
@@ -5291,7 +5313,7 @@ namespace TORRIMEX
             this.groupBox9.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox9.Name = "groupBox9";
             this.groupBox9.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox9.TabIndex = 35;
+            this.groupBox9.TabIndex = 36;
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "从机数量";
             // 
@@ -5317,7 +5339,7 @@ namespace TORRIMEX
             this.tableLayoutPanel19.RowCount = 2;
             this.tableLayoutPanel19.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel19.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel19.TabIndex = 36;
+            this.tableLayoutPanel19.TabIndex = 37;
             // 
             // label28
             // 
@@ -5325,7 +5347,7 @@ namespace TORRIMEX
             this.label28.AutoSize = true;
             this.label28.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label28.Name = "label28";
-            this.label28.TabIndex = 37;
+            this.label28.TabIndex = 38;
             this.label28.Text = "关机电压(mV)";
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5337,7 +5359,7 @@ namespace TORRIMEX
             this.pTxt_ShutdownVoltage.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_ShutdownVoltage.Name = "pTxt_ShutdownVoltage";
             this.pTxt_ShutdownVoltage.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_ShutdownVoltage.TabIndex = 38;
+            this.pTxt_ShutdownVoltage.TabIndex = 39;
             this.pTxt_ShutdownVoltage.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_ShutdownVoltage.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_ShutdownVoltage.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -5348,7 +5370,7 @@ namespace TORRIMEX
             this.label29.AutoSize = true;
             this.label29.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label29.Name = "label29";
-            this.label29.TabIndex = 39;
+            this.label29.TabIndex = 40;
             this.label29.Text = "关机延时(s)";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5360,7 +5382,7 @@ namespace TORRIMEX
             this.pTxt_ShutdownDelay.Margin = new System.Windows.Forms.Padding(1);
             this.pTxt_ShutdownDelay.Name = "pTxt_ShutdownDelay";
             this.pTxt_ShutdownDelay.Size = new System.Drawing.Size(100, 23);
-            this.pTxt_ShutdownDelay.TabIndex = 40;
+            this.pTxt_ShutdownDelay.TabIndex = 41;
             this.pTxt_ShutdownDelay.TextChanged += new System.EventHandler(this.Parameter_TextChanged);
             this.pTxt_ShutdownDelay.MouseLeave += new System.EventHandler(this.TextBox_MouseLeave);
             this.pTxt_ShutdownDelay.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TextBox_MouseMove);
@@ -5377,7 +5399,7 @@ namespace TORRIMEX
             this.BtnAutoShutdownGet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnAutoShutdownGet.Name = "BtnAutoShutdownGet";
             this.BtnAutoShutdownGet.Size = new System.Drawing.Size(70, 30);
-            this.BtnAutoShutdownGet.TabIndex = 41;
+            this.BtnAutoShutdownGet.TabIndex = 42;
             this.BtnAutoShutdownGet.Text = "读取";
             this.BtnAutoShutdownGet.UseVisualStyleBackColor = false;
             this.BtnAutoShutdownGet.Click += new System.EventHandler(this.BtnAutoShutdownGet_Click);
@@ -5395,7 +5417,7 @@ namespace TORRIMEX
             this.BtnAutoShutdownSet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnAutoShutdownSet.Name = "BtnAutoShutdownSet";
             this.BtnAutoShutdownSet.Size = new System.Drawing.Size(70, 30);
-            this.BtnAutoShutdownSet.TabIndex = 42;
+            this.BtnAutoShutdownSet.TabIndex = 43;
             this.BtnAutoShutdownSet.Text = "设置";
             this.BtnAutoShutdownSet.UseVisualStyleBackColor = false;
             this.BtnAutoShutdownSet.Click += new System.EventHandler(this.BtnAutoShutdownSet_Click);
@@ -5411,7 +5433,7 @@ namespace TORRIMEX
             this.groupBox13.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox13.Name = "groupBox13";
             this.groupBox13.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox13.TabIndex = 43;
+            this.groupBox13.TabIndex = 44;
             this.groupBox13.TabStop = false;
             this.groupBox13.Text = "自动关机";
             // 
@@ -5437,7 +5459,7 @@ namespace TORRIMEX
             this.tableLayoutPanel25.RowCount = 2;
             this.tableLayoutPanel25.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel25.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel25.TabIndex = 44;
+            this.tableLayoutPanel25.TabIndex = 45;
             // 
             // tableLayoutPanel52
             // 
@@ -5454,7 +5476,7 @@ namespace TORRIMEX
             this.tableLayoutPanel52.Name = "tableLayoutPanel52";
             this.tableLayoutPanel52.RowCount = 1;
             this.tableLayoutPanel52.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel52.TabIndex = 45;
+            this.tableLayoutPanel52.TabIndex = 46;
             // 
             // groupBox19saf
             // 
@@ -5467,7 +5489,7 @@ namespace TORRIMEX
             this.groupBox19saf.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox19saf.Name = "groupBox19saf";
             this.groupBox19saf.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox19saf.TabIndex = 46;
+            this.groupBox19saf.TabIndex = 47;
             this.groupBox19saf.TabStop = false;
             this.groupBox19saf.Text = "模拟电芯电压(mV)";
             // 
@@ -5573,7 +5595,7 @@ namespace TORRIMEX
             this.tableLayoutPanel53.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel53.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel53.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel53.TabIndex = 47;
+            this.tableLayoutPanel53.TabIndex = 48;
             // 
             // label146
             // 
@@ -5581,7 +5603,7 @@ namespace TORRIMEX
             this.label146.AutoSize = true;
             this.label146.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label146.Name = "label146";
-            this.label146.TabIndex = 48;
+            this.label146.TabIndex = 49;
             this.label146.Text = "BMU地址";
             this.label146.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5594,7 +5616,7 @@ namespace TORRIMEX
             this.CmbxAnalogBmuCells_BmuAddr.Margin = new System.Windows.Forms.Padding(1);
             this.CmbxAnalogBmuCells_BmuAddr.Name = "CmbxAnalogBmuCells_BmuAddr";
             this.CmbxAnalogBmuCells_BmuAddr.Size = new System.Drawing.Size(100, 25);
-            this.CmbxAnalogBmuCells_BmuAddr.TabIndex = 49;
+            this.CmbxAnalogBmuCells_BmuAddr.TabIndex = 50;
             // 
             // label143
             // 
@@ -5602,7 +5624,7 @@ namespace TORRIMEX
             this.label143.AutoSize = true;
             this.label143.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label143.Name = "label143";
-            this.label143.TabIndex = 50;
+            this.label143.TabIndex = 51;
             this.label143.Text = "电芯数";
             this.label143.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5615,7 +5637,7 @@ namespace TORRIMEX
             this.CmbxAnalogBmuCells_CellsCount.Margin = new System.Windows.Forms.Padding(1);
             this.CmbxAnalogBmuCells_CellsCount.Name = "CmbxAnalogBmuCells_CellsCount";
             this.CmbxAnalogBmuCells_CellsCount.Size = new System.Drawing.Size(100, 25);
-            this.CmbxAnalogBmuCells_CellsCount.TabIndex = 51;
+            this.CmbxAnalogBmuCells_CellsCount.TabIndex = 52;
             // 
             // LblAnalogBmuC_1
             // 
@@ -5623,7 +5645,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_1.AutoSize = true;
             this.LblAnalogBmuC_1.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_1.Name = "LblAnalogBmuC_1";
-            this.LblAnalogBmuC_1.TabIndex = 52;
+            this.LblAnalogBmuC_1.TabIndex = 53;
             this.LblAnalogBmuC_1.Text = "C1";
             this.LblAnalogBmuC_1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5635,7 +5657,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_1.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_1.Name = "TxtAnalogBmuC_1";
             this.TxtAnalogBmuC_1.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_1.TabIndex = 53;
+            this.TxtAnalogBmuC_1.TabIndex = 54;
             this.TxtAnalogBmuC_1.Text = "3300";
             this.TxtAnalogBmuC_1.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5645,7 +5667,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_2.AutoSize = true;
             this.LblAnalogBmuC_2.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_2.Name = "LblAnalogBmuC_2";
-            this.LblAnalogBmuC_2.TabIndex = 54;
+            this.LblAnalogBmuC_2.TabIndex = 55;
             this.LblAnalogBmuC_2.Text = "C2";
             this.LblAnalogBmuC_2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5657,7 +5679,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_2.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_2.Name = "TxtAnalogBmuC_2";
             this.TxtAnalogBmuC_2.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_2.TabIndex = 55;
+            this.TxtAnalogBmuC_2.TabIndex = 56;
             this.TxtAnalogBmuC_2.Text = "3300";
             this.TxtAnalogBmuC_2.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5667,7 +5689,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_3.AutoSize = true;
             this.LblAnalogBmuC_3.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_3.Name = "LblAnalogBmuC_3";
-            this.LblAnalogBmuC_3.TabIndex = 56;
+            this.LblAnalogBmuC_3.TabIndex = 57;
             this.LblAnalogBmuC_3.Text = "C3";
             this.LblAnalogBmuC_3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5679,7 +5701,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_3.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_3.Name = "TxtAnalogBmuC_3";
             this.TxtAnalogBmuC_3.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_3.TabIndex = 57;
+            this.TxtAnalogBmuC_3.TabIndex = 58;
             this.TxtAnalogBmuC_3.Text = "3300";
             this.TxtAnalogBmuC_3.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5689,7 +5711,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_4.AutoSize = true;
             this.LblAnalogBmuC_4.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_4.Name = "LblAnalogBmuC_4";
-            this.LblAnalogBmuC_4.TabIndex = 58;
+            this.LblAnalogBmuC_4.TabIndex = 59;
             this.LblAnalogBmuC_4.Text = "C4";
             this.LblAnalogBmuC_4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5701,7 +5723,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_4.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_4.Name = "TxtAnalogBmuC_4";
             this.TxtAnalogBmuC_4.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_4.TabIndex = 59;
+            this.TxtAnalogBmuC_4.TabIndex = 60;
             this.TxtAnalogBmuC_4.Text = "3300";
             this.TxtAnalogBmuC_4.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5711,7 +5733,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_5.AutoSize = true;
             this.LblAnalogBmuC_5.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_5.Name = "LblAnalogBmuC_5";
-            this.LblAnalogBmuC_5.TabIndex = 60;
+            this.LblAnalogBmuC_5.TabIndex = 61;
             this.LblAnalogBmuC_5.Text = "C5";
             this.LblAnalogBmuC_5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5723,7 +5745,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_5.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_5.Name = "TxtAnalogBmuC_5";
             this.TxtAnalogBmuC_5.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_5.TabIndex = 61;
+            this.TxtAnalogBmuC_5.TabIndex = 62;
             this.TxtAnalogBmuC_5.Text = "3300";
             this.TxtAnalogBmuC_5.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5733,7 +5755,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_6.AutoSize = true;
             this.LblAnalogBmuC_6.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_6.Name = "LblAnalogBmuC_6";
-            this.LblAnalogBmuC_6.TabIndex = 62;
+            this.LblAnalogBmuC_6.TabIndex = 63;
             this.LblAnalogBmuC_6.Text = "C6";
             this.LblAnalogBmuC_6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5745,7 +5767,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_6.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_6.Name = "TxtAnalogBmuC_6";
             this.TxtAnalogBmuC_6.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_6.TabIndex = 63;
+            this.TxtAnalogBmuC_6.TabIndex = 64;
             this.TxtAnalogBmuC_6.Text = "3300";
             this.TxtAnalogBmuC_6.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5755,7 +5777,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_7.AutoSize = true;
             this.LblAnalogBmuC_7.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_7.Name = "LblAnalogBmuC_7";
-            this.LblAnalogBmuC_7.TabIndex = 64;
+            this.LblAnalogBmuC_7.TabIndex = 65;
             this.LblAnalogBmuC_7.Text = "C7";
             this.LblAnalogBmuC_7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5767,7 +5789,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_7.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_7.Name = "TxtAnalogBmuC_7";
             this.TxtAnalogBmuC_7.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_7.TabIndex = 65;
+            this.TxtAnalogBmuC_7.TabIndex = 66;
             this.TxtAnalogBmuC_7.Text = "3300";
             this.TxtAnalogBmuC_7.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5777,7 +5799,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_8.AutoSize = true;
             this.LblAnalogBmuC_8.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_8.Name = "LblAnalogBmuC_8";
-            this.LblAnalogBmuC_8.TabIndex = 66;
+            this.LblAnalogBmuC_8.TabIndex = 67;
             this.LblAnalogBmuC_8.Text = "C8";
             this.LblAnalogBmuC_8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5789,7 +5811,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_8.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_8.Name = "TxtAnalogBmuC_8";
             this.TxtAnalogBmuC_8.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_8.TabIndex = 67;
+            this.TxtAnalogBmuC_8.TabIndex = 68;
             this.TxtAnalogBmuC_8.Text = "3300";
             this.TxtAnalogBmuC_8.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5799,7 +5821,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_9.AutoSize = true;
             this.LblAnalogBmuC_9.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_9.Name = "LblAnalogBmuC_9";
-            this.LblAnalogBmuC_9.TabIndex = 68;
+            this.LblAnalogBmuC_9.TabIndex = 69;
             this.LblAnalogBmuC_9.Text = "C9";
             this.LblAnalogBmuC_9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5811,7 +5833,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_9.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_9.Name = "TxtAnalogBmuC_9";
             this.TxtAnalogBmuC_9.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_9.TabIndex = 69;
+            this.TxtAnalogBmuC_9.TabIndex = 70;
             this.TxtAnalogBmuC_9.Text = "3300";
             this.TxtAnalogBmuC_9.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5821,7 +5843,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_10.AutoSize = true;
             this.LblAnalogBmuC_10.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_10.Name = "LblAnalogBmuC_10";
-            this.LblAnalogBmuC_10.TabIndex = 70;
+            this.LblAnalogBmuC_10.TabIndex = 71;
             this.LblAnalogBmuC_10.Text = "C10";
             this.LblAnalogBmuC_10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5833,7 +5855,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_10.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_10.Name = "TxtAnalogBmuC_10";
             this.TxtAnalogBmuC_10.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_10.TabIndex = 71;
+            this.TxtAnalogBmuC_10.TabIndex = 72;
             this.TxtAnalogBmuC_10.Text = "3300";
             this.TxtAnalogBmuC_10.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5843,7 +5865,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_11.AutoSize = true;
             this.LblAnalogBmuC_11.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_11.Name = "LblAnalogBmuC_11";
-            this.LblAnalogBmuC_11.TabIndex = 72;
+            this.LblAnalogBmuC_11.TabIndex = 73;
             this.LblAnalogBmuC_11.Text = "C11";
             this.LblAnalogBmuC_11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5855,7 +5877,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_11.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_11.Name = "TxtAnalogBmuC_11";
             this.TxtAnalogBmuC_11.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_11.TabIndex = 73;
+            this.TxtAnalogBmuC_11.TabIndex = 74;
             this.TxtAnalogBmuC_11.Text = "3300";
             this.TxtAnalogBmuC_11.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5865,7 +5887,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_12.AutoSize = true;
             this.LblAnalogBmuC_12.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_12.Name = "LblAnalogBmuC_12";
-            this.LblAnalogBmuC_12.TabIndex = 74;
+            this.LblAnalogBmuC_12.TabIndex = 75;
             this.LblAnalogBmuC_12.Text = "C12";
             this.LblAnalogBmuC_12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5877,7 +5899,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_12.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_12.Name = "TxtAnalogBmuC_12";
             this.TxtAnalogBmuC_12.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_12.TabIndex = 75;
+            this.TxtAnalogBmuC_12.TabIndex = 76;
             this.TxtAnalogBmuC_12.Text = "3300";
             this.TxtAnalogBmuC_12.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5887,7 +5909,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_13.AutoSize = true;
             this.LblAnalogBmuC_13.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_13.Name = "LblAnalogBmuC_13";
-            this.LblAnalogBmuC_13.TabIndex = 76;
+            this.LblAnalogBmuC_13.TabIndex = 77;
             this.LblAnalogBmuC_13.Text = "C13";
             this.LblAnalogBmuC_13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5899,7 +5921,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_13.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_13.Name = "TxtAnalogBmuC_13";
             this.TxtAnalogBmuC_13.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_13.TabIndex = 77;
+            this.TxtAnalogBmuC_13.TabIndex = 78;
             this.TxtAnalogBmuC_13.Text = "3300";
             this.TxtAnalogBmuC_13.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5909,7 +5931,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_14.AutoSize = true;
             this.LblAnalogBmuC_14.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_14.Name = "LblAnalogBmuC_14";
-            this.LblAnalogBmuC_14.TabIndex = 78;
+            this.LblAnalogBmuC_14.TabIndex = 79;
             this.LblAnalogBmuC_14.Text = "C14";
             this.LblAnalogBmuC_14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5921,7 +5943,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_14.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_14.Name = "TxtAnalogBmuC_14";
             this.TxtAnalogBmuC_14.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_14.TabIndex = 79;
+            this.TxtAnalogBmuC_14.TabIndex = 80;
             this.TxtAnalogBmuC_14.Text = "3300";
             this.TxtAnalogBmuC_14.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5931,7 +5953,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_15.AutoSize = true;
             this.LblAnalogBmuC_15.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_15.Name = "LblAnalogBmuC_15";
-            this.LblAnalogBmuC_15.TabIndex = 80;
+            this.LblAnalogBmuC_15.TabIndex = 81;
             this.LblAnalogBmuC_15.Text = "C15";
             this.LblAnalogBmuC_15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5943,7 +5965,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_15.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_15.Name = "TxtAnalogBmuC_15";
             this.TxtAnalogBmuC_15.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_15.TabIndex = 81;
+            this.TxtAnalogBmuC_15.TabIndex = 82;
             this.TxtAnalogBmuC_15.Text = "3300";
             this.TxtAnalogBmuC_15.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5953,7 +5975,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_16.AutoSize = true;
             this.LblAnalogBmuC_16.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_16.Name = "LblAnalogBmuC_16";
-            this.LblAnalogBmuC_16.TabIndex = 82;
+            this.LblAnalogBmuC_16.TabIndex = 83;
             this.LblAnalogBmuC_16.Text = "C16";
             this.LblAnalogBmuC_16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5965,7 +5987,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_16.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_16.Name = "TxtAnalogBmuC_16";
             this.TxtAnalogBmuC_16.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_16.TabIndex = 83;
+            this.TxtAnalogBmuC_16.TabIndex = 84;
             this.TxtAnalogBmuC_16.Text = "3300";
             this.TxtAnalogBmuC_16.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5975,7 +5997,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_17.AutoSize = true;
             this.LblAnalogBmuC_17.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_17.Name = "LblAnalogBmuC_17";
-            this.LblAnalogBmuC_17.TabIndex = 84;
+            this.LblAnalogBmuC_17.TabIndex = 85;
             this.LblAnalogBmuC_17.Text = "C17";
             this.LblAnalogBmuC_17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -5987,7 +6009,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_17.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_17.Name = "TxtAnalogBmuC_17";
             this.TxtAnalogBmuC_17.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_17.TabIndex = 85;
+            this.TxtAnalogBmuC_17.TabIndex = 86;
             this.TxtAnalogBmuC_17.Text = "3300";
             this.TxtAnalogBmuC_17.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -5997,7 +6019,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_18.AutoSize = true;
             this.LblAnalogBmuC_18.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_18.Name = "LblAnalogBmuC_18";
-            this.LblAnalogBmuC_18.TabIndex = 86;
+            this.LblAnalogBmuC_18.TabIndex = 87;
             this.LblAnalogBmuC_18.Text = "C18";
             this.LblAnalogBmuC_18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6009,7 +6031,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_18.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_18.Name = "TxtAnalogBmuC_18";
             this.TxtAnalogBmuC_18.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_18.TabIndex = 87;
+            this.TxtAnalogBmuC_18.TabIndex = 88;
             this.TxtAnalogBmuC_18.Text = "3300";
             this.TxtAnalogBmuC_18.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6019,7 +6041,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_19.AutoSize = true;
             this.LblAnalogBmuC_19.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_19.Name = "LblAnalogBmuC_19";
-            this.LblAnalogBmuC_19.TabIndex = 88;
+            this.LblAnalogBmuC_19.TabIndex = 89;
             this.LblAnalogBmuC_19.Text = "C19";
             this.LblAnalogBmuC_19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6031,7 +6053,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_19.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_19.Name = "TxtAnalogBmuC_19";
             this.TxtAnalogBmuC_19.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_19.TabIndex = 89;
+            this.TxtAnalogBmuC_19.TabIndex = 90;
             this.TxtAnalogBmuC_19.Text = "3300";
             this.TxtAnalogBmuC_19.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6041,7 +6063,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_20.AutoSize = true;
             this.LblAnalogBmuC_20.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_20.Name = "LblAnalogBmuC_20";
-            this.LblAnalogBmuC_20.TabIndex = 90;
+            this.LblAnalogBmuC_20.TabIndex = 91;
             this.LblAnalogBmuC_20.Text = "C20";
             this.LblAnalogBmuC_20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6053,7 +6075,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_20.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_20.Name = "TxtAnalogBmuC_20";
             this.TxtAnalogBmuC_20.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_20.TabIndex = 91;
+            this.TxtAnalogBmuC_20.TabIndex = 92;
             this.TxtAnalogBmuC_20.Text = "3300";
             this.TxtAnalogBmuC_20.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6063,7 +6085,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_21.AutoSize = true;
             this.LblAnalogBmuC_21.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_21.Name = "LblAnalogBmuC_21";
-            this.LblAnalogBmuC_21.TabIndex = 92;
+            this.LblAnalogBmuC_21.TabIndex = 93;
             this.LblAnalogBmuC_21.Text = "C21";
             this.LblAnalogBmuC_21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6075,7 +6097,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_21.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_21.Name = "TxtAnalogBmuC_21";
             this.TxtAnalogBmuC_21.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_21.TabIndex = 93;
+            this.TxtAnalogBmuC_21.TabIndex = 94;
             this.TxtAnalogBmuC_21.Text = "3300";
             this.TxtAnalogBmuC_21.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6085,7 +6107,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_22.AutoSize = true;
             this.LblAnalogBmuC_22.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_22.Name = "LblAnalogBmuC_22";
-            this.LblAnalogBmuC_22.TabIndex = 94;
+            this.LblAnalogBmuC_22.TabIndex = 95;
             this.LblAnalogBmuC_22.Text = "C22";
             this.LblAnalogBmuC_22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6097,7 +6119,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_22.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_22.Name = "TxtAnalogBmuC_22";
             this.TxtAnalogBmuC_22.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_22.TabIndex = 95;
+            this.TxtAnalogBmuC_22.TabIndex = 96;
             this.TxtAnalogBmuC_22.Text = "3300";
             this.TxtAnalogBmuC_22.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6107,7 +6129,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_23.AutoSize = true;
             this.LblAnalogBmuC_23.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_23.Name = "LblAnalogBmuC_23";
-            this.LblAnalogBmuC_23.TabIndex = 96;
+            this.LblAnalogBmuC_23.TabIndex = 97;
             this.LblAnalogBmuC_23.Text = "C23";
             this.LblAnalogBmuC_23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6119,7 +6141,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_23.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_23.Name = "TxtAnalogBmuC_23";
             this.TxtAnalogBmuC_23.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_23.TabIndex = 97;
+            this.TxtAnalogBmuC_23.TabIndex = 98;
             this.TxtAnalogBmuC_23.Text = "3300";
             this.TxtAnalogBmuC_23.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6129,7 +6151,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_24.AutoSize = true;
             this.LblAnalogBmuC_24.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_24.Name = "LblAnalogBmuC_24";
-            this.LblAnalogBmuC_24.TabIndex = 98;
+            this.LblAnalogBmuC_24.TabIndex = 99;
             this.LblAnalogBmuC_24.Text = "C24";
             this.LblAnalogBmuC_24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6141,7 +6163,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_24.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_24.Name = "TxtAnalogBmuC_24";
             this.TxtAnalogBmuC_24.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_24.TabIndex = 99;
+            this.TxtAnalogBmuC_24.TabIndex = 0;
             this.TxtAnalogBmuC_24.Text = "3300";
             this.TxtAnalogBmuC_24.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6151,7 +6173,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_25.AutoSize = true;
             this.LblAnalogBmuC_25.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_25.Name = "LblAnalogBmuC_25";
-            this.LblAnalogBmuC_25.TabIndex = 0;
+            this.LblAnalogBmuC_25.TabIndex = 1;
             this.LblAnalogBmuC_25.Text = "C25";
             this.LblAnalogBmuC_25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6163,7 +6185,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_25.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_25.Name = "TxtAnalogBmuC_25";
             this.TxtAnalogBmuC_25.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_25.TabIndex = 1;
+            this.TxtAnalogBmuC_25.TabIndex = 2;
             this.TxtAnalogBmuC_25.Text = "3300";
             this.TxtAnalogBmuC_25.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6173,7 +6195,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_26.AutoSize = true;
             this.LblAnalogBmuC_26.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_26.Name = "LblAnalogBmuC_26";
-            this.LblAnalogBmuC_26.TabIndex = 2;
+            this.LblAnalogBmuC_26.TabIndex = 3;
             this.LblAnalogBmuC_26.Text = "C26";
             this.LblAnalogBmuC_26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6185,7 +6207,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_26.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_26.Name = "TxtAnalogBmuC_26";
             this.TxtAnalogBmuC_26.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_26.TabIndex = 3;
+            this.TxtAnalogBmuC_26.TabIndex = 4;
             this.TxtAnalogBmuC_26.Text = "3300";
             this.TxtAnalogBmuC_26.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6195,7 +6217,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_27.AutoSize = true;
             this.LblAnalogBmuC_27.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_27.Name = "LblAnalogBmuC_27";
-            this.LblAnalogBmuC_27.TabIndex = 4;
+            this.LblAnalogBmuC_27.TabIndex = 5;
             this.LblAnalogBmuC_27.Text = "C27";
             this.LblAnalogBmuC_27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6207,7 +6229,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_27.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_27.Name = "TxtAnalogBmuC_27";
             this.TxtAnalogBmuC_27.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_27.TabIndex = 5;
+            this.TxtAnalogBmuC_27.TabIndex = 6;
             this.TxtAnalogBmuC_27.Text = "3300";
             this.TxtAnalogBmuC_27.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6217,7 +6239,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_28.AutoSize = true;
             this.LblAnalogBmuC_28.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_28.Name = "LblAnalogBmuC_28";
-            this.LblAnalogBmuC_28.TabIndex = 6;
+            this.LblAnalogBmuC_28.TabIndex = 7;
             this.LblAnalogBmuC_28.Text = "C28";
             this.LblAnalogBmuC_28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6229,7 +6251,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_28.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_28.Name = "TxtAnalogBmuC_28";
             this.TxtAnalogBmuC_28.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_28.TabIndex = 7;
+            this.TxtAnalogBmuC_28.TabIndex = 8;
             this.TxtAnalogBmuC_28.Text = "3300";
             this.TxtAnalogBmuC_28.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6239,7 +6261,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_29.AutoSize = true;
             this.LblAnalogBmuC_29.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_29.Name = "LblAnalogBmuC_29";
-            this.LblAnalogBmuC_29.TabIndex = 8;
+            this.LblAnalogBmuC_29.TabIndex = 9;
             this.LblAnalogBmuC_29.Text = "C29";
             this.LblAnalogBmuC_29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6251,7 +6273,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_29.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_29.Name = "TxtAnalogBmuC_29";
             this.TxtAnalogBmuC_29.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_29.TabIndex = 9;
+            this.TxtAnalogBmuC_29.TabIndex = 10;
             this.TxtAnalogBmuC_29.Text = "3300";
             this.TxtAnalogBmuC_29.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6261,7 +6283,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_30.AutoSize = true;
             this.LblAnalogBmuC_30.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_30.Name = "LblAnalogBmuC_30";
-            this.LblAnalogBmuC_30.TabIndex = 10;
+            this.LblAnalogBmuC_30.TabIndex = 11;
             this.LblAnalogBmuC_30.Text = "C30";
             this.LblAnalogBmuC_30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6273,7 +6295,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_30.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_30.Name = "TxtAnalogBmuC_30";
             this.TxtAnalogBmuC_30.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_30.TabIndex = 11;
+            this.TxtAnalogBmuC_30.TabIndex = 12;
             this.TxtAnalogBmuC_30.Text = "3300";
             this.TxtAnalogBmuC_30.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6283,7 +6305,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_31.AutoSize = true;
             this.LblAnalogBmuC_31.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_31.Name = "LblAnalogBmuC_31";
-            this.LblAnalogBmuC_31.TabIndex = 12;
+            this.LblAnalogBmuC_31.TabIndex = 13;
             this.LblAnalogBmuC_31.Text = "C31";
             this.LblAnalogBmuC_31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6295,7 +6317,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_31.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_31.Name = "TxtAnalogBmuC_31";
             this.TxtAnalogBmuC_31.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_31.TabIndex = 13;
+            this.TxtAnalogBmuC_31.TabIndex = 14;
             this.TxtAnalogBmuC_31.Text = "3300";
             this.TxtAnalogBmuC_31.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6305,7 +6327,7 @@ namespace TORRIMEX
             this.LblAnalogBmuC_32.AutoSize = true;
             this.LblAnalogBmuC_32.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblAnalogBmuC_32.Name = "LblAnalogBmuC_32";
-            this.LblAnalogBmuC_32.TabIndex = 14;
+            this.LblAnalogBmuC_32.TabIndex = 15;
             this.LblAnalogBmuC_32.Text = "C32";
             this.LblAnalogBmuC_32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6317,7 +6339,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuC_32.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuC_32.Name = "TxtAnalogBmuC_32";
             this.TxtAnalogBmuC_32.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuC_32.TabIndex = 15;
+            this.TxtAnalogBmuC_32.TabIndex = 16;
             this.TxtAnalogBmuC_32.Text = "3300";
             this.TxtAnalogBmuC_32.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6334,7 +6356,7 @@ namespace TORRIMEX
             this.button16.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button16.Name = "button16";
             this.button16.Size = new System.Drawing.Size(70, 30);
-            this.button16.TabIndex = 16;
+            this.button16.TabIndex = 17;
             this.button16.Text = "发送";
             this.button16.UseVisualStyleBackColor = false;
             this.button16.Click += new System.EventHandler(this.Button16_Click);
@@ -6350,7 +6372,7 @@ namespace TORRIMEX
             this.groupBox20.Margin = new System.Windows.Forms.Padding(3);
             this.groupBox20.Name = "groupBox20";
             this.groupBox20.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox20.TabIndex = 17;
+            this.groupBox20.TabIndex = 18;
             this.groupBox20.TabStop = false;
             this.groupBox20.Text = "模拟温度(℃)";
             // 
@@ -6458,7 +6480,7 @@ namespace TORRIMEX
             this.tableLayoutPanel54.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel54.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel54.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel54.TabIndex = 18;
+            this.tableLayoutPanel54.TabIndex = 19;
             // 
             // label147
             // 
@@ -6466,7 +6488,7 @@ namespace TORRIMEX
             this.label147.AutoSize = true;
             this.label147.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label147.Name = "label147";
-            this.label147.TabIndex = 19;
+            this.label147.TabIndex = 20;
             this.label147.Text = "BMU地址";
             this.label147.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6479,7 +6501,7 @@ namespace TORRIMEX
             this.CmbxAnalogBmuTemps_BmuAddr.Margin = new System.Windows.Forms.Padding(1);
             this.CmbxAnalogBmuTemps_BmuAddr.Name = "CmbxAnalogBmuTemps_BmuAddr";
             this.CmbxAnalogBmuTemps_BmuAddr.Size = new System.Drawing.Size(100, 25);
-            this.CmbxAnalogBmuTemps_BmuAddr.TabIndex = 20;
+            this.CmbxAnalogBmuTemps_BmuAddr.TabIndex = 21;
             // 
             // label148
             // 
@@ -6487,7 +6509,7 @@ namespace TORRIMEX
             this.label148.AutoSize = true;
             this.label148.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label148.Name = "label148";
-            this.label148.TabIndex = 21;
+            this.label148.TabIndex = 22;
             this.label148.Text = "温度数";
             this.label148.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6500,7 +6522,7 @@ namespace TORRIMEX
             this.CmbxAnalogBmuTemps_TempCount.Margin = new System.Windows.Forms.Padding(1);
             this.CmbxAnalogBmuTemps_TempCount.Name = "CmbxAnalogBmuTemps_TempCount";
             this.CmbxAnalogBmuTemps_TempCount.Size = new System.Drawing.Size(100, 25);
-            this.CmbxAnalogBmuTemps_TempCount.TabIndex = 22;
+            this.CmbxAnalogBmuTemps_TempCount.TabIndex = 23;
             // 
             // label149
             // 
@@ -6508,7 +6530,7 @@ namespace TORRIMEX
             this.label149.AutoSize = true;
             this.label149.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label149.Name = "label149";
-            this.label149.TabIndex = 23;
+            this.label149.TabIndex = 24;
             this.label149.Text = "T1";
             this.label149.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6520,7 +6542,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_1.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_1.Name = "TxtAnalogBmuT_1";
             this.TxtAnalogBmuT_1.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_1.TabIndex = 24;
+            this.TxtAnalogBmuT_1.TabIndex = 25;
             this.TxtAnalogBmuT_1.Text = "25";
             this.TxtAnalogBmuT_1.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6530,7 +6552,7 @@ namespace TORRIMEX
             this.label150.AutoSize = true;
             this.label150.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label150.Name = "label150";
-            this.label150.TabIndex = 25;
+            this.label150.TabIndex = 26;
             this.label150.Text = "T2";
             this.label150.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6542,7 +6564,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_2.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_2.Name = "TxtAnalogBmuT_2";
             this.TxtAnalogBmuT_2.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_2.TabIndex = 26;
+            this.TxtAnalogBmuT_2.TabIndex = 27;
             this.TxtAnalogBmuT_2.Text = "25";
             this.TxtAnalogBmuT_2.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6552,7 +6574,7 @@ namespace TORRIMEX
             this.label151.AutoSize = true;
             this.label151.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label151.Name = "label151";
-            this.label151.TabIndex = 27;
+            this.label151.TabIndex = 28;
             this.label151.Text = "T3";
             this.label151.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6564,7 +6586,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_3.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_3.Name = "TxtAnalogBmuT_3";
             this.TxtAnalogBmuT_3.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_3.TabIndex = 28;
+            this.TxtAnalogBmuT_3.TabIndex = 29;
             this.TxtAnalogBmuT_3.Text = "25";
             this.TxtAnalogBmuT_3.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6574,7 +6596,7 @@ namespace TORRIMEX
             this.label152.AutoSize = true;
             this.label152.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label152.Name = "label152";
-            this.label152.TabIndex = 29;
+            this.label152.TabIndex = 30;
             this.label152.Text = "T4";
             this.label152.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6586,7 +6608,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_4.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_4.Name = "TxtAnalogBmuT_4";
             this.TxtAnalogBmuT_4.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_4.TabIndex = 30;
+            this.TxtAnalogBmuT_4.TabIndex = 31;
             this.TxtAnalogBmuT_4.Text = "25";
             this.TxtAnalogBmuT_4.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6596,7 +6618,7 @@ namespace TORRIMEX
             this.label153.AutoSize = true;
             this.label153.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label153.Name = "label153";
-            this.label153.TabIndex = 31;
+            this.label153.TabIndex = 32;
             this.label153.Text = "T5";
             this.label153.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6608,7 +6630,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_5.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_5.Name = "TxtAnalogBmuT_5";
             this.TxtAnalogBmuT_5.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_5.TabIndex = 32;
+            this.TxtAnalogBmuT_5.TabIndex = 33;
             this.TxtAnalogBmuT_5.Text = "25";
             this.TxtAnalogBmuT_5.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6618,7 +6640,7 @@ namespace TORRIMEX
             this.label154.AutoSize = true;
             this.label154.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label154.Name = "label154";
-            this.label154.TabIndex = 33;
+            this.label154.TabIndex = 34;
             this.label154.Text = "T6";
             this.label154.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6630,7 +6652,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_6.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_6.Name = "TxtAnalogBmuT_6";
             this.TxtAnalogBmuT_6.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_6.TabIndex = 34;
+            this.TxtAnalogBmuT_6.TabIndex = 35;
             this.TxtAnalogBmuT_6.Text = "25";
             this.TxtAnalogBmuT_6.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6640,7 +6662,7 @@ namespace TORRIMEX
             this.label155.AutoSize = true;
             this.label155.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label155.Name = "label155";
-            this.label155.TabIndex = 35;
+            this.label155.TabIndex = 36;
             this.label155.Text = "T7";
             this.label155.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6652,7 +6674,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_7.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_7.Name = "TxtAnalogBmuT_7";
             this.TxtAnalogBmuT_7.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_7.TabIndex = 36;
+            this.TxtAnalogBmuT_7.TabIndex = 37;
             this.TxtAnalogBmuT_7.Text = "25";
             this.TxtAnalogBmuT_7.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6662,7 +6684,7 @@ namespace TORRIMEX
             this.label156.AutoSize = true;
             this.label156.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label156.Name = "label156";
-            this.label156.TabIndex = 37;
+            this.label156.TabIndex = 38;
             this.label156.Text = "T8";
             this.label156.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6674,7 +6696,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_8.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_8.Name = "TxtAnalogBmuT_8";
             this.TxtAnalogBmuT_8.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_8.TabIndex = 38;
+            this.TxtAnalogBmuT_8.TabIndex = 39;
             this.TxtAnalogBmuT_8.Text = "25";
             this.TxtAnalogBmuT_8.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6684,7 +6706,7 @@ namespace TORRIMEX
             this.label157.AutoSize = true;
             this.label157.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label157.Name = "label157";
-            this.label157.TabIndex = 39;
+            this.label157.TabIndex = 40;
             this.label157.Text = "T9";
             this.label157.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6696,7 +6718,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_9.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_9.Name = "TxtAnalogBmuT_9";
             this.TxtAnalogBmuT_9.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_9.TabIndex = 40;
+            this.TxtAnalogBmuT_9.TabIndex = 41;
             this.TxtAnalogBmuT_9.Text = "25";
             this.TxtAnalogBmuT_9.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6706,7 +6728,7 @@ namespace TORRIMEX
             this.label158.AutoSize = true;
             this.label158.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label158.Name = "label158";
-            this.label158.TabIndex = 41;
+            this.label158.TabIndex = 42;
             this.label158.Text = "T10";
             this.label158.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6718,7 +6740,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_10.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_10.Name = "TxtAnalogBmuT_10";
             this.TxtAnalogBmuT_10.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_10.TabIndex = 42;
+            this.TxtAnalogBmuT_10.TabIndex = 43;
             this.TxtAnalogBmuT_10.Text = "25";
             this.TxtAnalogBmuT_10.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6728,7 +6750,7 @@ namespace TORRIMEX
             this.label159.AutoSize = true;
             this.label159.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label159.Name = "label159";
-            this.label159.TabIndex = 43;
+            this.label159.TabIndex = 44;
             this.label159.Text = "T11";
             this.label159.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6740,7 +6762,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_11.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_11.Name = "TxtAnalogBmuT_11";
             this.TxtAnalogBmuT_11.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_11.TabIndex = 44;
+            this.TxtAnalogBmuT_11.TabIndex = 45;
             this.TxtAnalogBmuT_11.Text = "25";
             this.TxtAnalogBmuT_11.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6750,7 +6772,7 @@ namespace TORRIMEX
             this.label160.AutoSize = true;
             this.label160.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label160.Name = "label160";
-            this.label160.TabIndex = 45;
+            this.label160.TabIndex = 46;
             this.label160.Text = "T12";
             this.label160.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6762,7 +6784,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_12.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_12.Name = "TxtAnalogBmuT_12";
             this.TxtAnalogBmuT_12.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_12.TabIndex = 46;
+            this.TxtAnalogBmuT_12.TabIndex = 47;
             this.TxtAnalogBmuT_12.Text = "25";
             this.TxtAnalogBmuT_12.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6772,7 +6794,7 @@ namespace TORRIMEX
             this.label161.AutoSize = true;
             this.label161.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label161.Name = "label161";
-            this.label161.TabIndex = 47;
+            this.label161.TabIndex = 48;
             this.label161.Text = "T13";
             this.label161.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6784,7 +6806,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_13.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_13.Name = "TxtAnalogBmuT_13";
             this.TxtAnalogBmuT_13.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_13.TabIndex = 48;
+            this.TxtAnalogBmuT_13.TabIndex = 49;
             this.TxtAnalogBmuT_13.Text = "25";
             this.TxtAnalogBmuT_13.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6794,7 +6816,7 @@ namespace TORRIMEX
             this.label162.AutoSize = true;
             this.label162.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label162.Name = "label162";
-            this.label162.TabIndex = 49;
+            this.label162.TabIndex = 50;
             this.label162.Text = "T14";
             this.label162.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6806,7 +6828,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_14.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_14.Name = "TxtAnalogBmuT_14";
             this.TxtAnalogBmuT_14.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_14.TabIndex = 50;
+            this.TxtAnalogBmuT_14.TabIndex = 51;
             this.TxtAnalogBmuT_14.Text = "25";
             this.TxtAnalogBmuT_14.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6816,7 +6838,7 @@ namespace TORRIMEX
             this.label119.AutoSize = true;
             this.label119.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label119.Name = "label119";
-            this.label119.TabIndex = 51;
+            this.label119.TabIndex = 52;
             this.label119.Text = "T15";
             this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6828,7 +6850,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_15.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_15.Name = "TxtAnalogBmuT_15";
             this.TxtAnalogBmuT_15.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_15.TabIndex = 52;
+            this.TxtAnalogBmuT_15.TabIndex = 53;
             this.TxtAnalogBmuT_15.Text = "25";
             this.TxtAnalogBmuT_15.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6838,7 +6860,7 @@ namespace TORRIMEX
             this.label120.AutoSize = true;
             this.label120.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label120.Name = "label120";
-            this.label120.TabIndex = 53;
+            this.label120.TabIndex = 54;
             this.label120.Text = "T16";
             this.label120.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6850,7 +6872,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_16.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_16.Name = "TxtAnalogBmuT_16";
             this.TxtAnalogBmuT_16.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_16.TabIndex = 54;
+            this.TxtAnalogBmuT_16.TabIndex = 55;
             this.TxtAnalogBmuT_16.Text = "25";
             this.TxtAnalogBmuT_16.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6860,7 +6882,7 @@ namespace TORRIMEX
             this.label121d.AutoSize = true;
             this.label121d.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label121d.Name = "label121d";
-            this.label121d.TabIndex = 55;
+            this.label121d.TabIndex = 56;
             this.label121d.Text = "T17";
             this.label121d.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6872,7 +6894,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_17.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_17.Name = "TxtAnalogBmuT_17";
             this.TxtAnalogBmuT_17.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_17.TabIndex = 56;
+            this.TxtAnalogBmuT_17.TabIndex = 57;
             this.TxtAnalogBmuT_17.Text = "25";
             this.TxtAnalogBmuT_17.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6882,7 +6904,7 @@ namespace TORRIMEX
             this.label122d.AutoSize = true;
             this.label122d.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label122d.Name = "label122d";
-            this.label122d.TabIndex = 57;
+            this.label122d.TabIndex = 58;
             this.label122d.Text = "T18";
             this.label122d.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6894,7 +6916,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_18.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_18.Name = "TxtAnalogBmuT_18";
             this.TxtAnalogBmuT_18.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_18.TabIndex = 58;
+            this.TxtAnalogBmuT_18.TabIndex = 59;
             this.TxtAnalogBmuT_18.Text = "25";
             this.TxtAnalogBmuT_18.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6904,7 +6926,7 @@ namespace TORRIMEX
             this.label123d.AutoSize = true;
             this.label123d.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label123d.Name = "label123d";
-            this.label123d.TabIndex = 59;
+            this.label123d.TabIndex = 60;
             this.label123d.Text = "T19";
             this.label123d.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6916,7 +6938,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_19.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_19.Name = "TxtAnalogBmuT_19";
             this.TxtAnalogBmuT_19.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_19.TabIndex = 60;
+            this.TxtAnalogBmuT_19.TabIndex = 61;
             this.TxtAnalogBmuT_19.Text = "25";
             this.TxtAnalogBmuT_19.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6926,7 +6948,7 @@ namespace TORRIMEX
             this.label124.AutoSize = true;
             this.label124.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label124.Name = "label124";
-            this.label124.TabIndex = 61;
+            this.label124.TabIndex = 62;
             this.label124.Text = "T20";
             this.label124.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6938,7 +6960,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_20.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_20.Name = "TxtAnalogBmuT_20";
             this.TxtAnalogBmuT_20.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_20.TabIndex = 62;
+            this.TxtAnalogBmuT_20.TabIndex = 63;
             this.TxtAnalogBmuT_20.Text = "25";
             this.TxtAnalogBmuT_20.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6948,7 +6970,7 @@ namespace TORRIMEX
             this.label125d.AutoSize = true;
             this.label125d.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label125d.Name = "label125d";
-            this.label125d.TabIndex = 63;
+            this.label125d.TabIndex = 64;
             this.label125d.Text = "T21";
             this.label125d.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6960,7 +6982,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_21.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_21.Name = "TxtAnalogBmuT_21";
             this.TxtAnalogBmuT_21.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_21.TabIndex = 64;
+            this.TxtAnalogBmuT_21.TabIndex = 65;
             this.TxtAnalogBmuT_21.Text = "25";
             this.TxtAnalogBmuT_21.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6970,7 +6992,7 @@ namespace TORRIMEX
             this.label133.AutoSize = true;
             this.label133.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label133.Name = "label133";
-            this.label133.TabIndex = 65;
+            this.label133.TabIndex = 66;
             this.label133.Text = "T22";
             this.label133.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -6982,7 +7004,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_22.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_22.Name = "TxtAnalogBmuT_22";
             this.TxtAnalogBmuT_22.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_22.TabIndex = 66;
+            this.TxtAnalogBmuT_22.TabIndex = 67;
             this.TxtAnalogBmuT_22.Text = "25";
             this.TxtAnalogBmuT_22.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -6992,7 +7014,7 @@ namespace TORRIMEX
             this.label134d.AutoSize = true;
             this.label134d.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label134d.Name = "label134d";
-            this.label134d.TabIndex = 67;
+            this.label134d.TabIndex = 68;
             this.label134d.Text = "T23";
             this.label134d.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7004,7 +7026,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_23.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_23.Name = "TxtAnalogBmuT_23";
             this.TxtAnalogBmuT_23.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_23.TabIndex = 68;
+            this.TxtAnalogBmuT_23.TabIndex = 69;
             this.TxtAnalogBmuT_23.Text = "25";
             this.TxtAnalogBmuT_23.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7014,7 +7036,7 @@ namespace TORRIMEX
             this.label135.AutoSize = true;
             this.label135.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label135.Name = "label135";
-            this.label135.TabIndex = 69;
+            this.label135.TabIndex = 70;
             this.label135.Text = "T24";
             this.label135.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7026,7 +7048,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_24.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_24.Name = "TxtAnalogBmuT_24";
             this.TxtAnalogBmuT_24.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_24.TabIndex = 70;
+            this.TxtAnalogBmuT_24.TabIndex = 71;
             this.TxtAnalogBmuT_24.Text = "25";
             this.TxtAnalogBmuT_24.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7036,7 +7058,7 @@ namespace TORRIMEX
             this.label136.AutoSize = true;
             this.label136.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label136.Name = "label136";
-            this.label136.TabIndex = 71;
+            this.label136.TabIndex = 72;
             this.label136.Text = "T25";
             this.label136.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7048,7 +7070,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_25.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_25.Name = "TxtAnalogBmuT_25";
             this.TxtAnalogBmuT_25.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_25.TabIndex = 72;
+            this.TxtAnalogBmuT_25.TabIndex = 73;
             this.TxtAnalogBmuT_25.Text = "25";
             this.TxtAnalogBmuT_25.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7058,7 +7080,7 @@ namespace TORRIMEX
             this.label137.AutoSize = true;
             this.label137.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label137.Name = "label137";
-            this.label137.TabIndex = 73;
+            this.label137.TabIndex = 74;
             this.label137.Text = "T26";
             this.label137.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7070,7 +7092,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_26.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_26.Name = "TxtAnalogBmuT_26";
             this.TxtAnalogBmuT_26.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_26.TabIndex = 74;
+            this.TxtAnalogBmuT_26.TabIndex = 75;
             this.TxtAnalogBmuT_26.Text = "25";
             this.TxtAnalogBmuT_26.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7080,7 +7102,7 @@ namespace TORRIMEX
             this.label138.AutoSize = true;
             this.label138.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label138.Name = "label138";
-            this.label138.TabIndex = 75;
+            this.label138.TabIndex = 76;
             this.label138.Text = "T27";
             this.label138.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7092,7 +7114,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_27.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_27.Name = "TxtAnalogBmuT_27";
             this.TxtAnalogBmuT_27.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_27.TabIndex = 76;
+            this.TxtAnalogBmuT_27.TabIndex = 77;
             this.TxtAnalogBmuT_27.Text = "25";
             this.TxtAnalogBmuT_27.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7102,7 +7124,7 @@ namespace TORRIMEX
             this.label139.AutoSize = true;
             this.label139.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label139.Name = "label139";
-            this.label139.TabIndex = 77;
+            this.label139.TabIndex = 78;
             this.label139.Text = "T28";
             this.label139.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7114,7 +7136,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_28.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_28.Name = "TxtAnalogBmuT_28";
             this.TxtAnalogBmuT_28.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_28.TabIndex = 78;
+            this.TxtAnalogBmuT_28.TabIndex = 79;
             this.TxtAnalogBmuT_28.Text = "25";
             this.TxtAnalogBmuT_28.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7124,7 +7146,7 @@ namespace TORRIMEX
             this.label140.AutoSize = true;
             this.label140.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label140.Name = "label140";
-            this.label140.TabIndex = 79;
+            this.label140.TabIndex = 80;
             this.label140.Text = "T29";
             this.label140.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7136,7 +7158,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_29.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_29.Name = "TxtAnalogBmuT_29";
             this.TxtAnalogBmuT_29.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_29.TabIndex = 80;
+            this.TxtAnalogBmuT_29.TabIndex = 81;
             this.TxtAnalogBmuT_29.Text = "25";
             this.TxtAnalogBmuT_29.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7146,7 +7168,7 @@ namespace TORRIMEX
             this.label141.AutoSize = true;
             this.label141.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label141.Name = "label141";
-            this.label141.TabIndex = 81;
+            this.label141.TabIndex = 82;
             this.label141.Text = "T30";
             this.label141.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7158,7 +7180,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuT_30.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuT_30.Name = "TxtAnalogBmuT_30";
             this.TxtAnalogBmuT_30.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuT_30.TabIndex = 82;
+            this.TxtAnalogBmuT_30.TabIndex = 83;
             this.TxtAnalogBmuT_30.Text = "25";
             this.TxtAnalogBmuT_30.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7168,7 +7190,7 @@ namespace TORRIMEX
             this.label121.AutoSize = true;
             this.label121.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label121.Name = "label121";
-            this.label121.TabIndex = 83;
+            this.label121.TabIndex = 84;
             this.label121.Text = "DT数";
             this.label121.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7185,7 +7207,7 @@ namespace TORRIMEX
             this.CmbxAnalogBmuTemps_DtCount.Margin = new System.Windows.Forms.Padding(1);
             this.CmbxAnalogBmuTemps_DtCount.Name = "CmbxAnalogBmuTemps_DtCount";
             this.CmbxAnalogBmuTemps_DtCount.Size = new System.Drawing.Size(100, 25);
-            this.CmbxAnalogBmuTemps_DtCount.TabIndex = 84;
+            this.CmbxAnalogBmuTemps_DtCount.TabIndex = 85;
             // 
             // LblDz1
             // 
@@ -7193,7 +7215,7 @@ namespace TORRIMEX
             this.LblDz1.AutoSize = true;
             this.LblDz1.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblDz1.Name = "LblDz1";
-            this.LblDz1.TabIndex = 85;
+            this.LblDz1.TabIndex = 86;
             this.LblDz1.Text = "DT1";
             this.LblDz1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7205,7 +7227,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuDT_1.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuDT_1.Name = "TxtAnalogBmuDT_1";
             this.TxtAnalogBmuDT_1.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuDT_1.TabIndex = 86;
+            this.TxtAnalogBmuDT_1.TabIndex = 87;
             this.TxtAnalogBmuDT_1.Text = "25";
             this.TxtAnalogBmuDT_1.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7215,7 +7237,7 @@ namespace TORRIMEX
             this.LblDz2.AutoSize = true;
             this.LblDz2.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblDz2.Name = "LblDz2";
-            this.LblDz2.TabIndex = 87;
+            this.LblDz2.TabIndex = 88;
             this.LblDz2.Text = "DT2";
             this.LblDz2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7227,7 +7249,7 @@ namespace TORRIMEX
             this.TxtAnalogBmuDT_2.Margin = new System.Windows.Forms.Padding(1);
             this.TxtAnalogBmuDT_2.Name = "TxtAnalogBmuDT_2";
             this.TxtAnalogBmuDT_2.Size = new System.Drawing.Size(100, 23);
-            this.TxtAnalogBmuDT_2.TabIndex = 88;
+            this.TxtAnalogBmuDT_2.TabIndex = 89;
             this.TxtAnalogBmuDT_2.Text = "25";
             this.TxtAnalogBmuDT_2.TextChanged += new System.EventHandler(this.TxtBoxBgColorWhite_TextChanged);
             // 
@@ -7244,7 +7266,7 @@ namespace TORRIMEX
             this.button17.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button17.Name = "button17";
             this.button17.Size = new System.Drawing.Size(70, 30);
-            this.button17.TabIndex = 89;
+            this.button17.TabIndex = 90;
             this.button17.Text = "发送";
             this.button17.UseVisualStyleBackColor = false;
             this.button17.Click += new System.EventHandler(this.Button17_Click);
@@ -7272,7 +7294,7 @@ namespace TORRIMEX
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel2.TabIndex = 90;
+            this.tableLayoutPanel2.TabIndex = 91;
             // 
             // GrdRecAndSend
             // 
@@ -7300,7 +7322,7 @@ namespace TORRIMEX
             this.GrdRecAndSend.RowHeadersVisible = false;
             this.GrdRecAndSend.RowTemplate.Height = 23;
             this.GrdRecAndSend.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.GrdRecAndSend.TabIndex = 91;
+            this.GrdRecAndSend.TabIndex = 92;
             // 
             // Column1
             // 
@@ -7374,7 +7396,7 @@ namespace TORRIMEX
             this.ChkRSdataShow.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ChkRSdataShow.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.ChkRSdataShow.Name = "ChkRSdataShow";
-            this.ChkRSdataShow.TabIndex = 92;
+            this.ChkRSdataShow.TabIndex = 93;
             this.ChkRSdataShow.Text = "显示收发数据";
             this.ChkRSdataShow.UseVisualStyleBackColor = true;
             this.ChkRSdataShow.CheckedChanged += new System.EventHandler(this.ChkRSdataShow_CheckedChanged);
@@ -7391,7 +7413,7 @@ namespace TORRIMEX
             this.BtnClearRecSendDataGw.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnClearRecSendDataGw.Name = "BtnClearRecSendDataGw";
             this.BtnClearRecSendDataGw.Size = new System.Drawing.Size(70, 30);
-            this.BtnClearRecSendDataGw.TabIndex = 93;
+            this.BtnClearRecSendDataGw.TabIndex = 94;
             this.BtnClearRecSendDataGw.Text = "清空";
             this.BtnClearRecSendDataGw.UseVisualStyleBackColor = false;
             this.BtnClearRecSendDataGw.Click += new System.EventHandler(this.BtnClearRecSendDataGw_Click);
@@ -7408,7 +7430,7 @@ namespace TORRIMEX
             this.btnExport.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.btnExport.Name = "btnExport";
             this.btnExport.Size = new System.Drawing.Size(70, 30);
-            this.btnExport.TabIndex = 94;
+            this.btnExport.TabIndex = 95;
             this.btnExport.Text = "导出";
             this.btnExport.UseVisualStyleBackColor = false;
             this.btnExport.Click += new System.EventHandler(this.BtnExport_Click);
@@ -7424,7 +7446,7 @@ namespace TORRIMEX
             this.GrpTestFrame.ForeColor = System.Drawing.Color.Black;
             this.GrpTestFrame.Name = "GrpTestFrame";
             this.GrpTestFrame.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.GrpTestFrame.TabIndex = 95;
+            this.GrpTestFrame.TabIndex = 96;
             this.GrpTestFrame.TabStop = false;
             this.GrpTestFrame.Text = "测试帧";
             this.GrpTestFrame.Visible = false;
@@ -7456,7 +7478,7 @@ namespace TORRIMEX
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 90F));
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel3.TabIndex = 96;
+            this.tableLayoutPanel3.TabIndex = 97;
             // 
             // label16
             // 
@@ -7464,7 +7486,7 @@ namespace TORRIMEX
             this.label16.AutoSize = true;
             this.label16.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label16.Name = "label16";
-            this.label16.TabIndex = 97;
+            this.label16.TabIndex = 98;
             this.label16.Text = "优先级(Hex)";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7476,7 +7498,7 @@ namespace TORRIMEX
             this.textBox4.Margin = new System.Windows.Forms.Padding(1);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(50, 23);
-            this.textBox4.TabIndex = 98;
+            this.textBox4.TabIndex = 99;
             this.textBox4.Text = "02";
             // 
             // label17
@@ -7485,7 +7507,7 @@ namespace TORRIMEX
             this.label17.AutoSize = true;
             this.label17.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label17.Name = "label17";
-            this.label17.TabIndex = 99;
+            this.label17.TabIndex = 0;
             this.label17.Text = "预留位(Hex)";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7497,7 +7519,7 @@ namespace TORRIMEX
             this.textBox5.Margin = new System.Windows.Forms.Padding(1);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(50, 23);
-            this.textBox5.TabIndex = 0;
+            this.textBox5.TabIndex = 1;
             this.textBox5.Text = "00";
             // 
             // CheckIsToAll1
@@ -7507,7 +7529,7 @@ namespace TORRIMEX
             this.CheckIsToAll1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.CheckIsToAll1.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.CheckIsToAll1.Name = "CheckIsToAll1";
-            this.CheckIsToAll1.TabIndex = 1;
+            this.CheckIsToAll1.TabIndex = 2;
             this.CheckIsToAll1.Text = "广播";
             this.CheckIsToAll1.UseVisualStyleBackColor = true;
             // 
@@ -7523,7 +7545,7 @@ namespace TORRIMEX
             this.textBox6.Name = "textBox6";
             this.textBox6.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox6.Size = new System.Drawing.Size(100, 23);
-            this.textBox6.TabIndex = 2;
+            this.textBox6.TabIndex = 3;
             this.textBox6.Text = "00 01 00 00 00 00 00 00";
             // 
             // BtnTestFrameSend
@@ -7538,7 +7560,7 @@ namespace TORRIMEX
             this.BtnTestFrameSend.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.BtnTestFrameSend.Name = "BtnTestFrameSend";
             this.BtnTestFrameSend.Size = new System.Drawing.Size(70, 30);
-            this.BtnTestFrameSend.TabIndex = 3;
+            this.BtnTestFrameSend.TabIndex = 4;
             this.BtnTestFrameSend.Text = "发送";
             this.BtnTestFrameSend.UseVisualStyleBackColor = false;
             this.BtnTestFrameSend.Click += new System.EventHandler(this.BtnTestFrameSend_Click);
@@ -7551,7 +7573,7 @@ namespace TORRIMEX
             this.LblFrameMsg.ForeColor = System.Drawing.Color.Red;
             this.LblFrameMsg.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.LblFrameMsg.Name = "LblFrameMsg";
-            this.LblFrameMsg.TabIndex = 4;
+            this.LblFrameMsg.TabIndex = 5;
             this.LblFrameMsg.Text = "";
             this.LblFrameMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -7566,7 +7588,7 @@ namespace TORRIMEX
             this.groupBox18.ForeColor = System.Drawing.Color.Black;
             this.groupBox18.Name = "groupBox18";
             this.groupBox18.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.groupBox18.TabIndex = 5;
+            this.groupBox18.TabIndex = 6;
             this.groupBox18.TabStop = false;
             this.groupBox18.Text = "测试帧(RS485)";
             this.groupBox18.Visible = false;
@@ -7595,7 +7617,7 @@ namespace TORRIMEX
             this.tableLayoutPanel7.RowCount = 2;
             this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel7.TabIndex = 6;
+            this.tableLayoutPanel7.TabIndex = 7;
             // 
             // label18
             // 
@@ -7603,7 +7625,7 @@ namespace TORRIMEX
             this.label18.AutoSize = true;
             this.label18.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label18.Name = "label18";
-            this.label18.TabIndex = 7;
+            this.label18.TabIndex = 8;
             this.label18.Text = "寄存器(Hex)";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7615,7 +7637,7 @@ namespace TORRIMEX
             this.textBox7.Margin = new System.Windows.Forms.Padding(1);
             this.textBox7.Name = "textBox7";
             this.textBox7.Size = new System.Drawing.Size(60, 23);
-            this.textBox7.TabIndex = 8;
+            this.textBox7.TabIndex = 9;
             this.textBox7.Text = "0001";
             this.textBox7.TextChanged += new System.EventHandler(this.TextBoxBgColorWhite_TextChanged);
             // 
@@ -7625,7 +7647,7 @@ namespace TORRIMEX
             this.label19.AutoSize = true;
             this.label19.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label19.Name = "label19";
-            this.label19.TabIndex = 9;
+            this.label19.TabIndex = 10;
             this.label19.Text = "数据(Hex)";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -7637,7 +7659,7 @@ namespace TORRIMEX
             this.textBox13.Margin = new System.Windows.Forms.Padding(1);
             this.textBox13.Name = "textBox13";
             this.textBox13.Size = new System.Drawing.Size(100, 23);
-            this.textBox13.TabIndex = 10;
+            this.textBox13.TabIndex = 11;
             this.textBox13.Text = "00 00 00 00 00 00";
             this.textBox13.TextChanged += new System.EventHandler(this.TextBox13_TextChanged);
             // 
@@ -7648,7 +7670,7 @@ namespace TORRIMEX
             this.checkBox1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.checkBox1.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.checkBox1.Name = "checkBox1";
-            this.checkBox1.TabIndex = 11;
+            this.checkBox1.TabIndex = 12;
             this.checkBox1.Text = "广播";
             this.checkBox1.UseVisualStyleBackColor = true;
             // 
@@ -7664,7 +7686,7 @@ namespace TORRIMEX
             this.button13.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.button13.Name = "button13";
             this.button13.Size = new System.Drawing.Size(70, 30);
-            this.button13.TabIndex = 12;
+            this.button13.TabIndex = 13;
             this.button13.Text = "发送";
             this.button13.UseVisualStyleBackColor = false;
             this.button13.Click += new System.EventHandler(this.Button13_Click_1);
@@ -7677,7 +7699,7 @@ namespace TORRIMEX
             this.label103.ForeColor = System.Drawing.Color.Red;
             this.label103.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.label103.Name = "label103";
-            this.label103.TabIndex = 13;
+            this.label103.TabIndex = 14;
             this.label103.Text = "";
             this.label103.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -7695,7 +7717,7 @@ namespace TORRIMEX
             this.tableLayoutPanel31.RowCount = 1;
             this.tableLayoutPanel31.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel31.Size = new System.Drawing.Size(530, 99);
-            this.tableLayoutPanel31.TabIndex = 14;
+            this.tableLayoutPanel31.TabIndex = 15;
             this.tableLayoutPanel31.Visible = false;
             // 
             // tableLayoutPanel8
@@ -7711,7 +7733,7 @@ namespace TORRIMEX
             this.tableLayoutPanel8.Name = "tableLayoutPanel8";
             this.tableLayoutPanel8.RowCount = 1;
             this.tableLayoutPanel8.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel8.TabIndex = 15;
+            this.tableLayoutPanel8.TabIndex = 16;
             // 
             // pcIcon
             // 
@@ -7721,7 +7743,7 @@ namespace TORRIMEX
             this.pcIcon.Name = "pcIcon";
             this.pcIcon.Size = new System.Drawing.Size(48, 48);
             this.pcIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pcIcon.TabIndex = 16;
+            this.pcIcon.TabIndex = 17;
             this.pcIcon.TabStop = false;
             // 
             // lblMsgContent
@@ -7732,7 +7754,7 @@ namespace TORRIMEX
             this.lblMsgContent.ForeColor = System.Drawing.Color.White;
             this.lblMsgContent.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
             this.lblMsgContent.Name = "lblMsgContent";
-            this.lblMsgContent.TabIndex = 17;
+            this.lblMsgContent.TabIndex = 18;
             this.lblMsgContent.Text = "";
             this.lblMsgContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -7740,7 +7762,7 @@ namespace TORRIMEX
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(1300, 860);
+            this.ClientSize = new System.Drawing.Size(1250, 850);
             this.Controls.Add(this.tableLayoutPanel31);
             this.Controls.Add(this.tableLayoutPanelOut);
             this.Font = new System.Drawing.Font("宋体", 9F);
@@ -7774,12 +7796,12 @@ namespace TORRIMEX
             this.tabPage_Upgrate.ResumeLayout(false);
             this.tabPage_Language.ResumeLayout(false);
             this.tbpnlSysInfo.ResumeLayout(false);
-            this.tbpnlSysInfo.PerformLayout();
             this.tableLayoutPanel32.ResumeLayout(false);
             this.tableLayoutPanel32.PerformLayout();
             this.groupBox11.ResumeLayout(false);
             this.tableLayoutPanel15.ResumeLayout(false);
             this.tableLayoutPanel15.PerformLayout();
+            this.tableLayoutPanel47.ResumeLayout(false);
             this.GrpbxTemp.ResumeLayout(false);
             this.tableLayoutPanel37.ResumeLayout(false);
             this.tableLayoutPanel37.PerformLayout();
@@ -7801,9 +7823,7 @@ namespace TORRIMEX
             this.tableLayoutPanel45.ResumeLayout(false);
             this.tableLayoutPanel45.PerformLayout();
             this.tableLayoutPanel61.ResumeLayout(false);
-            this.tableLayoutPanel61.PerformLayout();
             this.groupBox19_dk.ResumeLayout(false);
-            this.groupBox19_dk.PerformLayout();
             this.tableLayoutPanel64.ResumeLayout(false);
             this.tableLayoutPanel64.PerformLayout();
             this.TbpnlTempVots.ResumeLayout(false);

@@ -95,6 +95,17 @@ namespace CALTELOR
 
                         sCellVolt.RefreshTime = DateTime.Now;
                         BmsSlave_Ui_Dic[srcaddr].Slave_CellVolt_0x1101 = sCellVolt;
+                        // 实时数据入库队列：每组单体电压记一行（601 时间、602 地址、电压、当前温度），由 RealDataToDataBaseTimerCall 保存
+                        lock (_realRowsToDataBaseQue)
+                        {
+                            _realRowsToDataBaseQue.Enqueue(new Dictionary<double, string>
+                            {
+                                { 601, sCellVolt.RefreshTime.ToString("yyyy-MM-dd HH:mm:ss") },
+                                { 602, srcaddr.ToString() },
+                                { 601.5, string.Join(", ", sCellVolt.CellsDic.Select(c => $"V{c.Key}={c.Value}")) },
+                                { 601.6, string.Join(", ", BmsSlave_Ui_Dic[srcaddr].Slave_CellTemp_0x1102.TempsDic.Select(t => $"T{t.Key}={t.Value:f1}")) }
+                            });
+                        }
                     }
                         break;
 

@@ -51,7 +51,7 @@ namespace CALTELOR
             if (File.Exists(mFileAllName))
                 File.Delete(mFileAllName);
             // The sheet is named after the chosen file name without its folder and ".xls".
-            string sheetName = mFileAllName.Substring(mFileAllName.LastIndexOf("\\") + 1).Replace(".xls", "");
+            string sheetName = mFileAllName.Substring(mFileAllName.LastIndexOf(Path.DirectorySeparatorChar) + 1).Replace(".xls", "");
             // The workbook is built on a worker thread so the UI stays responsive; mDataView is
             // still read from this thread while the waiting popup shows.
             Thread thread = new Thread(delegate (object _)
