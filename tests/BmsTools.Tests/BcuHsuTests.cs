@@ -63,12 +63,15 @@ namespace BmsTools.Tests
 
             public Control C(string name) => Frm.Controls.Find(name, true)[0];
 
+            /// <summary>The status bar's progress bar (the upgrade page has a "prBar" of its own).</summary>
+            public Control Bar => C("tableLayoutPanel32").Controls["prBar"];
+
             public void Connect()
             {
                 var btn = (Button)C("btnOpenOrClose");
                 btn.PerformClick();
                 Assert.True(WaitFor(() => btn.Text == "关闭", 5000), "CAN device did not open");
-                Assert.True(WaitFor(() => C("prBar").Text == "正常", 15000), "no complete monitor pass");
+                Assert.True(WaitFor(() => Bar.Text == "正常", 15000), "no complete monitor pass");
             }
 
             public void SelectTab(string name)
@@ -355,7 +358,7 @@ namespace BmsTools.Tests
                 var btn = (Button)tool.C("btnOpenOrClose");
                 btn.PerformClick();
                 Assert.True(WaitFor(() => btn.Text == "关闭", 5000));
-                Assert.True(WaitFor(() => tool.C("prBar").Text == "通讯超时", 15000), tool.C("prBar").Text);
+                Assert.True(WaitFor(() => tool.Bar.Text == "通讯超时", 15000), tool.Bar.Text);
                 Assert.True(WaitFor(() => tool.C("txtVolt_Sum").Text == "--", 5000));
                 Assert.Equal("--", tool.C("TxtAN1").Text);
             }

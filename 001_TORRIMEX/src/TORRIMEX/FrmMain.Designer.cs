@@ -2664,13 +2664,10 @@ namespace TORRIMEX
             // button2
             // 
             this.button2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.button2.BackColor = System.Drawing.Color.White;
+            this.button2.BackColor = System.Drawing.SystemColors.Control;
             this.button2.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button2.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.button2.FlatAppearance.BorderSize = 1;
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button2.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button2.ForeColor = System.Drawing.Color.White;
             this.button2.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
@@ -2679,7 +2676,7 @@ namespace TORRIMEX
             this.button2.TabIndex = 54;
             this.button2.Tag = "OFF";
             this.button2.Text = "";
-            this.button2.UseVisualStyleBackColor = false;
+            this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.Button2_Click_1);
             // 
             // label166
@@ -2695,13 +2692,10 @@ namespace TORRIMEX
             // button6
             // 
             this.button6.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.button6.BackColor = System.Drawing.Color.White;
+            this.button6.BackColor = System.Drawing.SystemColors.Control;
             this.button6.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button6.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button6.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.button6.FlatAppearance.BorderSize = 1;
-            this.button6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button6.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button6.ForeColor = System.Drawing.Color.White;
             this.button6.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
@@ -2710,7 +2704,7 @@ namespace TORRIMEX
             this.button6.TabIndex = 56;
             this.button6.Tag = "OFF";
             this.button6.Text = "";
-            this.button6.UseVisualStyleBackColor = false;
+            this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.Button6_Click);
             // 
             // label169
@@ -2726,13 +2720,10 @@ namespace TORRIMEX
             // button11
             // 
             this.button11.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.button11.BackColor = System.Drawing.Color.White;
+            this.button11.BackColor = System.Drawing.SystemColors.Control;
             this.button11.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button11.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button11.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.button11.FlatAppearance.BorderSize = 1;
-            this.button11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button11.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button11.ForeColor = System.Drawing.Color.White;
             this.button11.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
@@ -2741,7 +2732,7 @@ namespace TORRIMEX
             this.button11.TabIndex = 58;
             this.button11.Tag = "OFF";
             this.button11.Text = "";
-            this.button11.UseVisualStyleBackColor = false;
+            this.button11.UseVisualStyleBackColor = true;
             this.button11.Click += new System.EventHandler(this.Button11_Click);
             // 
             // label167
@@ -2757,13 +2748,10 @@ namespace TORRIMEX
             // button7
             // 
             this.button7.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.button7.BackColor = System.Drawing.Color.White;
+            this.button7.BackColor = System.Drawing.SystemColors.Control;
             this.button7.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button7.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button7.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.button7.FlatAppearance.BorderSize = 1;
-            this.button7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button7.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button7.ForeColor = System.Drawing.Color.White;
             this.button7.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
@@ -2772,7 +2760,7 @@ namespace TORRIMEX
             this.button7.TabIndex = 60;
             this.button7.Tag = "OFF";
             this.button7.Text = "";
-            this.button7.UseVisualStyleBackColor = false;
+            this.button7.UseVisualStyleBackColor = true;
             this.button7.Click += new System.EventHandler(this.Button7_Click);
             // 
             // label1
@@ -2788,13 +2776,10 @@ namespace TORRIMEX
             // button1
             // 
             this.button1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.button1.BackColor = System.Drawing.Color.White;
+            this.button1.BackColor = System.Drawing.SystemColors.Control;
             this.button1.BackgroundImage = PublicClass.Properties.Resources.OFF;
             this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.button1.FlatAppearance.BorderSize = 1;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button1.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.button1.ForeColor = System.Drawing.Color.White;
             this.button1.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
@@ -2803,7 +2788,7 @@ namespace TORRIMEX
             this.button1.TabIndex = 62;
             this.button1.Tag = "OFF";
             this.button1.Text = "";
-            this.button1.UseVisualStyleBackColor = false;
+            this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.Button1_Click);
             // 
             // groupBox7
