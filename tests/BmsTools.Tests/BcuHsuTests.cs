@@ -40,6 +40,44 @@ namespace BmsTools.Tests
         }
 
         /// <summary>
+        /// Answers the modal dialogs of a save: FrmSaveData (确定), Mono's save dialog (file name, Save), and hands
+        /// the text of a message box (FrmMsg or MessageBox, answered OK) to <paramref name="done"/>.
+        /// </summary>
+        private static System.Windows.Forms.Timer AnswerSaveDialogs(string file, Action<string> done)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dlg in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    string type = dlg.GetType().Name;
+                    if (dlg.Tag != null) continue;
+                    if (type == "FrmSaveData")
+                    {
+                        dlg.Tag = "answered";
+                        dlg.BeginInvoke(new Action(() => ((Button)dlg.Controls.Find("btnOK", true)[0]).PerformClick()));
+                    }
+                    else if (type == "DialogForm")
+                    {
+                        dlg.Tag = "answered";
+                        dlg.Controls.OfType<ComboBox>().ToArray()[1].Text = file;
+                        dlg.BeginInvoke(new Action(() => dlg.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick()));
+                    }
+                    else if (type == "FrmMsg" || type == "MessageBoxForm")
+                    {
+                        dlg.Tag = "answered";
+                        done(type == "FrmMsg" ? (string)dlg.GetType().GetField("Msg").GetValue(dlg)
+                                              : (string)dlg.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg));
+                        var ok = dlg.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "OK");
+                        dlg.BeginInvoke(new Action(() => { if (ok != null) ok.PerformClick(); else dlg.Close(); }));
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
         /// The tool as Win_Main opens it for CAN, with the stand-in answering from <paramref name="script"/>;
         /// frames the tool transmits are logged to <paramref name="log"/>.
         /// </summary>
@@ -163,6 +201,49 @@ namespace BmsTools.Tests
                 ((Button)tool.C("btnDeletetb")).PerformClick();
                 Assert.Equal("这是当前上位机正在使用的表，不允许删除。", tool.C("lblMsgContent").Text);
                 Assert.Contains(table, lst.Items.Cast<string>());
+
+                // 另一张表：确认后删除
+                string other = "Can_" + DateTime.Now.ToString("yyyy_MM_dd") + "-000001";
+                new LargeEnergyStorage_BCU_HSU.LorroRix.AllaZo(other).SaveData(new System.Collections.Generic.List<System.Collections.Generic.Dictionary<double, string>>
+                {
+                    new System.Collections.Generic.Dictionary<double, string> { { 601, "2026-01-01 00:00:00" }, { 604, "1" } }
+                });
+                tool.SelectTab("tabPage1");
+                tool.SelectTab("tbPageExportHistory");
+                Assert.True(WaitFor(() => lst.Items.Contains(other), 5000));
+                lst.SelectedItem = other;
+                string asked = null;
+                using (AnswerSaveDialogs(null, msg => asked = msg))
+                {
+                    ((Button)tool.C("btnDeletetb")).PerformClick();
+                }
+                Assert.Equal("表删除后将无法恢复，确定要删除吗？", asked);
+                Assert.DoesNotContain(other, lst.Items.Cast<string>());
+                Assert.Null(new LargeEnergyStorage_BCU_HSU.LorroRix.AllaZo(other).GetTop10Datas());
+            }
+        }
+
+        [Fact]
+        public void TheRecordedTableIsExportedToAnExcelFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "hsu_export_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var tool = new Tool(MonitorScript))
+            {
+                tool.Connect();
+                tool.SelectTab("tab_RealTimeData");
+                ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = true;
+                Assert.True(WaitFor(() => ((DataGridView)tool.C("gridvwRealData")).RowCount >= 2, 15000));
+                WaitFor(() => false, 1000);
+
+                string done = null;
+                using (AnswerSaveDialogs(file, msg => done = msg))
+                {
+                    ((Button)tool.C("btn_SaveRealTimeData")).PerformClick();
+                    Assert.True(WaitFor(() => done != null, 15000));
+                }
+                Assert.Equal("保存EXCEL成功", done);
+                Assert.True(new FileInfo(file).Length > 0);
+                File.Delete(file);
             }
         }
 
@@ -260,6 +341,22 @@ namespace BmsTools.Tests
                 tool.C("textBox6").Text = "01 06 00 00 00 00 00 00";
                 Assert.Equal("发送完成", tool.Click("BtnTestFrameSend", () => tool.C("lblMsgContent").Text == "发送完成"));
                 Assert.Contains("09000103 01 06 00 00 00 00 00 00", tool.Sent);
+
+                // 导出 .txt：每行一帧，【列名】值；
+                ((CheckBox)tool.C("ChkRSdataShow")).Checked = false;
+                WaitFor(() => false, 500);
+                string file = Path.Combine(Path.GetTempPath(), "hsu_frames_" + Guid.NewGuid().ToString("N") + ".txt");
+                string done = null;
+                using (AnswerSaveDialogs(file, msg => done = msg))
+                {
+                    ((Button)tool.C("btnExport")).PerformClick();
+                    Assert.True(WaitFor(() => done != null, 10000));
+                }
+                Assert.Equal("操作成功", done);
+                var lines = File.ReadAllLines(file);
+                Assert.Equal("Tools:HSU DATA", lines[0]);
+                Assert.Contains(lines, l => l.Contains("【命令】0x0107 ；") && l.Contains("【方向】↓ ；"));
+                File.Delete(file);
             }
         }
 

@@ -165,8 +165,8 @@ namespace BmsTools.Tests
                         Messages.Add(f.Controls.Find("lblMsg", true)[0].Text);
                         ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
                     }
-                    else if (f.Name == "FrmSaveData")
-                        ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+                    else if (f.Name == "FrmSaveData")   // 其确定打开文件对话框：在本次 Tick 之后点，定时器才能应答它
+                        f.BeginInvoke((Action)((Button)f.Controls.Find("btnOK", true)[0]).PerformClick);
                     else if (f is PublicClass.Common.FrmChangeLanuage)
                     {
                         ((ComboBox)f.Controls.Find("CmbxLanguage", true)[0]).SelectedItem = Language;
