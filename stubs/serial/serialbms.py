@@ -10,12 +10,14 @@ stubs/serial/README.md). No frames are built in here.
 
 Usage: serialbms.py <script> <port link> [<log>]
   <log>: every request frame received is appended as one line of hex bytes.
+  With a pipe for stdin it ends when the pipe closes.
 Under Mono 6.8 the port opens only with libmonopty.so preloaded (stubs/serial/monopty.c).
 """
 import os
 import re
 import select
 import signal
+import stat
 import sys
 import time
 import tty
@@ -160,11 +162,17 @@ def main(argv):
     signal.signal(signal.SIGINT, stop)
     print("%s -> %s" % (link, os.ttyname(slave)), flush=True)
 
+    # started with a pipe for stdin (by a test): its end, the starting process gone, stops the stand-in
+    watch = [0] if stat.S_ISFIFO(os.fstat(0).st_mode) else []
     # the slave stays open here too, so the line is there between the tool's Open and Close
     buf, last = b"", time.monotonic()
     rules, stamp = [], None
     while True:
-        select.select([master], [], [])
+        ready = select.select([master] + watch, [], [])[0]
+        if 0 in ready and not os.read(0, 4096):
+            stop()
+        if master not in ready:
+            continue
         data = os.read(master, 4096)
         now = time.monotonic()
         if buf and now - last > 0.5:   # a frame broken off long ago: start anew

@@ -311,7 +311,7 @@ namespace BmsTools.Tests
         [Fact]
         public void HistoryRecordsAreReadPausedResumedAndExportedToXls()
         {
-            using (var tool = new Tool(HistoryRecord("")) { SaveAs = Path.Combine(Path.GetTempPath(), "caltelor_history_" + Guid.NewGuid().ToString("N") + ".xls") })
+            using (var tool = new Tool(HistoryRecord("")) { SaveAs = Path.Combine(Path.GetTempPath(), "cal_hist_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xls") })
             {
                 var grid = (DataGridView)tool.C("gridvwStorageInfo");
                 tool.Show(grid);

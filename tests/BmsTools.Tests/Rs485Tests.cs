@@ -40,6 +40,7 @@ namespace BmsTools.Tests
                 _process = Process.Start(new ProcessStartInfo("python3", $"\"{py}\" \"{_script}\" {Port} \"{_script}.log\"")
                 {
                     UseShellExecute = false,
+                    RedirectStandardInput = true,   // its end stops the stand-in, also when this process dies
                     RedirectStandardOutput = true,
                 });
                 Assert.NotNull(_process.StandardOutput.ReadLine());   // "<port> -> /dev/pts/N" once the port is there
@@ -49,9 +50,8 @@ namespace BmsTools.Tests
 
             public void Dispose()
             {
-                _process.Kill();
+                _process.StandardInput.Close();   // the stand-in ends and removes its port
                 _process.WaitForExit();
-                File.Delete(Port);
                 File.Delete(_script);
                 File.Delete(_script + ".log");
             }

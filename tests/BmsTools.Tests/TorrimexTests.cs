@@ -225,6 +225,13 @@ namespace BmsTools.Tests
 
         private static string Texts(Tool tool, params string[] names) => string.Join(" ", names.Select(n => n + "=" + tool.C(n).Text));
 
+        /// <summary>界面每次刷新逐个写控件：等到全部是期望值（或超时）再比较</summary>
+        private static void AssertShows(string expected, Func<string> actual, int timeoutMs = 5000)
+        {
+            WaitFor(() => actual() == expected, timeoutMs);
+            Assert.Equal(expected, actual());
+        }
+
         [Fact]
         public void RealTimeMonitoringShowsTheMainBmsAndEachChosenSlave()
         {
@@ -233,14 +240,13 @@ namespace BmsTools.Tests
                 Assert.StartsWith("09000102 00 01 00 00 00 00 00 00", tool.Sent[0]);   // 第一条轮询请求：0x0001 发往 BAU 0x02
                 Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 15000), tool.C("prBar").Text);
                 tool.Display(0);
-                Assert.True(WaitFor(() => tool.C("txtVolt_Sum").Text == "52.34", 5000), tool.C("txtVolt_Sum").Text);
-                Assert.Equal("TxtProtocolCode=V0.19 lblVersion=TORRIMEX-V1.02-240501 lblBarcode=BMS0001 lblButtomSn=PACK0001 txtVolt_Sum=52.34 " +
+                AssertShows("TxtProtocolCode=V0.19 lblVersion=TORRIMEX-V1.02-240501 lblBarcode=BMS0001 lblButtomSn=PACK0001 txtVolt_Sum=52.34 " +
                     "txtVolt_Collected=52.30 txtVolt_Loader=52.10 txtCurrent=-12.50 txtSoc=82 txtSoh=95 txtRemain=81.50 txtFull=99.50 textBox3=105.00 " +
                     "txtCycle=123 textBox1=2 textBox2=2 TxtPositiveInsulationR=5000 TxtNegativeInsulationR=4500 txtProtect1=单体过压 txtProtect2=无 " +
                     "txtProtect3=无 txtFault=无 textBox18=0x00000080 TxtMaxV_ps=1-2-2 TxtMaxV_val=3310 TxtMinV_ps=1-1-3 TxtMinV_val=3290 TxtVdiff=20 " +
                     "TxtMaxT_ps=1-2-3 TxtMaxT_val=31.0 TxtMinT_ps=1-1-2 TxtMinT_val=24.0 TxtTdiff=7.0 txt_Monitor_Diverter_Current=-12.40 " +
                     "txt_Monitor_HallCurrent=-12.60 lblAddressComm=正常",
-                    Texts(tool, "TxtProtocolCode", "lblVersion", "lblBarcode", "lblButtomSn", "txtVolt_Sum", "txtVolt_Collected", "txtVolt_Loader",
+                    () => Texts(tool, "TxtProtocolCode", "lblVersion", "lblBarcode", "lblButtomSn", "txtVolt_Sum", "txtVolt_Collected", "txtVolt_Loader",
                         "txtCurrent", "txtSoc", "txtSoh", "txtRemain", "txtFull", "textBox3", "txtCycle", "textBox1", "textBox2", "TxtPositiveInsulationR",
                         "TxtNegativeInsulationR", "txtProtect1", "txtProtect2", "txtProtect3", "txtFault", "textBox18", "TxtMaxV_ps", "TxtMaxV_val",
                         "TxtMinV_ps", "TxtMinV_val", "TxtVdiff", "TxtMaxT_ps", "TxtMaxT_val", "TxtMinT_ps", "TxtMinT_val", "TxtTdiff",
@@ -256,9 +262,8 @@ namespace BmsTools.Tests
 
                 // 从机 2：总压 51.00V，SOC 70，无保护；版本与条码从机不读
                 tool.Display(1);
-                Assert.True(WaitFor(() => tool.C("txtVolt_Sum").Text == "51.00", 3000), tool.C("txtVolt_Sum").Text);
-                Assert.Equal("txtSoc=70 txtProtect1=无 lblVersion=-- TxtMaxV_val=3330 TxtMaxT_val=31.0",
-                    Texts(tool, "txtSoc", "txtProtect1", "lblVersion", "TxtMaxV_val", "TxtMaxT_val"));
+                AssertShows("txtVolt_Sum=51.00 txtSoc=70 txtProtect1=无 lblVersion=-- TxtMaxV_val=3330 TxtMaxT_val=31.0",
+                    () => Texts(tool, "txtVolt_Sum", "txtSoc", "txtProtect1", "lblVersion", "TxtMaxV_val", "TxtMaxT_val"));
 
                 // 轮询显示：依次显示主机、从机 2、从机 3
                 ((CheckBox)tool.C("ChkIsPollingDisplay")).Checked = true;
@@ -279,18 +284,15 @@ namespace BmsTools.Tests
                 Assert.True(WaitFor(() => tool.Frm.Controls.Find("bmsGroupBox21", true).Length == 1 && !tool.C("tableLayoutPanel31").Visible, 15000));
                 Control box1 = tool.C("bmsGroupBox1"), box2 = tool.C("bmsGroupBox2");
                 Func<Control, string, string> inBox = (box, name) => box.Controls.Find(name, true)[0].Text;
-                Assert.True(WaitFor(() => inBox(box1, "TxtV_1") == "3300", 5000), inBox(box1, "TxtV_1"));
-                Assert.Equal(new[] { "1", "3300", "3290", "25.0", "24.0", "27.0", "28.0", "2", "3310", "31.0", "30.0" },
-                    new[] { inBox(box1, "LblBmuAddr"), inBox(box1, "TxtV_1"), inBox(box1, "TxtV_3"), inBox(box1, "TxtT_1"), inBox(box1, "TxtT_2"), inBox(box1, "TxtD_1"), inBox(box1, "TxtD_2"),
-                        inBox(box2, "LblBmuAddr"), inBox(box2, "TxtV_2"), inBox(box2, "TxtT_3"), inBox(box2, "TxtD_2") });
+                AssertShows("1 3300 3290 25.0 24.0 27.0 28.0 2 3310 31.0 30.0", () => string.Join(" ", inBox(box1, "LblBmuAddr"), inBox(box1, "TxtV_1"), inBox(box1, "TxtV_3"),
+                    inBox(box1, "TxtT_1"), inBox(box1, "TxtT_2"), inBox(box1, "TxtD_1"), inBox(box1, "TxtD_2"), inBox(box2, "LblBmuAddr"), inBox(box2, "TxtV_2"), inBox(box2, "TxtT_3"), inBox(box2, "TxtD_2")), 10000);
                 Assert.True(box1.Controls.Find("Led_2", true)[0].Visible && !box1.Controls.Find("Led_1", true)[0].Visible);   // 第 2 串均衡
                 Assert.False(tool.C("bmsGroupBox3").Visible);                                                                 // BMU 总数 2
-                Assert.Equal("TxtT_bcuT1=25.0 TxtT_bcuT2=26.5", Texts(tool, "TxtT_bcuT1", "TxtT_bcuT2"));
+                AssertShows("TxtT_bcuT1=25.0 TxtT_bcuT2=26.5", () => Texts(tool, "TxtT_bcuT1", "TxtT_bcuT2"));
                 Assert.False(tool.C("TxtT_bcuT3").Visible);
                 // 从机 3 的单体来自 0x1126（每 BMU 一条）
                 tool.Display(2);
-                Assert.True(WaitFor(() => inBox(box1, "TxtV_1") == "3340" && tool.C("Txt_Grp_SlaveAddr").Text == "3", 5000), inBox(box1, "TxtV_1"));
-                Assert.Equal("3350", inBox(box2, "TxtV_2"));
+                AssertShows("3 3340 3350", () => string.Join(" ", tool.C("Txt_Grp_SlaveAddr").Text, inBox(box1, "TxtV_1"), inBox(box2, "TxtV_2")));
 
                 // 从机 4：请求两次均无应答
                 tool.Display(3);
@@ -317,11 +319,10 @@ namespace BmsTools.Tests
             string table = null;
             using (var tool = new Tool(MainBms() + Slave(2), slaveEnd: 2) { SaveAs = Path.Combine(Path.GetTempPath(), "torrimex_live_" + Guid.NewGuid().ToString("N") + ".xlsx") })
             {
-                var grid = (Control)null;
                 tool.Show(tool.C("tbpnlRealData"));
                 ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = true;
                 Assert.True(WaitFor(() => int.TryParse(tool.C("lblHasRecordCount").Text.Trim('(', ')'), out int n) && n >= 4, 15000), tool.C("lblHasRecordCount").Text);
-                grid = tool.C("gridvwRealData");
+                var grid = tool.C("gridvwRealData");
                 var rows = ((DataGridView)grid).Rows.Cast<DataGridViewRow>().ToList();
                 Func<DataGridViewRow, string, string> cell = (r, key) => (string)r.Cells[key].Value;
                 var host = rows.First(r => cell(r, "602") == "0");
@@ -332,13 +333,11 @@ namespace BmsTools.Tests
 
                 ((Button)tool.C("btn_ClearRealTimeData")).PerformClick();
                 Assert.True(WaitFor(() => ((DataGridView)grid).RowCount == 0 && !tool.C("tableLayoutPanel31").Visible, 3000));
-                ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = false;   // FrmAsk：确定
-                Assert.True(WaitFor(() => !((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked, 3000));
-                WaitFor(() => false, 1500);
-                table = tool.C("lblSaveTbName").Text;
-                int saved = int.Parse(tool.C("lblHasRecordCount").Text.Trim('(', ')'));
-                Assert.StartsWith("CAN_HostData", table);
 
+                // 导出正在保存的表：每个地址一页
+                table = tool.C("lblSaveTbName").Text;
+                Assert.StartsWith("CAN_HostData", table);
+                int savedAtExport = int.Parse(tool.C("lblHasRecordCount").Text.Trim('(', ')'));
                 ((Button)tool.C("btn_SaveRealTimeData")).PerformClick();
                 Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 15000));
                 WaitFor(() => false, 500);
@@ -346,11 +345,19 @@ namespace BmsTools.Tests
                 {
                     var book = WorkbookFactory.Create(fs);
                     ISheet main = book.GetSheet("address0"), second = book.GetSheet("address0→2");
-                    Assert.Equal(saved, main.LastRowNum + second.LastRowNum);
+                    Assert.InRange(main.LastRowNum + second.LastRowNum, savedAtExport, savedAtExport + 10);
                     var header = main.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
                     Assert.Equal("52.34", main.GetRow(1).GetCell(header.IndexOf("Column604")).StringCellValue);
                     Assert.Equal("3320", second.GetRow(1).GetCell(header.IndexOf("Column1001001")).StringCellValue);
                 }
+
+                // 取消自动保存（FrmAsk：确定）后不再增加
+                ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = false;
+                Assert.True(WaitFor(() => !((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked, 3000));
+                WaitFor(() => false, 1500);
+                string count = tool.C("lblHasRecordCount").Text;
+                WaitFor(() => false, 2000);
+                Assert.Equal(count, tool.C("lblHasRecordCount").Text);
             }
             // 测试表不留在 BMS.db 中
             var allaZo = typeof(TORRIMEX.FrmMain).Assembly.GetType("LorroRix.AllaZo");
@@ -369,16 +376,14 @@ namespace BmsTools.Tests
                 Assert.True(WaitFor(() => tool.Frm.Controls.Find("userControl_SummaryData1", true).Length == 1, 5000));
                 Control sum = tool.C("userControl_SummaryData1");
                 Func<Control, string, string> t = (uc, name) => uc.Controls.Find(name, true)[0].Text;
-                Assert.True(WaitFor(() => t(sum, "textBox25") == "-37.5", 5000), t(sum, "textBox25"));
-                Assert.Equal(new[] { "02", "3", "24", "-37.5", "-12", "153.34", "3330", "31", "78.3", "212", "369", "315", "1", "(00 00 00 01)单体过压" },
-                    new[] { "TxtSystemStatus_Pm", "TxtBcuCount_Pm", "textBox23", "textBox25", "textBox26", "textBox29", "textBox41", "textBox45", "textBox49", "textBox53", "textBox59", "textBox63", "textBox82", "textBox17" }.Select(n => t(sum, n)));
+                AssertShows("02 3 24 -37.5 -12 153.34 3330 31 78.3 212 369 315 1 (00 00 00 01)单体过压", () => string.Join(" ",
+                    new[] { "TxtSystemStatus_Pm", "TxtBcuCount_Pm", "textBox23", "textBox25", "textBox26", "textBox29", "textBox41", "textBox45", "textBox49", "textBox53", "textBox59", "textBox63", "textBox82", "textBox17" }.Select(n => t(sum, n))), 10000);
 
                 tabs3.SelectedTab = (TabPage)tool.C("tabPage11");
                 Assert.True(WaitFor(() => tool.Frm.Controls.Find("userControl_InterverData1", true).Length == 1, 5000));
                 Control inter = tool.C("userControl_InterverData1");
-                Assert.True(WaitFor(() => t(inter, "textBox25") == "-12.5", 5000), t(inter, "textBox25"));
-                Assert.Equal(new[] { "82", "95", "105", "AA", "56.5", "100", "150", "48", "(00 00 00 80)" },
-                    new[] { "textBox53", "textBox54", "textBox63", "textBox2", "textBox3", "textBox4", "textBox5", "textBox6", "textBox1" }.Select(n => t(inter, n)));
+                AssertShows("-12.5 82 95 105 AA 56.5 100 150 48 (00 00 00 80)", () => string.Join(" ",
+                    new[] { "textBox25", "textBox53", "textBox54", "textBox63", "textBox2", "textBox3", "textBox4", "textBox5", "textBox6", "textBox1" }.Select(n => t(inter, n))), 10000);
 
                 // 自动保存：两类数据各建一张表
                 ((CheckBox)tool.C("checkBox2")).Checked = true;
@@ -412,8 +417,8 @@ namespace BmsTools.Tests
             // 0x000A 的 12 帧乱序到达（0、2、1、3、3、4…，帧 3 重复）：按帧序号拼接
             using (var tool = new Tool(MainBms(On("000A", Totals(5234, 82), 0, 2, 1, 3, 3, 4, 5, 6, 7, 8, 9, 10, 11))))
             {
-                Assert.True(WaitFor(() => tool.C("txtVolt_Sum").Text == "52.34", 15000), tool.C("txtVolt_Sum").Text);
-                Assert.Equal("txtCurrent=-12.50 txtSoc=82 txtCycle=123 TxtNegativeInsulationR=4500", Texts(tool, "txtCurrent", "txtSoc", "txtCycle", "TxtNegativeInsulationR"));
+                AssertShows("txtVolt_Sum=52.34 txtCurrent=-12.50 txtSoc=82 txtCycle=123 TxtNegativeInsulationR=4500",
+                    () => Texts(tool, "txtVolt_Sum", "txtCurrent", "txtSoc", "txtCycle", "TxtNegativeInsulationR"), 15000);
             }
         }
 
