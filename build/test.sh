@@ -7,7 +7,7 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 cd out
 rm -f test-results.xml
 rc=0
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" BmsTools.Tests.dll -parallel none -noshadow -xml test-results.xml "$@" || rc=$?
+LD_PRELOAD=$PWD/Config/ZL/libmonopty.so MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" BmsTools.Tests.dll -parallel none -noshadow -xml test-results.xml "$@" || rc=$?
 [ -f test-results.xml ] || { echo "the test runner ended before writing its results"; exit 1; }
 python3 - <<'PY'
 import xml.etree.ElementTree as ET

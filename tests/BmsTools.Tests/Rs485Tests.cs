@@ -73,25 +73,38 @@ namespace BmsTools.Tests
             return frm;
         }
 
-        [Fact]
-        public void TorrimexPollsTheBauOverRs485()
+        /// <summary>Clicks a button (on its tab) and returns the wait panel's result text.</summary>
+        private static string Click(Form frm, string button)
         {
-            // BAU（源地址 0x02）应答一轮监控的每条命令，与 CAN 测试同一脚本
-            using (var bms = new Bms(string.Concat(Array.ConvertAll(
-                new[] { "0001", "0039", "0002", "0005", "0007", "000A", "000B", "000C", "000D", "000E" },
-                cmd => $"on {cmd} : 09000201 {cmd.Substring(0, 2)} {cmd.Substring(2)} 00 00 00 00 00 00\n"))))
+            var btn = (Button)frm.Controls.Find(button, true)[0];
+            for (Control c = btn; c != null; c = c.Parent)
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            WaitFor(() => false, 200);
+            btn.PerformClick();
+            Control panel = frm.Controls.Find("tableLayoutPanel31", true)[0], msg = frm.Controls.Find("lblMsgContent", true)[0];
+            Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 10000), button + ": " + msg.Text);
+            return msg.Text;
+        }
+
+        [Fact]
+        public void TorrimexReadsTheBmsClockOverRs485()
+        {
+            // BAU（源地址 0x02）应答读时钟 0x002B：2024-05-06 07:08:09
+            using (var bms = new Bms("on 002B : 09000201 00 2B 18 05 06 07 08 09\n"))
             {
                 Form frm = Open(0, bms);
                 try
                 {
-                    Control bar = frm.Controls.Find("prBar", true)[0], comm = frm.Controls.Find("lblAddressComm", true)[0];
-                    Assert.True(WaitFor(() => bar.Text == "正常" && comm.Text == "正常", 15000), $"bar={bar.Text} comm={comm.Text}");
-                    // 第一条轮询请求：命令 0x0001，PC 0x01 → BAU 0x02，6 字节数据
-                    Assert.Equal("9A 01 02 00 01 00 00 06 00 00 00 00 00 00 18 FD 9D", bms.Received[0]);
+                    Assert.Equal("操作成功", Click(frm, "btnBMStimeRead"));
+                    Assert.Equal("2024-05-06 07:08:09", frm.Controls.Find("label182", true)[0].Text);
+                    // 请求：PC 0x01 → BAU 0x02
+                    Assert.Contains(bms.Received, f => f.StartsWith("9A 01 02 00 2B "));
                 }
                 finally
                 {
-                    // 关闭窗体会结束进程（Form1_FormClosing 调用 Environment.Exit），这里只释放
+                    // 先停下 MCan 的定时器；关闭窗体会结束进程（Form1_FormClosing 调用 Environment.Exit），这里只释放
+                    ((TORRIMEX.FrmMain)frm).MCan.Dispose();
+                    WaitFor(() => false, 1500);
                     frm.Hide();
                     frm.Dispose();
                 }
@@ -106,14 +119,7 @@ namespace BmsTools.Tests
                 Form frm = Open(1, bms);
                 try
                 {
-                    var btn = (Button)frm.Controls.Find("Btn_CanMc_ReadVer", true)[0];
-                    for (Control c = btn; c != null; c = c.Parent)
-                        if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-                    WaitFor(() => false, 200);
-                    btn.PerformClick();
-                    Control panel = frm.Controls.Find("tableLayoutPanel31", true)[0], msg = frm.Controls.Find("lblMsgContent", true)[0];
-                    Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 10000), msg.Text);
-                    Assert.Equal("操作成功", msg.Text);
+                    Assert.Equal("操作成功", Click(frm, "Btn_CanMc_ReadVer"));
                     Assert.Equal("G001", frm.Controls.Find("textBox1", true)[0].Text);
                     Assert.Equal("9A 01 71 00 01 00 00 06 00 00 00 00 00 00 63 B8 9D", bms.Received[0]);
                 }

@@ -43,6 +43,22 @@ namespace BmsTools.Tests
         private static byte[] U32(long v) => new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v };
         private static byte[] T(double celsius) => U16((int)Math.Round(celsius * 10 + 2730));
 
+        /// <summary>命令 cmd 的请求在发送日志中的各帧（优先级 2，PC 0x01 → BAU 0x02，末帧带结束位）：payload 每帧 6 字节，不足补 0</summary>
+        private static string[] Frames(int cmd, byte[] payload)
+        {
+            int frames = Math.Max(1, (payload.Length + 5) / 6);
+            return Enumerable.Range(0, frames).Select(f =>
+            {
+                var data = new byte[6];
+                Array.Copy(payload, f * 6, data, 0, Math.Min(6, payload.Length - f * 6));
+                uint id = 0x08000102u | (uint)(f << 16) | (f == frames - 1 ? 0x01000000u : 0);
+                return $"{id:X8} {cmd >> 8:X2} {cmd & 0xFF:X2} {BitConverter.ToString(data).Replace("-", " ")}";
+            }).ToArray();
+        }
+
+        /// <summary>保护、故障等九组状态</summary>
+        private static readonly byte[] NineStatus = P(U32(0x01), U32(0), U32(0), U32(0), U32(0x06), U32(0x06), U32(0x03), U32(0x04), U32(0x80));
+
         /// <summary>主机一轮监控（无 BMU 明细）；systemStatus 9 为系统锁定</summary>
         private static string MainBms(int systemStatus = 2) =>
             On("0001", P("V0.19")) +
@@ -87,9 +103,9 @@ namespace BmsTools.Tests
             private readonly string _log = Path.Combine(Path.GetTempPath(), "torrimex_setcan_" + Guid.NewGuid().ToString("N") + ".log");
             private readonly System.Windows.Forms.Timer _dialogs = new System.Windows.Forms.Timer { Interval = 100 };
 
-            public Tool(string script, string password = "bms12580")
+            public Tool(string script, string password = "bms12580", int systemStatus = 2)
             {
-                File.WriteAllText(_script, MainBms() + script);
+                File.WriteAllText(_script, MainBms(systemStatus) + script);
                 Environment.SetEnvironmentVariable("BMS_CAN_SCRIPT", _script);
                 Environment.SetEnvironmentVariable("BMS_CAN_LOG", _log);
                 _dialogs.Tick += (s, e) => AnswerDialogs();
@@ -106,6 +122,9 @@ namespace BmsTools.Tests
             }
 
             public Control C(string name) => Frm.Controls.Find(name, true)[0];
+
+            /// <summary>系统设置页 FrmSystem 中的控件（与 FrmMain 的同名控件区分）</summary>
+            public Control S(string name) => C("FrmSystem").Controls.Find(name, true)[0];
 
             public string[] Sent => File.Exists(_log) ? File.ReadAllLines(_log) : new string[0];
 
@@ -130,14 +149,15 @@ namespace BmsTools.Tests
             }
 
             /// <summary>点击按钮（先选中其所在页），等提示面板给出结果并关闭，返回结果文字</summary>
-            public string Click(string button)
+            public string Click(string button) => Click((Button)C(button));
+
+            public string Click(Button btn)
             {
-                var btn = (Button)C(button);
                 Show(btn);
                 Control panel = C("tableLayoutPanel31"), msg = C("lblMsgContent");
                 msg.Text = "";
                 btn.PerformClick();
-                Assert.True(WaitFor(() => !panel.Visible && msg.Text != "" && msg.Text != "正在执行中，请稍候...", 15000), button + ": " + msg.Text);
+                Assert.True(WaitFor(() => !panel.Visible && msg.Text != "" && msg.Text != "正在执行中，请稍候...", 15000), btn.Name + ": " + msg.Text);
                 return msg.Text;
             }
 
@@ -159,16 +179,19 @@ namespace BmsTools.Tests
                         f.Close();
                     }
                     else if (f is TORRIMEX.FrmAsk)
-                        ((Button)f.Controls.Find(AskAnswer ? "btnOk" : "btnCancel", true)[0]).PerformClick();
+                        Press(f, AskAnswer ? "btnOk" : "btnCancel");
                     else if (f is TORRIMEX.Frms.FrmIntervalProtocol && Protocol != null)
                     {
                         f.Controls.Find("TxtHex", true)[0].Text = Protocol[0];
                         f.Controls.Find("TxtDescribe", true)[0].Text = Protocol[1];
                         Protocol = null;
-                        ((Button)f.Controls.Find("btnOk", true)[0]).PerformClick();
+                        Press(f, "btnOk");
                     }
                 }
             }
+
+            /// <summary>稍后点击（点击可能再弹出模态框，不能在本定时器事件里等它）</summary>
+            private static void Press(Form f, string button) => f.BeginInvoke(new Action(((Button)f.Controls.Find(button, true)[0]).PerformClick));
 
             private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
 
@@ -268,6 +291,256 @@ namespace BmsTools.Tests
                     cmd.Parameters.AddWithValue("@d", "Test-%");
                     cmd.ExecuteNonQuery();
                 }
+            }
+        }
+
+        /// <summary>保护参数读命令 0x0201…0x023F 各应答 12 个 1000（0x03E8），写命令 0x0200…0x023E 应答 RTN 00</summary>
+        private static string ProtectParamsBms() =>
+            string.Concat(Enumerable.Range(0, 32).Select(i => On((0x0201 + 2 * i).ToString("X4"), Enumerable.Repeat(U16(1000), 12).SelectMany(b => b).ToArray())
+                + Rtn(0, (0x0200 + 2 * i).ToString("X4"))));
+
+        [Fact]
+        public void ProtectParamsBlockWriteThenReadAllAndWriteAllFromFrmMain()
+        {
+            using (var tool = new Tool(ProtectParamsBms() + Rtn(0, "000F")))
+            {
+                tool.Page("tabPage_ProtectParams", "FrmProtectParams");
+                // 单体过充一组（0x0200）：电压 mV 原值，时间 ms ÷100
+                string[] values = { "3650", "2550", "3500", "1000", "3600", "2000", "3450", "500", "3700", "3000", "3550", "1500" };
+                string[] boxes = { "001_L1", "002_L1", "003_L1", "004_L1", "001_L2", "002_L2", "003_L2", "004_L2", "001_L3", "002_L3", "003_L3", "004_L3" };
+                for (int i = 0; i < 12; i++) tool.Type("pTxt_" + boxes[i], values[i]);
+                Assert.Equal("操作成功 1/1", tool.Click("BtnParamsWrite_0200"));
+                Assert.Equal(Frames(0x0200, P(U16(3650), U16(25), U16(3500), U16(10), U16(3600), U16(20), U16(3450), U16(5), U16(3700), U16(30), U16(3550), U16(15))),
+                    tool.Sent.Where(l => l.Substring(9, 5) == "02 00"));
+
+                // 全部读取：32 条读命令；值按各项的单位显示（时间 ×100ms，温度 0.1K−273，0x0234 的时间 ×50ms）
+                Assert.Equal("操作成功 32/32", tool.Click("BtnParamsRead_ALL"));
+                Assert.Equal(Enumerable.Range(0, 32).Select(i => $"09000102 02 {0x01 + 2 * i:X2} 00 00 00 00 00 00"), tool.Sent.Where(l => l.StartsWith("09000102 02 ") && Convert.ToInt32(l.Substring(12, 2), 16) % 2 == 1));
+                Assert.Equal(new[] { "1000", "100000", "1000", "100.0", "-173.0", "50000", "-173.0" },
+                    new[] { "001_L1", "002_L1", "003_L3", "009_L1", "025_L2", "073_L1", "116_L1" }.Select(b => tool.C("pTxt_" + b).Text));
+
+                // 全部写入：32 块依次写出，读到的值原样写回（各项 0x03E8）
+                int before = tool.Sent.Length;
+                Assert.Equal("操作成功 32/32", tool.Click("BtnParamsWrite_ALL"));
+                var written = tool.Sent.Skip(before).Where(l => l.Substring(9, 2) == "02").ToList();
+                Assert.Equal(Enumerable.Range(0, 32).Select(i => (0x0200 + 2 * i).ToString("X4").Insert(2, " ")), written.Select(l => l.Substring(9, 5)).Distinct());
+                Assert.All(written, l => Assert.Matches("^0[89][0-9A-F]{2}0102 02 [0-9A-F]{2}( 03 E8)*( 00 00)*$", l));
+                Assert.Equal(316, written.Sum(l => (l.Length - 14) / 6 - System.Text.RegularExpressions.Regex.Matches(l.Substring(14), " 00 00").Count));
+
+                // 恢复默认（0x000F）成功后重新读取全部参数
+                tool.Type("pTxt_001_L1", "");
+                before = tool.Sent.Length;
+                ((Button)tool.C("btnParamsReset")).PerformClick();
+                Assert.True(WaitFor(() => tool.C("pTxt_001_L1").Text == "1000" && !tool.C("tableLayoutPanel31").Visible, 10000), tool.C("lblMsgContent").Text);
+                Assert.Equal("09000102 00 0F 00 00 00 00 00 00", tool.Sent[before]);
+                Assert.Equal(32, tool.Sent.Skip(before).Count(l => l.StartsWith("09000102 02 ")));
+            }
+        }
+
+        [Fact]
+        public void ProtectParamOutOfRangeIsRefusedAndNothingIsWritten()
+        {
+            using (var tool = new Tool(ProtectParamsBms()))
+            {
+                tool.Page("tabPage_ProtectParams", "FrmProtectParams");
+                foreach (var b in new[] { "001", "002", "003", "004" })
+                    for (int l = 1; l <= 3; l++) tool.Type($"pTxt_{b}_L{l}", "100");
+                tool.Type("pTxt_003_L2", "65536");   // 上限 65535
+                Assert.Equal("(*)操作失败：输入错误", tool.Click("BtnParamsWrite_0200"));
+                Assert.Equal(Color.Yellow, tool.C("pTxt_003_L2").BackColor);
+                Assert.Equal(Color.White, tool.C("pTxt_003_L1").BackColor);
+                Assert.DoesNotContain(tool.Sent, l => l.Substring(9, 5) == "02 00");
+                // 其它组的空格不影响本组；改正后写出
+                tool.Type("pTxt_003_L2", "65535");
+                Assert.Equal("操作成功 1/1", tool.Click("BtnParamsWrite_0200"));
+                Assert.Contains("08020102 02 00 FF FF 00 01 00 64", tool.Sent);
+            }
+        }
+
+        [Fact]
+        public void SystemSettingsAreWrittenAsTheFormBuildsThem()
+        {
+            string script = Rtn(0, "001C", "0028", "001A", "0040", "002C", "0032", "0036", "0004", "0006", "0022", "0026", "0024", "0041", "0054", "003D");
+            using (var tool = new Tool(script, password: "bms-admin"))
+            {
+                tool.Page("tabPage_SysSet", "FrmSystem");
+                // 输入框、按钮、应写出的帧（单帧）
+                var writes = new[]
+                {
+                    ("textBox65", "3300", "button33", "00 1C 00 01 0C E4 00 00"),          // 主板电压基准
+                    ("textBox66", "5123", "button34", "00 28 02 00 00 00 00 00"),          // 总电压 ÷10
+                    ("TxtCyclesSet", "1000", "button47", "00 1A 03 E8 00 00 00 00"),       // 循环次数
+                    ("textBox9", "5", "button15", "00 32 01 05 00 00 00 00"),
+                    ("textBox15", "12345", "button19", "00 36 00 64 00 7B 00 07"),         // 偏移：100、12345 ÷100、7
+                    ("textBox8", "8000", "button1", "00 26 00 01 00 00 1F 40"),             // 充电、放电校准：低/高量程电流（mA）与复位
+                    ("textBox1", "16000", "button2", "00 26 00 02 00 00 3E 80"),
+                    ("", "", "button16", "00 26 00 00 00 00 00 00"),
+                    ("textBox10_dsg_low", "8000", "button3", "00 24 00 01 00 00 1F 40"),
+                    ("textBox11_dsg_hi", "16000", "button4", "00 24 00 02 00 00 3E 80"),
+                    ("", "", "button20", "00 24 00 00 00 00 00 00"),
+                    ("", "", "btnHallCurrZeroCali", "00 22 10 E1 00 00 00 00"),          // 霍尔电流零点
+                    ("txtHallOutput", "4.5", "BtnHallSensorSet", "00 41 01 32 01 2C 11 94"), // 霍尔：ON、50A、300A、4.5V→4500
+                    ("", "", "btnWIFIreset", "00 54 01 00 00 00 00 00"),
+                    ("", "", "BtnTestModelIn", "00 40 00 00 00 00 00 00"),
+                    ("TxtSysLockPwd", "88888888", "BtnCloseSysLock", "00 2C 01 00 00 00 00 00"),
+                };
+                ((RadioButton)tool.S("radioButton1")).Checked = true;
+                ((RadioButton)tool.S("radioButton10")).Checked = true;
+                tool.S("textBox14").Text = "100";
+                tool.S("textBox16").Text = "7";
+                ((ComboBox)tool.S("comboBox2")).SelectedIndex = 1;
+                tool.S("txtHallCurr").Text = "50";
+                tool.S("txtHallRange").Text = "300";
+                foreach (var (box, value, button, frame) in writes)
+                {
+                    if (box != "") tool.S(box).Text = value;
+                    Assert.Equal(button + " 写入成功，RTN=0x00", button + " " + tool.Click((Button)tool.S(button)));
+                    Assert.True(tool.HasSent(frame), button + ": " + tool.Sent.Last());
+                }
+
+                // 充放电电流倍率：0.50 → 5000，1.00 → 10000
+                ((ComboBox)tool.S("Cmbx_CHG_Ratio")).SelectedItem = "0.50";
+                ((ComboBox)tool.S("Cmbx_DSG_Ratio")).SelectedItem = "1.00";
+                tool.Click((Button)tool.S("Btn_CHG_Ratio_Set"));
+                tool.Click((Button)tool.S("Btn_DSG_Ratio_Set"));
+                Assert.True(tool.HasSent("00 3D 01 13 88 00 00 00") && tool.HasSent("00 3D 02 27 10 00 00 00"));
+
+                // BMS 条码补空格、PACK 条码补 0 到 30 字节，各 5 帧
+                tool.S("txtBarcode").Text = "BMS-SN-0001";
+                Assert.Equal("写入成功，RTN=0x00", tool.Click((Button)tool.S("button48")));
+                tool.S("txtPksn").Text = "PK01";
+                Assert.Equal("写入成功，RTN=0x00", tool.Click((Button)tool.S("btnPackSn")));
+                Assert.Equal(Frames(0x0004, P("BMS-SN-0001".PadRight(30))).Concat(Frames(0x0006, P("PK01".PadRight(30, '\0')))),
+                    tool.Sent.Where(l => l.Substring(9, 5) == "00 04" || l.Substring(9, 5) == "00 06"));
+            }
+        }
+
+        [Fact]
+        public void SystemSettingsReadsShowTheBmsValues()
+        {
+            string script = On("001D 00 01", P(0, 1, U16(3300))) + On("001B", P(U16(1000))) + On("0003", P("INNER-1.0", 0, "HW-2", 0, "DEV-3")) +
+                On("0023", P(U16(1234))) + On("0027 00 01", P(0, 1, U32(100250000), U32(-25))) + On("0027 00 02", P(0, 2, U32(99000000), U32(30))) +
+                On("0025 00 01", P(0, 1, U32(101000000), U32(12))) + On("0025 00 02", P(0, 2, U32(98500000), U32(-7))) +
+                On("0042", P(1, 50, U16(300), U16(4500))) + On("003E 01", P(1, U16(9500))) + On("003E 02", P(2, U16(5000))) +
+                On("0037", P(U16(100), U16(123), U16(7)));
+            using (var tool = new Tool(script, password: "bms-admin"))
+            {
+                tool.Page("tabPage_SysSet", "FrmSystem");
+                foreach (var button in new[] { "button14", "button8", "button12", "button22", "button6", "button7", "button11", "button13", "BtnHallSensorGet",
+                    "Btn_CHG_Ratio_Get", "Btn_DSG_Ratio_Get", "button18", "Btn_Offset_get" })
+                    Assert.Equal(button + " 操作成功", button + " " + tool.Click((Button)tool.S(button)));
+                Assert.True(tool.HasSent("00 1D 00 01 00 00 00 00") && tool.HasSent("00 27 00 02 00 00 00 00") && tool.HasSent("00 3E 02 00 00 00 00 00"));
+                Assert.Equal(new[] { "3300", "1000", "INNER-1.0", "HW-2", "DEV-3", "1234", "1.00250000", "-25", "0.99000000", "30", "1.01000000", "12", "0.98500000", "-7",
+                    "ON", "50", "300", "4.500", "0.95", "0.50", "100", "12300", "7", "4", "4", "2", "1" },
+                    new[] { "textBox65", "TxtCyclesSet", "TxtInerSolftVer", "txtHardVer", "txtDevelopVer", "textBox6", "textBox12", "textBox3", "textBox4", "textBox5",
+                        "textBox17", "textBox18", "textBox19", "textBox20", "comboBox2", "txtHallCurr", "txtHallRange", "txtHallOutput", "Cmbx_CHG_Ratio", "Cmbx_DSG_Ratio",
+                        "textBox14", "textBox15", "textBox16", "TxtMax_Bmu_Cell_Count", "TxtMax_Bmu_Temp_Count", "TxtMax_Bmu_Count", "TxtMax_Bcu_Count" }.Select(n => tool.S(n).Text));
+            }
+        }
+
+        [Fact]
+        public void CapacitySocBatteryInfoRelayAndBcuSwitchesAreWrittenAndRead()
+        {
+            string script = Rtn(0, "0014", "0016", "0018", "001E", "0020", "0030", "002D", "0008") +
+                On("0015", P(U32(8000), U32(9000), U32(10000), U32(8100), U32(9100), U32(8200), U32(9200))) + On("0017", P(U32(5000), U32(6000))) +
+                On("0019", P(U16(584), U16(2500), 10, 15)) + On("001F", P(U16(3350), U16(20))) + On("0021", P(U16(3))) + On("0031", P(U16(2700), U16(30))) +
+                On("0009 01 00", P(1, 0, 0)) + On("0009 00 02", P(0, 2, 1));
+            using (var tool = new Tool(script))
+            {
+                // 参数设置页：写（容量 ÷10 u32 共 7 项；历史容量；满充电压 ×10、电流 ×1000、SOC；均衡；从机自动唤醒 ON；自动关机）
+                var writes = new[]
+                {
+                    (new[] { "textBox71", "81500", "textBox70", "99500", "textBox8", "105000" }, "button41"),
+                    (new[] { "TxtHistoryChgCP", "12345", "TxtHistoryDsgCP", "67890" }, "button4"),
+                    (new[] { "pTxt_FullVoltInput", "58.5", "pTxt_FullCurrInput", "2.5", "pTxt_SocWarningSet", "10", "pTxt_SocReleaseSet", "15" }, "BtnPrmSet_16"),
+                    (new[] { "pTxt_BalanceOnVolt", "3400", "pTxt_BalanceOnVdiff", "30" }, "BtnBalanceParamSet"),
+                    (new string[0], "BtnSlaveBoardCountSet"),
+                    (new[] { "pTxt_ShutdownVoltage", "2800", "pTxt_ShutdownDelay", "60" }, "BtnAutoShutdownSet"),
+                };
+                ((ComboBox)tool.C("CmbxSlaveCount")).SelectedItem = "ON";
+                foreach (var (inputs, button) in writes)
+                {
+                    for (int i = 0; i < inputs.Length; i += 2) tool.Type(inputs[i], inputs[i + 1]);
+                    Assert.Equal(button + " 写入成功，RTN=0x00", button + " " + tool.Click(button));
+                }
+                var expected = Frames(0x14, P(U32(8150), U32(9950), U32(10500), U32(8150), U32(9950), U32(8150), U32(9950))).Concat(Frames(0x16, P(U32(1234), U32(6789))))
+                    .Concat(new[] { "09000102 00 18 02 49 09 C4 0A 0F", "09000102 00 1E 0D 48 00 1E 00 00", "09000102 00 20 01 FF 00 00 00 00", "09000102 00 30 0A F0 00 3C 00 00" });
+                Assert.Equal(expected, tool.Sent.Where(l => new[] { "14", "16", "18", "1E", "20", "30" }.Contains(l.Substring(12, 2)) && l.Substring(9, 2) == "00"));
+
+                // 读：值显示在同一组输入框
+                foreach (var button in new[] { "Btn_ReadBatteryCapacity", "button3", "BtnPrmGet_16", "BtnBalanceParamGet", "BtnSlaveBoardCountGet", "BtnAutoShutdownGet" })
+                    Assert.Equal(button + " 操作成功", button + " " + tool.Click(button));
+                Assert.Equal(new[] { "80000", "90000", "100000", "81000", "91000", "82000", "92000", "50000", "60000", "58.4", "2.500", "10", "15", "3350", "20", "OFF", "3", "2700", "30" },
+                    new[] { "textBox71", "textBox70", "textBox8", "TxtRCC_real", "TxtFCC_real", "TxtRCC_cali", "TxtFCC_cali", "TxtHistoryChgCP", "TxtHistoryDsgCP",
+                        "pTxt_FullVoltInput", "pTxt_FullCurrInput", "pTxt_SocWarningSet", "pTxt_SocReleaseSet", "pTxt_BalanceOnVolt", "pTxt_BalanceOnVdiff",
+                        "CmbxSlaveCount", "pTxt_SlaveCount", "pTxt_ShutdownVoltage", "pTxt_ShutdownDelay" }.Select(n => tool.C(n).Text));
+
+                // 继电器控制（0x2D，子命令 1~5）：按钮为 ON 时发 00，否则 01
+                foreach (var (button, sub) in new[] { ("button2", 1), ("button6", 2), ("button11", 3), ("button1", 4), ("button7", 5) })
+                {
+                    string onOff = (string)tool.C(button).Tag == "ON" ? "00" : "01";
+                    Assert.Equal("操作成功", tool.Click(button));
+                    Assert.True(tool.HasSent($"00 2D 0{sub} {onOff} 00 00 00 00"), button);
+                }
+                Assert.True(tool.HasSent("00 2D 01 00 00 00 00 00") && tool.HasSent("00 2D 03 01 00 00 00 00"));   // 充电 ON，预充 OFF
+
+                // BCU 功能开关：系统功能 01 写“开”= 1、读到 0 为“关”；基础功能 02 写“开”= 0、读到 1 为“关”
+                tool.Page("tabPage_BCU", "FrmBcu");
+                ((ComboBox)tool.C("CmbxSysFn_01")).SelectedIndex = 1;
+                ((ComboBox)tool.C("CmbxBaseFn_02")).SelectedIndex = 1;
+                Assert.Equal("写入成功，RTN=0x00", tool.Click("BtnSysFnW_01"));
+                Assert.Equal("写入成功，RTN=0x00", tool.Click("BtnBaseFnW_02"));
+                Assert.Equal("操作成功", tool.Click("BtnSysFnR_01"));
+                Assert.Equal("操作成功", tool.Click("BtnBaseFnR_02"));
+                Assert.True(tool.HasSent("00 08 01 01 00 00 00 00") && tool.HasSent("00 08 00 00 02 00 00 00") && tool.HasSent("00 09 01 00 00 00 00 00") && tool.HasSent("00 09 00 02 00 00 00 00"));
+                Assert.Equal(new[] { "关", "关" }, new[] { "CmbxSysFn_01", "CmbxBaseFn_02" }.Select(n => tool.C(n).Text));
+            }
+        }
+
+        /// <summary>告警/保护记录：每条都有数据（长度 98）</summary>
+        private static string WarningRecords() => On("0011", P(U16(98), 1, 24, 5, 6, 7, 8, 9, 2, 1, NineStatus, 2, U16(8), 2,
+            U16(3310), U16(5), U16(3290), U16(2), T(31.0), U16(6), T(24.0), U16(1), T(25.0), T(26.0),
+            U32(-12500), U32(5234), U32(8150), U32(9950), 82, U16(123), U16(1), U16(2), U16(3), U16(4)));
+
+        [Fact]
+        public void StorageRecordsAreReadPausedSavedToXlsAndDeleted()
+        {
+            using (var tool = new Tool(WarningRecords() + Rtn(0, "0013")) { SaveAs = Path.Combine(Path.GetTempPath(), "st" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xls") })
+            {
+                tool.Show(tool.C("tbpnlStore_all"));
+                var grid = (DataGridView)tool.C("gridvwStorageInfo");
+                tool.Type("txtStoreBegin", "1");
+                tool.Type("txtStoreEnd", "40");
+                ((Button)tool.C("btnStoreRead")).PerformClick();
+                Assert.True(WaitFor(() => grid.RowCount >= 3, 10000), grid.RowCount.ToString());
+                // 暂停：不再请求，按钮变为“继续”；继续后读完 40 条
+                ((Button)tool.C("btnStorePause")).PerformClick();
+                Assert.Equal("继续", tool.C("btnStorePause").Text);
+                WaitFor(() => false, 300);
+                int sent = tool.Sent.Count(l => l.StartsWith("09000102 00 11"));
+                WaitFor(() => false, 1500);
+                Assert.Equal(sent, tool.Sent.Count(l => l.StartsWith("09000102 00 11")));
+                Assert.True(sent < 40, sent.ToString());
+                ((Button)tool.C("btnStorePause")).PerformClick();
+                Assert.Equal("暂停", tool.C("btnStorePause").Text);
+                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text.StartsWith("读取成功") && grid.RowCount == 40, 20000), tool.C("lblStoreMsg").Text + " " + grid.RowCount);
+                Assert.Equal(Enumerable.Range(0, 40).Select(n => $"09000102 00 11 00 00 00 {n:X2} 00 00"), tool.Sent.Where(l => l.StartsWith("09000102 00 11")).Distinct());
+                Assert.Equal(Enumerable.Range(1, 40).Select(n => n.ToString()), grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["601.1"].Value));
+
+                // 保存为 .xls：表头加 40 行
+                ((Button)tool.C("btnStoreSave")).PerformClick();
+                Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 10000));
+                using (var fs = File.OpenRead(tool.SaveAs))
+                {
+                    var sheet = WorkbookFactory.Create(fs).GetSheetAt(0);
+                    Assert.Equal(40, sheet.LastRowNum);
+                    Assert.Equal(grid.Columns[1].HeaderText, sheet.GetRow(0).GetCell(1).StringCellValue);
+                    Assert.Equal("2024-05-06 07:08:09", sheet.GetRow(40).GetCell(1).StringCellValue);
+                }
+
+                // 删除：确认后发 0x13
+                Assert.Equal("写入成功，RTN=0x00", tool.Click("btnStoreDelete"));
+                Assert.True(tool.HasSent("00 13 00 00 00 00 00 00"));
             }
         }
     }

@@ -286,10 +286,10 @@ namespace BmsTools.Tests
                 Func<Control, string, string> inBox = (box, name) => box.Controls.Find(name, true)[0].Text;
                 AssertShows("1 3300 3290 25.0 24.0 27.0 28.0 2 3310 31.0 30.0", () => string.Join(" ", inBox(box1, "LblBmuAddr"), inBox(box1, "TxtV_1"), inBox(box1, "TxtV_3"),
                     inBox(box1, "TxtT_1"), inBox(box1, "TxtT_2"), inBox(box1, "TxtD_1"), inBox(box1, "TxtD_2"), inBox(box2, "LblBmuAddr"), inBox(box2, "TxtV_2"), inBox(box2, "TxtT_3"), inBox(box2, "TxtD_2")), 10000);
-                Assert.True(box1.Controls.Find("Led_2", true)[0].Visible && !box1.Controls.Find("Led_1", true)[0].Visible);   // 第 2 串均衡
-                Assert.False(tool.C("bmsGroupBox3").Visible);                                                                 // BMU 总数 2
-                AssertShows("TxtT_bcuT1=25.0 TxtT_bcuT2=26.5", () => Texts(tool, "TxtT_bcuT1", "TxtT_bcuT2"));
-                Assert.False(tool.C("TxtT_bcuT3").Visible);
+                // 第 2 串均衡；BMU 总数 2，第 3 个框隐藏；BCU 温度 2 个
+                AssertShows("Led_1=False Led_2=True bmsGroupBox3=False TxtT_bcuT1=25.0 TxtT_bcuT2=26.5 TxtT_bcuT3=False", () => string.Join(" ",
+                    "Led_1=" + box1.Controls.Find("Led_1", true)[0].Visible, "Led_2=" + box1.Controls.Find("Led_2", true)[0].Visible, "bmsGroupBox3=" + tool.C("bmsGroupBox3").Visible,
+                    Texts(tool, "TxtT_bcuT1", "TxtT_bcuT2"), "TxtT_bcuT3=" + tool.C("TxtT_bcuT3").Visible));
                 // 从机 3 的单体来自 0x1126（每 BMU 一条）
                 tool.Display(2);
                 AssertShows("3 3340 3350", () => string.Join(" ", tool.C("Txt_Grp_SlaveAddr").Text, inBox(box1, "TxtV_1"), inBox(box2, "TxtV_2")));

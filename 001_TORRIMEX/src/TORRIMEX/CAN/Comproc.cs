@@ -164,7 +164,7 @@ namespace TORRIMEX.CAN
                 case CmmDevType.RS:
                     BmsSerialPort = new SerialPort()
                     {
-                        ReceivedBytesThreshold = 1
+                        // ReceivedBytesThreshold keeps its default of 1: Mono does not implement setting it.
                     };
 
                     BmsSerialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);

@@ -74,6 +74,7 @@ namespace TORRIMEX.CustomControls
                 MCan.BmsSerialPort.PortName = CmbxBmsPort.SelectedItem?.ToString() ?? "";
                 MCan.BmsSerialPort.BaudRate = int.Parse(cmbBaudRate.SelectedItem?.ToString() ?? "");
                 MCan.BmsSerialPort.Open();
+                PublicClass.Common.SerialPortWatcher.Watch(MCan.BmsSerialPort);
                 MCan.IsConnected = true;
                 MCan.IsOpened = true;
                 LanguagePack.GetLanguageText(2, "关闭", btnOpenOrClose);

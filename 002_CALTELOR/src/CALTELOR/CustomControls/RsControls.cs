@@ -45,6 +45,7 @@ namespace CALTELOR.CustomControls
                 MCan.BmsSerialPort.PortName = CmbxBmsPort.SelectedItem?.ToString() ?? "";
                 MCan.BmsSerialPort.BaudRate = int.Parse(cmbBaudRate.SelectedItem?.ToString() ?? "");
                 MCan.BmsSerialPort.Open();
+                PublicClass.Common.SerialPortWatcher.Watch(MCan.BmsSerialPort);
                 MCan.CommStatus_Mc = Communication.None;
                 MCan.IsConnected = true;
                 MCan.IsOpened = true;

@@ -137,7 +137,7 @@ namespace CALTELOR.Ecan
                 case EnumObj.CmmDevType.RS:
                     BmsSerialPort = new SerialPort()
                     {
-                        ReceivedBytesThreshold = 1,
+                        // ReceivedBytesThreshold keeps its default of 1: Mono does not implement setting it.
                     };
                     BmsSerialPort.DataReceived += SerialPort_DataReceived;
                     break;

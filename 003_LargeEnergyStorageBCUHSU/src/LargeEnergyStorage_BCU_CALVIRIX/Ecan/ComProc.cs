@@ -167,9 +167,9 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
                     _recTimer = new System.Threading.Timer(Can_RecTimerTick, autoReset, 0, 20);
                     break;
                 case EnumObj.CmmDevType.Com:
-                    // A threshold of 1 raises DataReceived for every byte that arrives; framing is
-                    // rebuilt in SerialPort_DataReceived.
-                    BmsSerialPort = new SerialPort { ReceivedBytesThreshold = 1 };
+                    // ReceivedBytesThreshold keeps its default of 1 (Mono does not implement setting it), so
+                    // DataReceived comes for every byte that arrives; framing is rebuilt in SerialPort_DataReceived.
+                    BmsSerialPort = new SerialPort();
                     BmsSerialPort.DataReceived += SerialPort_DataReceived;
                     break;
                 default:

@@ -44,6 +44,7 @@ namespace LargeEnergyStorage_BCU_HSU.CustomControls
                 MCan.BmsSerialPort.PortName = CmbxBmsPort.SelectedItem.ToString();
                 MCan.BmsSerialPort.BaudRate = int.Parse(CmbxBaudRate.SelectedItem.ToString());
                 MCan.BmsSerialPort.Open();
+                SerialPortWatcher.Watch(MCan.BmsSerialPort);
                 MCan.UiMonitorInfo.CommStatus = Communication.None;
                 MCan.IsConnected = true;
                 MCan.IsOpened = true;
