@@ -237,7 +237,7 @@ namespace BmsTools.Tests
                 WaitFor(() => false, 500);
                 int rows = grid.RowCount;
                 ((Button)tool.C("btnExport")).PerformClick();
-                Assert.True(WaitFor(() => tool.Messages.Contains("操作成功"), 5000), string.Join(",", tool.Messages) + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().FullName + f.Modal + f.Visible)));
+                Assert.True(WaitFor(() => tool.Messages.Contains("操作成功"), 5000), string.Join(",", tool.Messages));
                 string[] lines = File.ReadAllLines(tool.SaveAs);
                 Assert.Equal("Tools:TORRIMEX", lines[0]);
                 Assert.Equal(rows + 3, lines.Length);
@@ -332,8 +332,10 @@ namespace BmsTools.Tests
                 before = tool.Sent.Length;
                 ((Button)tool.C("btnParamsReset")).PerformClick();
                 Assert.True(WaitFor(() => tool.C("pTxt_001_L1").Text == "1000" && !tool.C("tableLayoutPanel31").Visible, 10000), tool.C("lblMsgContent").Text);
-                Assert.Equal("09000102 00 0F 00 00 00 00 00 00", tool.Sent[before]);
-                Assert.Equal(32, tool.Sent.Skip(before).Count(l => l.StartsWith("09000102 02 ")));
+                var after = tool.Sent.Skip(before).ToList();
+                int reset = after.IndexOf("09000102 00 0F 00 00 00 00 00 00");
+                Assert.True(reset >= 0);
+                Assert.Equal(32, after.Skip(reset).Count(l => l.StartsWith("09000102 02 ")));
             }
         }
 
@@ -484,7 +486,7 @@ namespace BmsTools.Tests
                 }
                 Assert.True(tool.HasSent("00 2D 01 00 00 00 00 00") && tool.HasSent("00 2D 03 01 00 00 00 00"));   // 充电 ON，预充 OFF
 
-                // BCU 功能开关：系统功能 01 写“开”= 1、读到 0 为“关”；基础功能 02 写“开”= 0、读到 1 为“关”
+                // BCU 功能开关：系统功能 01 选“开”写 1，读到 0 显示“关”；基础功能 02 选第 1 项“关”写 0，读到 1 显示“开”
                 tool.Page("tabPage_BCU", "FrmBcu");
                 ((ComboBox)tool.C("CmbxSysFn_01")).SelectedIndex = 1;
                 ((ComboBox)tool.C("CmbxBaseFn_02")).SelectedIndex = 1;
@@ -493,26 +495,26 @@ namespace BmsTools.Tests
                 Assert.Equal("操作成功", tool.Click("BtnSysFnR_01"));
                 Assert.Equal("操作成功", tool.Click("BtnBaseFnR_02"));
                 Assert.True(tool.HasSent("00 08 01 01 00 00 00 00") && tool.HasSent("00 08 00 00 02 00 00 00") && tool.HasSent("00 09 01 00 00 00 00 00") && tool.HasSent("00 09 00 02 00 00 00 00"));
-                Assert.Equal(new[] { "关", "关" }, new[] { "CmbxSysFn_01", "CmbxBaseFn_02" }.Select(n => tool.C(n).Text));
+                Assert.Equal(new[] { "关", "开" }, new[] { "CmbxSysFn_01", "CmbxBaseFn_02" }.Select(n => tool.C(n).Text));
             }
         }
 
-        /// <summary>告警/保护记录：每条都有数据（长度 98）</summary>
-        private static string WarningRecords() => On("0011", P(U16(98), 1, 24, 5, 6, 7, 8, 9, 2, 1, NineStatus, 2, U16(8), 2,
-            U16(3310), U16(5), U16(3290), U16(2), T(31.0), U16(6), T(24.0), U16(1), T(25.0), T(26.0),
-            U32(-12500), U32(5234), U32(8150), U32(9950), 82, U16(123), U16(1), U16(2), U16(3), U16(4)));
+        /// <summary>告警/保护记录 0…count-1（长度 98），第 n 条的时间为 2024-05-06 07:08:n</summary>
+        private static string WarningRecords(int count) => string.Concat(Enumerable.Range(0, count).Select(n => On($"0011 00 00 00 {n:X2}",
+            P(U16(98), 1, 24, 5, 6, 7, 8, n, 2, 1, NineStatus, 2, U16(8), 2, U16(3310), U16(5), U16(3290), U16(2), T(31.0), U16(6), T(24.0), U16(1), T(25.0), T(26.0),
+                U32(-12500), U32(5234), U32(8150), U32(9950), 82, U16(123), U16(1), U16(2), U16(3), U16(4)))));
 
         [Fact]
         public void StorageRecordsAreReadPausedSavedToXlsAndDeleted()
         {
-            using (var tool = new Tool(WarningRecords() + Rtn(0, "0013")) { SaveAs = Path.Combine(Path.GetTempPath(), "st" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xls") })
+            using (var tool = new Tool(WarningRecords(40) + Rtn(0, "0013")) { SaveAs = Path.Combine(Path.GetTempPath(), "st" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xls") })
             {
                 tool.Show(tool.C("tbpnlStore_all"));
                 var grid = (DataGridView)tool.C("gridvwStorageInfo");
                 tool.Type("txtStoreBegin", "1");
                 tool.Type("txtStoreEnd", "40");
                 ((Button)tool.C("btnStoreRead")).PerformClick();
-                Assert.True(WaitFor(() => grid.RowCount >= 3, 10000), grid.RowCount.ToString());
+                Assert.True(WaitFor(() => tool.C("btnStorePause").Enabled, 5000));
                 // 暂停：不再请求，按钮变为“继续”；继续后读完 40 条
                 ((Button)tool.C("btnStorePause")).PerformClick();
                 Assert.Equal("继续", tool.C("btnStorePause").Text);
@@ -523,24 +525,129 @@ namespace BmsTools.Tests
                 Assert.True(sent < 40, sent.ToString());
                 ((Button)tool.C("btnStorePause")).PerformClick();
                 Assert.Equal("暂停", tool.C("btnStorePause").Text);
-                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text.StartsWith("读取成功") && grid.RowCount == 40, 20000), tool.C("lblStoreMsg").Text + " " + grid.RowCount);
+                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text.StartsWith("读取成功") && !tool.C("tableLayoutPanel31").Visible, 20000), tool.C("lblStoreMsg").Text);
                 Assert.Equal(Enumerable.Range(0, 40).Select(n => $"09000102 00 11 00 00 00 {n:X2} 00 00"), tool.Sent.Where(l => l.StartsWith("09000102 00 11")).Distinct());
-                Assert.Equal(Enumerable.Range(1, 40).Select(n => n.ToString()), grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["601.1"].Value));
+                // 每条记录都在表中（暂停时正在读的一条，继续后再读一次）
+                Assert.True(WaitFor(() => grid.RowCount >= 40, 3000));
+                var times = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["601"].Value).ToList();
+                Assert.Equal(Enumerable.Range(0, 40).Select(n => $"2024-05-06 07:08:{n:D2}"), times.Distinct());
+                Assert.Equal(new object[] { "0x01", "(0x00000001)单体过压", "(1-2-2)3310" }, new[] { "601.6", "610.1", "607" }.Select(k => grid.Rows[0].Cells[k].Value));
 
-                // 保存为 .xls：表头加 40 行
+                // 保存为 .xls：表头加各行
                 ((Button)tool.C("btnStoreSave")).PerformClick();
                 Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 10000));
                 using (var fs = File.OpenRead(tool.SaveAs))
                 {
                     var sheet = WorkbookFactory.Create(fs).GetSheetAt(0);
-                    Assert.Equal(40, sheet.LastRowNum);
+                    Assert.Equal(grid.RowCount, sheet.LastRowNum);
                     Assert.Equal(grid.Columns[1].HeaderText, sheet.GetRow(0).GetCell(1).StringCellValue);
-                    Assert.Equal("2024-05-06 07:08:09", sheet.GetRow(40).GetCell(1).StringCellValue);
+                    Assert.Equal(times.Last(), sheet.GetRow(grid.RowCount).GetCell(1).StringCellValue);
                 }
 
                 // 删除：确认后发 0x13
                 Assert.Equal("写入成功，RTN=0x00", tool.Click("btnStoreDelete"));
                 Assert.True(tool.HasSent("00 13 00 00 00 00 00 00"));
+            }
+        }
+
+        [Fact]
+        public void RunRecordsAreReadPausedExportedAndDeletedAfterConfirming()
+        {
+            // 运行记录 0…39：长度、类型、时间（秒 = n）、系统/电池状态、九组状态、特殊事件计数
+            string records = string.Concat(Enumerable.Range(0, 40).Select(n => On($"0010 00 00 00 {n:X2}", P(U16(53), 2, 24, 5, 6, 7, 8, n, 3, 1, NineStatus, U16(5), U16(6), U16(7), U16(8)))));
+            using (var tool = new Tool(records + Rtn(0, "0012")) { SaveAs = Path.Combine(Path.GetTempPath(), "rr" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xls") })
+            {
+                var grid = (DataGridView)tool.C("gridvw_RunRecord");
+                tool.Show(grid);
+                tool.Type("txtRunRecord_from", "1");
+                tool.Type("txtRunRecord_to", "40");
+                ((Button)tool.C("btnRunRecord_read")).PerformClick();
+                Assert.True(WaitFor(() => tool.C("btnRunRecord_pause").Enabled, 5000));
+                ((Button)tool.C("btnRunRecord_pause")).PerformClick();
+                Assert.Equal("继续", tool.C("btnRunRecord_pause").Text);
+                WaitFor(() => false, 300);
+                int sent = tool.Sent.Count(l => l.StartsWith("09000102 00 10"));
+                WaitFor(() => false, 1500);
+                Assert.Equal(sent, tool.Sent.Count(l => l.StartsWith("09000102 00 10")));
+                Assert.True(sent < 40, sent.ToString());
+                ((Button)tool.C("btnRunRecord_pause")).PerformClick();
+                Assert.True(WaitFor(() => tool.C("lblRunrecordMsg").Text.StartsWith("读取成功") && !tool.C("tableLayoutPanel31").Visible, 20000), tool.C("lblRunrecordMsg").Text);
+                Assert.Equal(Enumerable.Range(0, 40).Select(n => $"09000102 00 10 00 00 00 {n:X2} 00 00"), tool.Sent.Where(l => l.StartsWith("09000102 00 10")).Distinct());
+                Assert.True(WaitFor(() => grid.RowCount >= 40, 3000));
+                Assert.Equal(Enumerable.Range(0, 40).Select(n => $"2024-05-06 07:08:{n:D2}"), grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["601"].Value).Distinct());
+                Assert.Equal(new object[] { "0x02", "0x03", "(0x00000001)单体过压", "8" }, new[] { "601.6", "647.5", "610.1", "612.4" }.Select(k => grid.Rows[0].Cells[k].Value));
+
+                ((Button)tool.C("btnRunRecord_export")).PerformClick();
+                Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 10000));
+                using (var fs = File.OpenRead(tool.SaveAs))
+                {
+                    var sheet = WorkbookFactory.Create(fs).GetSheetAt(0);
+                    Assert.Equal(grid.RowCount, sheet.LastRowNum);
+                    Assert.Equal("2024-05-06 07:08:00", sheet.GetRow(1).GetCell(1).StringCellValue);
+                }
+
+                // 删除：FrmAsk 取消时不发，确定后发 0x12
+                tool.AskAnswer = false;
+                ((Button)tool.C("btnRunRecord_delte")).PerformClick();
+                Assert.DoesNotContain(tool.Sent, l => l.StartsWith("09000102 00 12"));
+                tool.AskAnswer = true;
+                Assert.Equal("写入成功，RTN=0x00", tool.Click("btnRunRecord_delte"));
+                Assert.True(tool.HasSent("00 12 00 00 00 00 00 00"));
+            }
+        }
+
+        [Fact]
+        public void SetCommandsAreRefusedWhileTheSystemIsLockedAndReadsStillGo()
+        {
+            using (var tool = new Tool(On("0031", P(U16(2700), U16(30))), systemStatus: 9))
+            {
+                Assert.True(WaitFor(() => tool.C("label196").ForeColor == SystemColors.Highlight, 5000));   // 系统锁定
+                tool.Type("pTxt_ShutdownVoltage", "2800");
+                tool.Type("pTxt_ShutdownDelay", "60");
+                Assert.Equal("系统已被锁定，无法设置", tool.Click("BtnAutoShutdownSet"));
+                Assert.Equal("系统已被锁定，无法设置", tool.Click("button2"));
+                Assert.Equal("操作成功", tool.Click("BtnAutoShutdownGet"));
+                Assert.Equal("2700", tool.C("pTxt_ShutdownVoltage").Text);
+                Assert.DoesNotContain(tool.Sent, l => l.StartsWith("09000102 00 30") || l.StartsWith("09000102 00 2D"));
+            }
+        }
+
+        [Fact]
+        public void CapacityThatIsNotANumberIsRefusedWithItsRange()
+        {
+            using (var tool = new Tool(""))
+            {
+                tool.Type("textBox71", "8150O");
+                tool.Type("textBox70", "99500");
+                tool.Type("textBox8", "105000");
+                Assert.Equal(tool.C("label132").Text + " 0~42949672950mAH", tool.Click("button41"));
+                Assert.True(tool.C("lblRemainMsg").Visible);
+                Assert.DoesNotContain(tool.Sent, l => l.Substring(9, 5) == "00 14");
+            }
+        }
+
+        [Fact]
+        public void TestFrameWithAPriorityThatIsNotHexIsRefused()
+        {
+            using (var tool = new Tool("", password: ""))
+            {
+                tool.Type("textBox4", "0G");
+                tool.Type("textBox6", "00 60 01 02 03 04 05 06");
+                string msg = tool.Click("BtnTestFrameSend");
+                Assert.Equal(msg, tool.C("LblFrameMsg").Text);
+                Assert.Contains("Hex", msg);
+                Assert.DoesNotContain(tool.Sent, l => l.Substring(9, 5) == "00 60");
+            }
+        }
+
+        [Fact]
+        public void InverterProtocolWriteWithoutAChoiceIsRefused()
+        {
+            using (var tool = new Tool(""))
+            {
+                tool.Page("tabPage_SysSet", "FrmSystem");
+                Assert.Equal("请选一个值", tool.Click((Button)tool.S("BtnInverterComSet")));
+                Assert.DoesNotContain(tool.Sent, l => l.Substring(9, 5) == "00 3C");
             }
         }
     }

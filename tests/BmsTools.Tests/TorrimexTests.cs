@@ -115,7 +115,7 @@ namespace BmsTools.Tests
             {
                 Application.DoEvents();
                 if (condition()) return true;
-                Thread.Sleep(10);
+                Thread.Sleep(2);
             }
             return condition();
         }
@@ -129,6 +129,7 @@ namespace BmsTools.Tests
         {
             public readonly Form Frm;
             public string SaveAs;
+            public readonly List<string> Messages = new List<string>();
             private readonly string _script = Path.Combine(Path.GetTempPath(), "torrimex_bms_" + Guid.NewGuid().ToString("N") + ".txt");
             private readonly string _log = Path.Combine(Path.GetTempPath(), "torrimex_can_" + Guid.NewGuid().ToString("N") + ".log");
             private readonly System.Windows.Forms.Timer _dialogs = new System.Windows.Forms.Timer { Interval = 100 };
@@ -177,10 +178,10 @@ namespace BmsTools.Tests
                 ((ComboBox)C("CmbxDisplayAddr")).SelectedIndex = index;
             }
 
-            /// <summary>点击按钮（先选中其所在页），等面板给出结果并关闭，返回结果文字</summary>
-            public string Click(string button)
+            /// <summary>点击按钮（先选中其所在页），等面板给出结果并关闭，返回结果文字；root 为按钮所在的内嵌窗体（同名按钮时）</summary>
+            public string Click(string button, Control root = null)
             {
-                var btn = (Button)C(button);
+                var btn = (Button)(root ?? Frm).Controls.Find(button, true)[0];
                 Show(btn);
                 btn.PerformClick();
                 Control panel = C("tableLayoutPanel31"), msg = C("lblMsgContent");
@@ -201,6 +202,11 @@ namespace BmsTools.Tests
                     }
                     else if (f is TORRIMEX.FrmAsk)
                         ((Button)f.Controls.Find("btnOk", true)[0]).PerformClick();
+                    else if (f.Name == "FrmMsg")
+                    {
+                        Messages.Add(f.Controls.Find("lblMsg", true)[0].Text);
+                        ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+                    }
                 }
             }
 
@@ -237,6 +243,7 @@ namespace BmsTools.Tests
         {
             using (var tool = new Tool(MainBms() + Slave(2) + Slave(3), slaveEnd: 3))
             {
+                Assert.True(WaitFor(() => tool.Sent.Length > 0, 5000));
                 Assert.StartsWith("09000102 00 01 00 00 00 00 00 00", tool.Sent[0]);   // 第一条轮询请求：0x0001 发往 BAU 0x02
                 Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 15000), tool.C("prBar").Text);
                 tool.Display(0);
@@ -294,7 +301,8 @@ namespace BmsTools.Tests
                 tool.Display(2);
                 AssertShows("3 3340 3350", () => string.Join(" ", tool.C("Txt_Grp_SlaveAddr").Text, inBox(box1, "TxtV_1"), inBox(box2, "TxtV_2")));
 
-                // 从机 4：请求两次均无应答
+                // 从机 4：请求两次均无应答（回到监控页：电芯页每次刷新要写上千个控件）
+                tool.Show(tool.C("txtVolt_Sum"));
                 tool.Display(3);
                 Assert.True(WaitFor(() => tool.C("lblAddressComm").Text == "通讯超时" && tool.C("prBar").Text == "通讯超时", 20000), tool.C("lblAddressComm").Text);
                 Assert.True(tool.Sent.Count(s => s.StartsWith("09000102 11 21 04")) >= 2);
@@ -303,13 +311,13 @@ namespace BmsTools.Tests
                 ((Control)tool.C("PicDevNet")).GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(tool.C("PicDevNet"), new object[] { EventArgs.Empty });
                 var net = Application.OpenForms.OfType<TORRIMEX.FrmNet>().Single();
+                // 各图块的颜色以资源图片（占位图各为一种颜色）的像素比较；界面逐个刷新，等到全部为期望值
                 var res = new ResourceManager("TORRIMEX.Properties.Resources", typeof(TORRIMEX.FrmMain).Assembly);
-                Func<string, Color> color = key => ((Bitmap)res.GetObject(key)).GetPixel(1, 1);
-                Func<int, string, Color> tile = (i, part) => ((Bitmap)net.BcuControls_dic[i].Controls.Find(part, true)[0].BackgroundImage).GetPixel(1, 1);
-                Assert.True(WaitFor(() => tile(2, "BCU") == color("BCU_green"), 5000));
-                Assert.Equal(new[] { color("BCU_gray"), color("BCU_red"), color("BCU_green"), color("BCU_red"), color("BCU_gray") }, Enumerable.Range(0, 5).Select(i => tile(i, "BCU")));
-                Assert.Equal(new[] { color("BMU_green"), color("BMU_green"), color("BMU_gray") }, new[] { "BMU1", "BMU2", "BMU3" }.Select(b => tile(2, b)));
-                Assert.Equal(color("BAU_green"), ((Bitmap)net.Controls.Find("BAU", true)[0].BackgroundImage).GetPixel(1, 1));
+                Func<Control, string, string> image = (c, kind) => new[] { "gray", "red", "green" }.FirstOrDefault(n => res.GetObject(kind + "_" + n) is Bitmap b
+                    && b.GetPixel(1, 1) == ((Bitmap)c.BackgroundImage).GetPixel(1, 1)) ?? "?";
+                Func<int, string, string> tile = (i, part) => image(net.BcuControls_dic[i].Controls.Find(part, true)[0], part.Substring(0, 3));
+                AssertShows("BAU=green BCU=gray,red,green,red,gray BMU=green,green,gray", () => "BAU=" + image(net.Controls.Find("BAU", true)[0], "BAU")
+                    + " BCU=" + string.Join(",", Enumerable.Range(0, 5).Select(i => tile(i, "BCU"))) + " BMU=" + string.Join(",", new[] { "BMU1", "BMU2", "BMU3" }.Select(b => tile(2, b))));
             }
         }
 
@@ -339,16 +347,18 @@ namespace BmsTools.Tests
                 Assert.StartsWith("CAN_HostData", table);
                 int savedAtExport = int.Parse(tool.C("lblHasRecordCount").Text.Trim('(', ')'));
                 ((Button)tool.C("btn_SaveRealTimeData")).PerformClick();
-                Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 15000));
-                WaitFor(() => false, 500);
+                Assert.True(WaitFor(() => tool.Messages.Count == 1, 15000));
+                Assert.Equal("保存EXCEL成功", tool.Messages[0]);
                 using (var fs = File.OpenRead(tool.SaveAs))
                 {
                     var book = WorkbookFactory.Create(fs);
-                    ISheet main = book.GetSheet("address0"), second = book.GetSheet("address0→2");
+                    // 读表时每格值后带一个空格（AllaZo.GetDatas），地址页名也如此
+                    Assert.Equal(new[] { "address0 ", "address0→2 " }, Enumerable.Range(0, book.NumberOfSheets).Select(book.GetSheetName).OrderBy(n => n.Length));
+                    ISheet main = book.GetSheet("address0 "), second = book.GetSheet("address0→2 ");
                     Assert.InRange(main.LastRowNum + second.LastRowNum, savedAtExport, savedAtExport + 10);
                     var header = main.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
-                    Assert.Equal("52.34", main.GetRow(1).GetCell(header.IndexOf("Column604")).StringCellValue);
-                    Assert.Equal("3320", second.GetRow(1).GetCell(header.IndexOf("Column1001001")).StringCellValue);
+                    Assert.Equal("52.34 ", main.GetRow(1).GetCell(header.IndexOf("总压(V)")).StringCellValue);
+                    Assert.Equal("3320 ", second.GetRow(1).GetCell(header.IndexOf("V1-1(mV)")).StringCellValue);
                 }
 
                 // 取消自动保存（FrmAsk：确定）后不再增加
@@ -408,6 +418,43 @@ namespace BmsTools.Tests
                 Assert.Equal("56.5", scalar($"select count(*) from [{tables[1]}]") is long n && n > 0 ? "56.5" : "");
                 Assert.Equal("-12.5", scalar($"select Column708 from [{tables[1]}] limit 1"));
                 foreach (var tb in tables) new SQLiteCommand($"drop table [{tb}]", conn).ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void SettingReadsFillTheirBoxesInTheUnitsOfTheMatchingWrites()
+        {
+            string reads =
+                On("0015", P(U32(8150), U32(9950), U32(10500), U32(8200), U32(10000), U32(8100), U32(9900))) +   // 容量 10mAh
+                On("0019", P(U16(584), U16(2500), 20, 30)) +                                                   // 满充 58.4V、2.500A，SOC 20/30
+                On("0027 00 01", P(0, 1, U32(100500000), U32(-25))) +                                          // 充电低量程斜率 1.005、偏移 -25mA
+                On("0042", P(1, 50, U16(300), U16(12345))) +                                                   // 霍尔 ON、50A、300A、12.345V
+                On("0205", P(U16(555), U16(25), U16(600), U16(30), U16(545), U16(25), U16(590), U16(30), U16(535), U16(25), U16(580), U16(30))) +
+                On("020D", P(T(45.0), U16(20), T(50.0), U16(30), T(44.0), U16(20), T(49.0), U16(30), T(43.0), U16(20), T(48.0), U16(30)));
+            using (var tool = new Tool(MainBms() + reads))
+            {
+                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 15000));
+                Assert.Equal("操作成功", tool.Click("Btn_ReadBatteryCapacity"));
+                Assert.Equal("操作成功", tool.Click("BtnPrmGet_16"));
+                Assert.Equal("textBox71=81500 textBox70=99500 textBox8=105000 pTxt_FullVoltInput=58.4 pTxt_FullCurrInput=2.500 pTxt_SocWarningSet=20 pTxt_SocReleaseSet=30",
+                    Texts(tool, "textBox71", "textBox70", "textBox8", "pTxt_FullVoltInput", "pTxt_FullCurrInput", "pTxt_SocWarningSet", "pTxt_SocReleaseSet"));
+
+                tool.Show(tool.C("tabPage_SysSet"));
+                Assert.True(WaitFor(() => tool.Frm.Controls.Find("FrmSystem", true).Length == 1 && !tool.C("tableLayoutPanel31").Visible, 10000));
+                Control sys = tool.C("FrmSystem");
+                Assert.Equal("操作成功", tool.Click("button6", sys));
+                Assert.Equal("操作成功", tool.Click("BtnHallSensorGet", sys));
+                Assert.Equal("1.00500000 -25 ON 50 300 12.345", string.Join(" ", new[] { "textBox12", "textBox3", "comboBox2", "txtHallCurr", "txtHallRange", "txtHallOutput" }
+                    .Select(n => sys.Controls.Find(n, true)[0].Text)));
+
+                // 保护参数：高温保护类型选摄氏度时 ÷10，时间 ×100ms；温度 0.1K+2730
+                tool.Show(tool.C("tabPage_ProtectParams"));
+                Assert.True(WaitFor(() => tool.Frm.Controls.Find("FrmProtectParams", true).Length == 1 && !tool.C("tableLayoutPanel31").Visible, 15000));
+                Control prm = tool.C("FrmProtectParams");
+                Assert.Equal("操作成功 1/1", tool.Click("BtnParamsRead_0205", prm));
+                Assert.Equal("操作成功 1/1", tool.Click("BtnParamsRead_020D", prm));
+                Assert.Equal("55.5 2500 60.0 3000 53.5 45.0 2000 48.0", string.Join(" ", new[] { "009_L1", "010_L1", "011_L1", "012_L1", "009_L3", "025_L1", "026_L1", "027_L3" }
+                    .Select(n => prm.Controls.Find("pTxt_" + n, true)[0].Text)));
             }
         }
 

@@ -471,7 +471,7 @@ namespace TORRIMEX
             if (File.Exists(FileName)) File.Delete(FileName);
 
             // The sheet is named after the file name without the folder and without ".xls".
-            string sheetName = FileName.Substring(FileName.LastIndexOf("\\") + 1).Replace(".xls", "");
+            string sheetName = FileName.Substring(FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1).Replace(".xls", "");
             Thread C = new Thread(_ =>
               {
 
