@@ -109,6 +109,9 @@ namespace BmsTools.Tests
 
             public Tool(string script)
             {
+                // 关窗口时 FrmClosedWaitHandler 被复位且不再置位，每个关过的窗口留下两个永久等待的线程池线程（进度条与入库定时器）；
+                // 测试进程里开关许多窗口，故提高线程池下限，免得定时器与发送线程排队
+                ThreadPool.SetMinThreads(64, 64);
                 File.WriteAllText(_script, script);
                 Environment.SetEnvironmentVariable("BMS_CAN_SCRIPT", _script);
                 Environment.SetEnvironmentVariable("BMS_CAN_LOG", _log);
@@ -142,7 +145,7 @@ namespace BmsTools.Tests
                 Show(btn);
                 btn.PerformClick();
                 Control panel = C("tableLayoutPanel31"), msg = C("lblMsgContent");
-                Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 10000), button + ": " + msg.Text);
+                Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 20000), button + ": " + msg.Text);
                 string text = msg.Text;
                 Assert.True(WaitFor(() => !panel.Visible, 5000));
                 return text;
@@ -181,6 +184,13 @@ namespace BmsTools.Tests
 
             public void Dispose()
             {
+                // 先像用户那样关闭 CAN（界面刷新随之停止），再关窗口：刷新中途关窗口时，其 Invoke 落在已销毁的控件上
+                var btn = (Button)C("btnOpenOrClose");
+                WaitFor(() => !C("tableLayoutPanel31").Visible, 5000);
+                Show(btn);
+                string closeText = btn.Text;
+                btn.PerformClick();
+                WaitFor(() => btn.Text != closeText && !C("tableLayoutPanel31").Visible, 5000);
                 Frm.Close();
                 Frm.Dispose();
                 _dialogs.Dispose();
@@ -319,7 +329,7 @@ namespace BmsTools.Tests
                 tool.C("txtStoreEnd").Text = "200";
                 ((Button)tool.C("btnStoreRead")).PerformClick();
                 Func<int> requests = () => tool.Sent.Count(s => s.StartsWith("09000171 00 13"));
-                Assert.True(WaitFor(() => requests() >= 20, 10000));
+                Assert.True(WaitFor(() => requests() >= 20, 10000), "requests: " + requests());
 
                 var pause = (Button)tool.C("btnStorePause");
                 pause.PerformClick();

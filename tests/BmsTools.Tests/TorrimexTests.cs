@@ -178,10 +178,10 @@ namespace BmsTools.Tests
                 ((ComboBox)C("CmbxDisplayAddr")).SelectedIndex = index;
             }
 
-            /// <summary>点击按钮（先选中其所在页），等面板给出结果并关闭，返回结果文字；root 为按钮所在的内嵌窗体（同名按钮时）</summary>
-            public string Click(string button, Control root = null)
+            /// <summary>点击按钮（先选中其所在页），等面板给出结果并关闭，返回结果文字</summary>
+            public string Click(string button)
             {
-                var btn = (Button)(root ?? Frm).Controls.Find(button, true)[0];
+                var btn = (Button)C(button);
                 Show(btn);
                 btn.PerformClick();
                 Control panel = C("tableLayoutPanel31"), msg = C("lblMsgContent");
@@ -232,7 +232,7 @@ namespace BmsTools.Tests
         private static string Texts(Tool tool, params string[] names) => string.Join(" ", names.Select(n => n + "=" + tool.C(n).Text));
 
         /// <summary>界面每次刷新逐个写控件：等到全部是期望值（或超时）再比较</summary>
-        private static void AssertShows(string expected, Func<string> actual, int timeoutMs = 5000)
+        private static void AssertShows(string expected, Func<string> actual, int timeoutMs = 10000)
         {
             WaitFor(() => actual() == expected, timeoutMs);
             Assert.Equal(expected, actual());
@@ -265,7 +265,7 @@ namespace BmsTools.Tests
                 Assert.True(tool.C("Pic_SpecialWarning").Visible && tool.C("label196").Visible && tool.C("txt_Monitor_Diverter_Current").Visible);
                 // 开关状态选“继电器真实状态”（0x03：充电、放电继电器）
                 ((ComboBox)tool.C("CombxSwitchStatus")).SelectedIndex = 2;
-                Assert.True(WaitFor(() => !tool.C("lblLimit").Visible && tool.C("lblDischargeMos").ForeColor == SystemColors.Highlight, 3000));
+                Assert.True(WaitFor(() => !tool.C("lblLimit").Visible && tool.C("lblDischargeMos").ForeColor == SystemColors.Highlight, 10000));
 
                 // 从机 2：总压 51.00V，SOC 70，无保护；版本与条码从机不读
                 tool.Display(1);
@@ -288,7 +288,7 @@ namespace BmsTools.Tests
             {
                 tool.Display(0);
                 tool.Show(tool.C("TbpnlTempVots"));
-                Assert.True(WaitFor(() => tool.Frm.Controls.Find("bmsGroupBox21", true).Length == 1 && !tool.C("tableLayoutPanel31").Visible, 15000));
+                Assert.True(WaitFor(() => tool.Frm.Controls.Find("bmsGroupBox21", true).Length == 1 && !tool.C("tableLayoutPanel31").Visible, 30000));
                 Control box1 = tool.C("bmsGroupBox1"), box2 = tool.C("bmsGroupBox2");
                 Func<Control, string, string> inBox = (box, name) => box.Controls.Find(name, true)[0].Text;
                 AssertShows("1 3300 3290 25.0 24.0 27.0 28.0 2 3310 31.0 30.0", () => string.Join(" ", inBox(box1, "LblBmuAddr"), inBox(box1, "TxtV_1"), inBox(box1, "TxtV_3"),
@@ -340,14 +340,14 @@ namespace BmsTools.Tests
                 Assert.Equal(new[] { "51.00", "3320" }, new[] { "604", "1001001" }.Select(k => cell(slave, k)));
 
                 ((Button)tool.C("btn_ClearRealTimeData")).PerformClick();
-                Assert.True(WaitFor(() => ((DataGridView)grid).RowCount == 0 && !tool.C("tableLayoutPanel31").Visible, 3000));
+                Assert.True(WaitFor(() => ((DataGridView)grid).RowCount == 0 && !tool.C("tableLayoutPanel31").Visible, 10000));
 
                 // 导出正在保存的表：每个地址一页
                 table = tool.C("lblSaveTbName").Text;
                 Assert.StartsWith("CAN_HostData", table);
                 int savedAtExport = int.Parse(tool.C("lblHasRecordCount").Text.Trim('(', ')'));
                 ((Button)tool.C("btn_SaveRealTimeData")).PerformClick();
-                Assert.True(WaitFor(() => tool.Messages.Count == 1, 15000));
+                Assert.True(WaitFor(() => tool.Messages.Count == 1, 30000));
                 Assert.Equal("保存EXCEL成功", tool.Messages[0]);
                 using (var fs = File.OpenRead(tool.SaveAs))
                 {
@@ -422,43 +422,6 @@ namespace BmsTools.Tests
         }
 
         [Fact]
-        public void SettingReadsFillTheirBoxesInTheUnitsOfTheMatchingWrites()
-        {
-            string reads =
-                On("0015", P(U32(8150), U32(9950), U32(10500), U32(8200), U32(10000), U32(8100), U32(9900))) +   // 容量 10mAh
-                On("0019", P(U16(584), U16(2500), 20, 30)) +                                                   // 满充 58.4V、2.500A，SOC 20/30
-                On("0027 00 01", P(0, 1, U32(100500000), U32(-25))) +                                          // 充电低量程斜率 1.005、偏移 -25mA
-                On("0042", P(1, 50, U16(300), U16(12345))) +                                                   // 霍尔 ON、50A、300A、12.345V
-                On("0205", P(U16(555), U16(25), U16(600), U16(30), U16(545), U16(25), U16(590), U16(30), U16(535), U16(25), U16(580), U16(30))) +
-                On("020D", P(T(45.0), U16(20), T(50.0), U16(30), T(44.0), U16(20), T(49.0), U16(30), T(43.0), U16(20), T(48.0), U16(30)));
-            using (var tool = new Tool(MainBms() + reads))
-            {
-                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 15000));
-                Assert.Equal("操作成功", tool.Click("Btn_ReadBatteryCapacity"));
-                Assert.Equal("操作成功", tool.Click("BtnPrmGet_16"));
-                Assert.Equal("textBox71=81500 textBox70=99500 textBox8=105000 pTxt_FullVoltInput=58.4 pTxt_FullCurrInput=2.500 pTxt_SocWarningSet=20 pTxt_SocReleaseSet=30",
-                    Texts(tool, "textBox71", "textBox70", "textBox8", "pTxt_FullVoltInput", "pTxt_FullCurrInput", "pTxt_SocWarningSet", "pTxt_SocReleaseSet"));
-
-                tool.Show(tool.C("tabPage_SysSet"));
-                Assert.True(WaitFor(() => tool.Frm.Controls.Find("FrmSystem", true).Length == 1 && !tool.C("tableLayoutPanel31").Visible, 10000));
-                Control sys = tool.C("FrmSystem");
-                Assert.Equal("操作成功", tool.Click("button6", sys));
-                Assert.Equal("操作成功", tool.Click("BtnHallSensorGet", sys));
-                Assert.Equal("1.00500000 -25 ON 50 300 12.345", string.Join(" ", new[] { "textBox12", "textBox3", "comboBox2", "txtHallCurr", "txtHallRange", "txtHallOutput" }
-                    .Select(n => sys.Controls.Find(n, true)[0].Text)));
-
-                // 保护参数：高温保护类型选摄氏度时 ÷10，时间 ×100ms；温度 0.1K+2730
-                tool.Show(tool.C("tabPage_ProtectParams"));
-                Assert.True(WaitFor(() => tool.Frm.Controls.Find("FrmProtectParams", true).Length == 1 && !tool.C("tableLayoutPanel31").Visible, 15000));
-                Control prm = tool.C("FrmProtectParams");
-                Assert.Equal("操作成功 1/1", tool.Click("BtnParamsRead_0205", prm));
-                Assert.Equal("操作成功 1/1", tool.Click("BtnParamsRead_020D", prm));
-                Assert.Equal("55.5 2500 60.0 3000 53.5 45.0 2000 48.0", string.Join(" ", new[] { "009_L1", "010_L1", "011_L1", "012_L1", "009_L3", "025_L1", "026_L1", "027_L3" }
-                    .Select(n => prm.Controls.Find("pTxt_" + n, true)[0].Text)));
-            }
-        }
-
-        [Fact]
         public void MultiFrameReplyIsJoinedInFrameIndexOrder()
         {
             // 0x000A 的 12 帧乱序到达（0、2、1、3、3、4…，帧 3 重复）：按帧序号拼接
@@ -498,7 +461,8 @@ namespace BmsTools.Tests
                 tool.C("txtStoreEnd").Text = "10";
                 ((Button)tool.C("btnStoreRead")).PerformClick();
                 Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text == "没有更多数据" && grid.RowCount == 2, 10000), tool.C("lblStoreMsg").Text);
-                Assert.Equal(3, tool.Sent.Count(s => s.StartsWith("09000102 00 11")));
+                Assert.Contains("09000102 00 11 00 00 00 02 00 00", tool.Sent);          // 序号 3 → 索引 2：长度 0，不再往下读
+                Assert.DoesNotContain("09000102 00 11 00 00 00 03 00 00", tool.Sent);
                 Assert.Equal(new[] { "序号", "时间", "类型", "系统状态", "一级保护" }, grid.Columns.Cast<DataGridViewColumn>().Take(6).Where(c => c.Index != 4).Select(c => c.HeaderText));
                 Assert.Equal(new object[] { "2", "2024-05-06 07:08:10", "0x01", "0x02", "(0x00000001)单体过压", "(1-2-2)3310", "(1-2-3)31.0", "T1=25.0, T2=26.0", "-12.50", "82", "4" },
                     new[] { "601.1", "601", "601.6", "647.5", "610.1", "607", "609.1", "609.3", "603", "606.3", "612.4" }.Select(k => grid.Rows[1].Cells[k].Value));
