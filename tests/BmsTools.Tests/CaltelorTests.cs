@@ -249,7 +249,7 @@ namespace BmsTools.Tests
                 Assert.Contains("【帧ID】0x9000171 ；【命令】0x0001 ；【结束帧】Y ；【方向】↓ ；【帧序号】0 ；【数据】00 01 00 00 00 00 00 00  ；", lines.Where(l => l.Contains("【帧ID】")).Select(l => l.Substring(l.IndexOf("【帧ID】"))));
 
                 ((CheckBox)tool.C("ChkDisplay")).Checked = false;
-                WaitFor(() => false, 300);
+                for (int n = -1; n != grid.RowCount; WaitFor(() => false, 500)) n = grid.RowCount;   // 已入队的帧显示完
                 ((Button)tool.C("BtnClearRecSendDataGw")).PerformClick();
                 WaitFor(() => false, 300);
                 Assert.Equal(0, grid.RowCount);

@@ -234,8 +234,8 @@ namespace BmsTools.Tests
                 Assert.Equal(new object[] { "0xD010102", "0x0060", "Y", "↓", "1" }, row("00 60 07 08 09 0A 0B 0C").Cells.Cast<DataGridViewCell>().Skip(1).Take(5).Select(c => c.Value));
 
                 ((CheckBox)tool.C("ChkRSdataShow")).Checked = false;
-                WaitFor(() => false, 500);
-                int rows = grid.RowCount;
+                int rows = -1;
+                while (rows != grid.RowCount) { rows = grid.RowCount; WaitFor(() => false, 500); }
                 ((Button)tool.C("btnExport")).PerformClick();
                 Assert.True(WaitFor(() => tool.Messages.Contains("操作成功"), 5000), string.Join(",", tool.Messages));
                 string[] lines = File.ReadAllLines(tool.SaveAs);

@@ -1756,6 +1756,7 @@ namespace TORRIMEX
             this.lbl_Monitor_Diverter_Current.TabIndex = 86;
             this.lbl_Monitor_Diverter_Current.Text = "分流器电流";
             this.lbl_Monitor_Diverter_Current.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbl_Monitor_Diverter_Current.Visible = false;
             // 
             // txt_Monitor_Diverter_Current
             // 
@@ -1769,6 +1770,7 @@ namespace TORRIMEX
             this.txt_Monitor_Diverter_Current.TabIndex = 87;
             this.txt_Monitor_Diverter_Current.Text = "--";
             this.txt_Monitor_Diverter_Current.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txt_Monitor_Diverter_Current.Visible = false;
             // 
             // lbl_Monitor_Diverter_Current_A
             // 
@@ -1779,6 +1781,7 @@ namespace TORRIMEX
             this.lbl_Monitor_Diverter_Current_A.TabIndex = 88;
             this.lbl_Monitor_Diverter_Current_A.Text = "A";
             this.lbl_Monitor_Diverter_Current_A.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_Monitor_Diverter_Current_A.Visible = false;
             // 
             // lbl_Monitor_HallCurrent
             // 
@@ -1789,6 +1792,7 @@ namespace TORRIMEX
             this.lbl_Monitor_HallCurrent.TabIndex = 89;
             this.lbl_Monitor_HallCurrent.Text = "霍尔电流";
             this.lbl_Monitor_HallCurrent.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbl_Monitor_HallCurrent.Visible = false;
             // 
             // txt_Monitor_HallCurrent
             // 
@@ -1802,6 +1806,7 @@ namespace TORRIMEX
             this.txt_Monitor_HallCurrent.TabIndex = 90;
             this.txt_Monitor_HallCurrent.Text = "--";
             this.txt_Monitor_HallCurrent.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txt_Monitor_HallCurrent.Visible = false;
             // 
             // lbl_Monitor_HallCurrent_A
             // 
@@ -1812,6 +1817,7 @@ namespace TORRIMEX
             this.lbl_Monitor_HallCurrent_A.TabIndex = 91;
             this.lbl_Monitor_HallCurrent_A.Text = "A";
             this.lbl_Monitor_HallCurrent_A.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_Monitor_HallCurrent_A.Visible = false;
             // 
             // LblSpecialStatus
             // 
@@ -2339,6 +2345,7 @@ namespace TORRIMEX
             this.label196.TabIndex = 32;
             this.label196.Text = "系统锁定";
             this.label196.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label196.Visible = false;
             // 
             // tableLayoutPanel35
             // 
@@ -3041,6 +3048,7 @@ namespace TORRIMEX
             this.label189.TabIndex = 80;
             this.label189.Text = "从机地址:";
             this.label189.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label189.Visible = false;
             // 
             // Txt_Grp_SlaveAddr
             // 
@@ -3051,6 +3059,7 @@ namespace TORRIMEX
             this.Txt_Grp_SlaveAddr.TabIndex = 81;
             this.Txt_Grp_SlaveAddr.Text = "--";
             this.Txt_Grp_SlaveAddr.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Txt_Grp_SlaveAddr.Visible = false;
             // 
             // label188
             // 
@@ -3091,6 +3100,7 @@ namespace TORRIMEX
             this.LblT1.TabIndex = 85;
             this.LblT1.Text = "BCU-T1:";
             this.LblT1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblT1.Visible = false;
             // 
             // TxtT_bcuT1
             // 
@@ -3101,6 +3111,7 @@ namespace TORRIMEX
             this.TxtT_bcuT1.TabIndex = 86;
             this.TxtT_bcuT1.Text = "--";
             this.TxtT_bcuT1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.TxtT_bcuT1.Visible = false;
             // 
             // LblT2
             // 
@@ -3111,6 +3122,7 @@ namespace TORRIMEX
             this.LblT2.TabIndex = 87;
             this.LblT2.Text = "BCU-T2:";
             this.LblT2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblT2.Visible = false;
             // 
             // TxtT_bcuT2
             // 
@@ -3121,6 +3133,7 @@ namespace TORRIMEX
             this.TxtT_bcuT2.TabIndex = 88;
             this.TxtT_bcuT2.Text = "--";
             this.TxtT_bcuT2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.TxtT_bcuT2.Visible = false;
             // 
             // LblT3
             // 
@@ -3131,6 +3144,7 @@ namespace TORRIMEX
             this.LblT3.TabIndex = 89;
             this.LblT3.Text = "BCU-T3:";
             this.LblT3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblT3.Visible = false;
             // 
             // TxtT_bcuT3
             // 
@@ -3141,6 +3155,7 @@ namespace TORRIMEX
             this.TxtT_bcuT3.TabIndex = 90;
             this.TxtT_bcuT3.Text = "--";
             this.TxtT_bcuT3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.TxtT_bcuT3.Visible = false;
             // 
             // LblT4
             // 
@@ -3151,6 +3166,7 @@ namespace TORRIMEX
             this.LblT4.TabIndex = 91;
             this.LblT4.Text = "BCU-T4:";
             this.LblT4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblT4.Visible = false;
             // 
             // TxtT_bcuT4
             // 
@@ -3161,6 +3177,7 @@ namespace TORRIMEX
             this.TxtT_bcuT4.TabIndex = 92;
             this.TxtT_bcuT4.Text = "--";
             this.TxtT_bcuT4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.TxtT_bcuT4.Visible = false;
             // 
             // LblT5
             // 
@@ -3171,6 +3188,7 @@ namespace TORRIMEX
             this.LblT5.TabIndex = 93;
             this.LblT5.Text = "BCU-T5:";
             this.LblT5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblT5.Visible = false;
             // 
             // TxtT_bcuT5
             // 
@@ -3181,6 +3199,7 @@ namespace TORRIMEX
             this.TxtT_bcuT5.TabIndex = 94;
             this.TxtT_bcuT5.Text = "--";
             this.TxtT_bcuT5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.TxtT_bcuT5.Visible = false;
             // 
             // TbpnlTempVots
             // 

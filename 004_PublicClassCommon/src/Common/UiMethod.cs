@@ -11,6 +11,16 @@ namespace PublicClass.Common
     /// </summary>
     public class UiMethod
     {
+        /// <summary>
+        /// 调用所在的控件：控件本身；控件尚未创建句柄时，取最近的已创建句柄的父控件（同 .NET 的 InvokeRequired，Mono 不向上查找）
+        /// </summary>
+        private static Control Ui(Control ctrl)
+        {
+            for (Control c = ctrl; c != null; c = c.Parent)
+                if (c.IsHandleCreated) return c;
+            return ctrl;
+        }
+
         #region 设置
 
         /// <summary>
@@ -22,10 +32,10 @@ namespace PublicClass.Common
         {
             try
             {
-                if (ctrl.InvokeRequired)
+                if (Ui(ctrl).InvokeRequired)
                 {
                     SetControlTextCallBack d = SetControlText;
-                    ctrl.Invoke(d, new object[] { ctrl, txt });
+                    Ui(ctrl).Invoke(d, new object[] { ctrl, txt });
                 }
                 else
                 {
@@ -42,10 +52,10 @@ namespace PublicClass.Common
         /// <param name="isVisible">是否可见</param>
         public void SetControlVisible(Control ctrl, bool isVisible)
         {
-            if (ctrl.InvokeRequired)
+            if (Ui(ctrl).InvokeRequired)
             {
                 SetControlBoolCallBack d = SetControlVisible;
-                ctrl.Invoke(d, new object[] { ctrl, isVisible });
+                Ui(ctrl).Invoke(d, new object[] { ctrl, isVisible });
             }
             else
             {
@@ -61,10 +71,10 @@ namespace PublicClass.Common
         /// <param name="bl">是否可用</param>
         public void SetControlEnabled(Control ctrl, bool bl)
         {
-            if (ctrl.InvokeRequired)
+            if (Ui(ctrl).InvokeRequired)
             {
                 SetControlBoolCallBack d = SetControlEnabled;
-                ctrl.Invoke(d, new object[] { ctrl, bl });
+                Ui(ctrl).Invoke(d, new object[] { ctrl, bl });
             }
             else
             {
@@ -83,10 +93,10 @@ namespace PublicClass.Common
         /// <param name="color">控件前景色</param>
         public void SetControlForeColor(Control ctrl, Color color)
         {
-            if (ctrl.InvokeRequired)
+            if (Ui(ctrl).InvokeRequired)
             {
                 SetControlColorCallback d = SetControlForeColor;
-                ctrl.Invoke(d, new object[] { ctrl, color });
+                Ui(ctrl).Invoke(d, new object[] { ctrl, color });
             }
             else
             {
@@ -101,10 +111,10 @@ namespace PublicClass.Common
         /// <param name="color">控件背景色</param>
         public void SetControlBackColor(Control ctrl, Color color)
         {
-            if (ctrl.InvokeRequired)
+            if (Ui(ctrl).InvokeRequired)
             {
                 SetControlColorCallback d = SetControlBackColor;
-                ctrl.Invoke(d, new object[] { ctrl, color });
+                Ui(ctrl).Invoke(d, new object[] { ctrl, color });
             }
             else
             {
@@ -121,10 +131,10 @@ namespace PublicClass.Common
         {
             try
             {
-                if (ctrl.InvokeRequired)
+                if (Ui(ctrl).InvokeRequired)
                 {
                     SetControlTextCallBack d = SetControlTag;
-                    ctrl.Invoke(d, new object[] { ctrl, tag });
+                    Ui(ctrl).Invoke(d, new object[] { ctrl, tag });
                 }
                 else
                 {
@@ -143,10 +153,10 @@ namespace PublicClass.Common
         {
             try
             {
-                if (ctrl.InvokeRequired)
+                if (Ui(ctrl).InvokeRequired)
                 {
                     SetControlBackImgCallBack d = SetControlBackImg;
-                    ctrl.Invoke(d, new object[] { ctrl, img });
+                    Ui(ctrl).Invoke(d, new object[] { ctrl, img });
                 }
                 else
                 {
@@ -165,10 +175,10 @@ namespace PublicClass.Common
         {
             try
             {
-                if (ctrl.InvokeRequired)
+                if (Ui(ctrl).InvokeRequired)
                 {
                     SetPcitureBoxImgCallBack d = SetPcitureBoxImg;
-                    ctrl.Invoke(d, new object[] { ctrl, img });
+                    Ui(ctrl).Invoke(d, new object[] { ctrl, img });
                 }
                 else
                 {
@@ -185,10 +195,10 @@ namespace PublicClass.Common
         /// <param name="selectedIndex">选项位置</param>
         public void SetComboxSelected(ComboBox cmbx, int selectedIndex)
         {
-            if (cmbx.InvokeRequired)
+            if (Ui(cmbx).InvokeRequired)
             {
                 SetComboxSelectedCallBack d = SetComboxSelected;
-                cmbx.Invoke(d, new object[] { cmbx, selectedIndex });
+                Ui(cmbx).Invoke(d, new object[] { cmbx, selectedIndex });
             }
             else
             {
@@ -203,10 +213,10 @@ namespace PublicClass.Common
         /// <param name="value">选项值</param>
         public void SetComboBoxItem(ComboBox comboBox, string value)
         {
-            if (comboBox.InvokeRequired)
+            if (Ui(comboBox).InvokeRequired)
             {
                 SetComboBoxItemCallback d = SetComboBoxItem;
-                comboBox.Invoke(d, new object[] { comboBox, value });
+                Ui(comboBox).Invoke(d, new object[] { comboBox, value });
             }
             else
             {
@@ -223,10 +233,10 @@ namespace PublicClass.Common
         /// <param name="ischecked">Checked值</param>
         public void SetCheckBoxChecked(CheckBox chkbx, bool ischecked)
         {
-            if (chkbx.InvokeRequired)
+            if (Ui(chkbx).InvokeRequired)
             {
                 SetCheckBoxCheckedCallBack d = SetCheckBoxChecked;
-                chkbx.Invoke(d, new object[] { chkbx, ischecked });
+                Ui(chkbx).Invoke(d, new object[] { chkbx, ischecked });
             }
             else
             {
@@ -242,10 +252,10 @@ namespace PublicClass.Common
         /// <param name="val">进度值</param>
         public void SetProgressBarValue(ProgressBarX prBar, int val)
         {
-            if (prBar.InvokeRequired)
+            if (Ui(prBar).InvokeRequired)
             {
                 SetProgressBarValueCallback d = SetProgressBarValue;
-                prBar.Invoke(d, new object[] { prBar, val });
+                Ui(prBar).Invoke(d, new object[] { prBar, val });
             }
             else
             {
@@ -263,10 +273,10 @@ namespace PublicClass.Common
         /// <param name="color">颜色</param>
         public void SetBarColor(ProgressBarX prBar, Color color)
         {
-            if (prBar.InvokeRequired)
+            if (Ui(prBar).InvokeRequired)
             {
                 SetBarColorCallback d = SetBarColor;
-                prBar.Invoke(d, new object[] { prBar, color });
+                Ui(prBar).Invoke(d, new object[] { prBar, color });
             }
             else
             {
@@ -285,10 +295,10 @@ namespace PublicClass.Common
         /// <returns></returns>
         public string GetControlText(Control ctrl)
         {
-            if (ctrl.InvokeRequired)
+            if (Ui(ctrl).InvokeRequired)
             {
                 GetControlTextCallBack d = GetControlText;
-                return (string)ctrl.Invoke(d, new object[] { ctrl });
+                return (string)Ui(ctrl).Invoke(d, new object[] { ctrl });
             }
             else
                 return ctrl.Text ?? "";
@@ -301,10 +311,10 @@ namespace PublicClass.Common
         /// <returns></returns>
         public int GetComboxSelectedIndex(ComboBox cmbx)
         {
-            if (cmbx.InvokeRequired)
+            if (Ui(cmbx).InvokeRequired)
             {
                 GetComboxSelectedIndexCallBack d = GetComboxSelectedIndex;
-                return (int)cmbx.Invoke(d, new object[] { cmbx });
+                return (int)Ui(cmbx).Invoke(d, new object[] { cmbx });
             }
             else
                 return cmbx.SelectedIndex;
@@ -317,10 +327,10 @@ namespace PublicClass.Common
         /// <returns></returns>
         public object GetComboxSelectedObj(ComboBox cmbx)
         {
-            if (cmbx.InvokeRequired)
+            if (Ui(cmbx).InvokeRequired)
             {
                 GetComboxSelectedObjCallBack d = GetComboxSelectedObj;
-                return cmbx.Invoke(d, new object[] { cmbx });
+                return Ui(cmbx).Invoke(d, new object[] { cmbx });
             }
             else
                 return cmbx.SelectedItem;
@@ -347,10 +357,10 @@ namespace PublicClass.Common
         /// <param name="cmbx"></param>
         public void ComboxItemClear(ComboBox cmbx)
         {
-            if (cmbx.InvokeRequired)
+            if (Ui(cmbx).InvokeRequired)
             {
                 ComboxItemClearCallBack d = ComboxItemClear;
-                cmbx.Invoke(d, new object[] { cmbx });
+                Ui(cmbx).Invoke(d, new object[] { cmbx });
             }
             else
             {
@@ -365,10 +375,10 @@ namespace PublicClass.Common
         /// <param name="itm"></param>
         public void ComboxItemAddRange(ComboBox cmbx, object[] itm)
         {
-            if (cmbx.InvokeRequired)
+            if (Ui(cmbx).InvokeRequired)
             {
                 ComboxItemAddRangeCallBack d = ComboxItemAddRange;
-                cmbx.Invoke(d, new object[] { cmbx, itm });
+                Ui(cmbx).Invoke(d, new object[] { cmbx, itm });
             }
             else
             {
@@ -384,10 +394,10 @@ namespace PublicClass.Common
         /// <param name="txt">移除的值</param>
         public void ListBoxRemoveItem(ListBox lstbx, string txt)
         {
-            if (lstbx.InvokeRequired)
+            if (Ui(lstbx).InvokeRequired)
             {
                 ListBoxRemoveItemCallBack d = ListBoxRemoveItem;
-                lstbx.Invoke(d, new object[] { lstbx, txt });
+                Ui(lstbx).Invoke(d, new object[] { lstbx, txt });
             }
             else
             {
@@ -401,10 +411,10 @@ namespace PublicClass.Common
         /// <param name="gridVw">表格</param>
         public void GridViewClear(DataGridView gridVw)
         {
-            if (gridVw.InvokeRequired)
+            if (Ui(gridVw).InvokeRequired)
             {
                 GridViewClearCallBack d = GridViewClear;
-                gridVw.Invoke(d, new object[] { gridVw });
+                Ui(gridVw).Invoke(d, new object[] { gridVw });
             }
             else
             {
@@ -430,10 +440,10 @@ namespace PublicClass.Common
 
         private void LostPortList(ComboBox cmbx)
         {
-            if (cmbx.InvokeRequired)
+            if (Ui(cmbx).InvokeRequired)
             {
                 ComboxItemClearCallBack d = LostPortList;
-                cmbx.Invoke(d, new object[] { cmbx });
+                Ui(cmbx).Invoke(d, new object[] { cmbx });
                 return;
             }
             try
@@ -458,10 +468,10 @@ namespace PublicClass.Common
         /// <param name="ctrls">控件集合</param>
         public void TableLayoutPanelSet(Control.ControlCollection ctrls)
         {
-            if (ctrls.Owner != null && ctrls.Owner.InvokeRequired)
+            if (ctrls.Owner != null && Ui(ctrls.Owner).InvokeRequired)
             {
                 TableLayoutPanelSetCallBack d = TableLayoutPanelSet;
-                ctrls.Owner.Invoke(d, new object[] { ctrls });
+                Ui(ctrls.Owner).Invoke(d, new object[] { ctrls });
                 return;
             }
             foreach (Control ctrl in ctrls)
@@ -501,10 +511,10 @@ namespace PublicClass.Common
         /// <param name="okText">确定按钮文字</param>
         public void MessageBox(Form parentFrm, string msg, string title, string okText)
         {
-            if (parentFrm.InvokeRequired)
+            if (Ui(parentFrm).InvokeRequired)
             {
                 MessageBoxCallBack d = MessageBox;
-                parentFrm.Invoke(d, parentFrm, msg, title, okText);
+                Ui(parentFrm).Invoke(d, parentFrm, msg, title, okText);
             }
             else
             {

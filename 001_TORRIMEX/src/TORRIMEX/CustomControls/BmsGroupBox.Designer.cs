@@ -946,6 +946,7 @@ namespace TORRIMEX.CustomControls
             this.Led_1.Name = "Led_1";
             this.Led_1.Size = new System.Drawing.Size(6, 6);
             this.Led_1.TabStop = false;
+            this.Led_1.Visible = false;
             this.LblC2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC2.ForeColor = System.Drawing.Color.Gray;
             this.LblC2.Margin = new System.Windows.Forms.Padding(0);
@@ -965,6 +966,7 @@ namespace TORRIMEX.CustomControls
             this.Led_2.Name = "Led_2";
             this.Led_2.Size = new System.Drawing.Size(6, 6);
             this.Led_2.TabStop = false;
+            this.Led_2.Visible = false;
             this.LblC3.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC3.ForeColor = System.Drawing.Color.Gray;
             this.LblC3.Margin = new System.Windows.Forms.Padding(0);
@@ -984,6 +986,7 @@ namespace TORRIMEX.CustomControls
             this.Led_3.Name = "Led_3";
             this.Led_3.Size = new System.Drawing.Size(6, 6);
             this.Led_3.TabStop = false;
+            this.Led_3.Visible = false;
             this.LblC4.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC4.ForeColor = System.Drawing.Color.Gray;
             this.LblC4.Margin = new System.Windows.Forms.Padding(0);
@@ -1003,6 +1006,7 @@ namespace TORRIMEX.CustomControls
             this.Led_4.Name = "Led_4";
             this.Led_4.Size = new System.Drawing.Size(6, 6);
             this.Led_4.TabStop = false;
+            this.Led_4.Visible = false;
             this.LblC5.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC5.ForeColor = System.Drawing.Color.Gray;
             this.LblC5.Margin = new System.Windows.Forms.Padding(0);
@@ -1022,6 +1026,7 @@ namespace TORRIMEX.CustomControls
             this.Led_5.Name = "Led_5";
             this.Led_5.Size = new System.Drawing.Size(6, 6);
             this.Led_5.TabStop = false;
+            this.Led_5.Visible = false;
             this.LblC6.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC6.ForeColor = System.Drawing.Color.Gray;
             this.LblC6.Margin = new System.Windows.Forms.Padding(0);
@@ -1041,6 +1046,7 @@ namespace TORRIMEX.CustomControls
             this.Led_6.Name = "Led_6";
             this.Led_6.Size = new System.Drawing.Size(6, 6);
             this.Led_6.TabStop = false;
+            this.Led_6.Visible = false;
             this.LblC7.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC7.ForeColor = System.Drawing.Color.Gray;
             this.LblC7.Margin = new System.Windows.Forms.Padding(0);
@@ -1060,6 +1066,7 @@ namespace TORRIMEX.CustomControls
             this.Led_7.Name = "Led_7";
             this.Led_7.Size = new System.Drawing.Size(6, 6);
             this.Led_7.TabStop = false;
+            this.Led_7.Visible = false;
             this.LblC8.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC8.ForeColor = System.Drawing.Color.Gray;
             this.LblC8.Margin = new System.Windows.Forms.Padding(0);
@@ -1079,6 +1086,7 @@ namespace TORRIMEX.CustomControls
             this.Led_8.Name = "Led_8";
             this.Led_8.Size = new System.Drawing.Size(6, 6);
             this.Led_8.TabStop = false;
+            this.Led_8.Visible = false;
             this.LblC9.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC9.ForeColor = System.Drawing.Color.Gray;
             this.LblC9.Margin = new System.Windows.Forms.Padding(0);
@@ -1098,6 +1106,7 @@ namespace TORRIMEX.CustomControls
             this.Led_9.Name = "Led_9";
             this.Led_9.Size = new System.Drawing.Size(6, 6);
             this.Led_9.TabStop = false;
+            this.Led_9.Visible = false;
             this.LblC10.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC10.ForeColor = System.Drawing.Color.Gray;
             this.LblC10.Margin = new System.Windows.Forms.Padding(0);
@@ -1117,6 +1126,7 @@ namespace TORRIMEX.CustomControls
             this.Led_10.Name = "Led_10";
             this.Led_10.Size = new System.Drawing.Size(6, 6);
             this.Led_10.TabStop = false;
+            this.Led_10.Visible = false;
             this.LblC11.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC11.ForeColor = System.Drawing.Color.Gray;
             this.LblC11.Margin = new System.Windows.Forms.Padding(0);
@@ -1136,6 +1146,7 @@ namespace TORRIMEX.CustomControls
             this.Led_11.Name = "Led_11";
             this.Led_11.Size = new System.Drawing.Size(6, 6);
             this.Led_11.TabStop = false;
+            this.Led_11.Visible = false;
             this.LblC12.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC12.ForeColor = System.Drawing.Color.Gray;
             this.LblC12.Margin = new System.Windows.Forms.Padding(0);
@@ -1155,6 +1166,7 @@ namespace TORRIMEX.CustomControls
             this.Led_12.Name = "Led_12";
             this.Led_12.Size = new System.Drawing.Size(6, 6);
             this.Led_12.TabStop = false;
+            this.Led_12.Visible = false;
             this.LblC13.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC13.ForeColor = System.Drawing.Color.Gray;
             this.LblC13.Margin = new System.Windows.Forms.Padding(0);
@@ -1174,6 +1186,7 @@ namespace TORRIMEX.CustomControls
             this.Led_13.Name = "Led_13";
             this.Led_13.Size = new System.Drawing.Size(6, 6);
             this.Led_13.TabStop = false;
+            this.Led_13.Visible = false;
             this.LblC14.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC14.ForeColor = System.Drawing.Color.Gray;
             this.LblC14.Margin = new System.Windows.Forms.Padding(0);
@@ -1193,6 +1206,7 @@ namespace TORRIMEX.CustomControls
             this.Led_14.Name = "Led_14";
             this.Led_14.Size = new System.Drawing.Size(6, 6);
             this.Led_14.TabStop = false;
+            this.Led_14.Visible = false;
             this.LblC15.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC15.ForeColor = System.Drawing.Color.Gray;
             this.LblC15.Margin = new System.Windows.Forms.Padding(0);
@@ -1212,6 +1226,7 @@ namespace TORRIMEX.CustomControls
             this.Led_15.Name = "Led_15";
             this.Led_15.Size = new System.Drawing.Size(6, 6);
             this.Led_15.TabStop = false;
+            this.Led_15.Visible = false;
             this.LblC16.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC16.ForeColor = System.Drawing.Color.Gray;
             this.LblC16.Margin = new System.Windows.Forms.Padding(0);
@@ -1231,6 +1246,7 @@ namespace TORRIMEX.CustomControls
             this.Led_16.Name = "Led_16";
             this.Led_16.Size = new System.Drawing.Size(6, 6);
             this.Led_16.TabStop = false;
+            this.Led_16.Visible = false;
             this.LblC17.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC17.ForeColor = System.Drawing.Color.Gray;
             this.LblC17.Margin = new System.Windows.Forms.Padding(0);
@@ -1250,6 +1266,7 @@ namespace TORRIMEX.CustomControls
             this.Led_17.Name = "Led_17";
             this.Led_17.Size = new System.Drawing.Size(6, 6);
             this.Led_17.TabStop = false;
+            this.Led_17.Visible = false;
             this.LblC18.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC18.ForeColor = System.Drawing.Color.Gray;
             this.LblC18.Margin = new System.Windows.Forms.Padding(0);
@@ -1269,6 +1286,7 @@ namespace TORRIMEX.CustomControls
             this.Led_18.Name = "Led_18";
             this.Led_18.Size = new System.Drawing.Size(6, 6);
             this.Led_18.TabStop = false;
+            this.Led_18.Visible = false;
             this.LblC19.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC19.ForeColor = System.Drawing.Color.Gray;
             this.LblC19.Margin = new System.Windows.Forms.Padding(0);
@@ -1288,6 +1306,7 @@ namespace TORRIMEX.CustomControls
             this.Led_19.Name = "Led_19";
             this.Led_19.Size = new System.Drawing.Size(6, 6);
             this.Led_19.TabStop = false;
+            this.Led_19.Visible = false;
             this.LblC20.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC20.ForeColor = System.Drawing.Color.Gray;
             this.LblC20.Margin = new System.Windows.Forms.Padding(0);
@@ -1307,6 +1326,7 @@ namespace TORRIMEX.CustomControls
             this.Led_20.Name = "Led_20";
             this.Led_20.Size = new System.Drawing.Size(6, 6);
             this.Led_20.TabStop = false;
+            this.Led_20.Visible = false;
             this.LblC21.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC21.ForeColor = System.Drawing.Color.Gray;
             this.LblC21.Margin = new System.Windows.Forms.Padding(0);
@@ -1326,6 +1346,7 @@ namespace TORRIMEX.CustomControls
             this.Led_21.Name = "Led_21";
             this.Led_21.Size = new System.Drawing.Size(6, 6);
             this.Led_21.TabStop = false;
+            this.Led_21.Visible = false;
             this.LblC22.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC22.ForeColor = System.Drawing.Color.Gray;
             this.LblC22.Margin = new System.Windows.Forms.Padding(0);
@@ -1345,6 +1366,7 @@ namespace TORRIMEX.CustomControls
             this.Led_22.Name = "Led_22";
             this.Led_22.Size = new System.Drawing.Size(6, 6);
             this.Led_22.TabStop = false;
+            this.Led_22.Visible = false;
             this.LblC23.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC23.ForeColor = System.Drawing.Color.Gray;
             this.LblC23.Margin = new System.Windows.Forms.Padding(0);
@@ -1364,6 +1386,7 @@ namespace TORRIMEX.CustomControls
             this.Led_23.Name = "Led_23";
             this.Led_23.Size = new System.Drawing.Size(6, 6);
             this.Led_23.TabStop = false;
+            this.Led_23.Visible = false;
             this.LblC24.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC24.ForeColor = System.Drawing.Color.Gray;
             this.LblC24.Margin = new System.Windows.Forms.Padding(0);
@@ -1383,6 +1406,7 @@ namespace TORRIMEX.CustomControls
             this.Led_24.Name = "Led_24";
             this.Led_24.Size = new System.Drawing.Size(6, 6);
             this.Led_24.TabStop = false;
+            this.Led_24.Visible = false;
             this.LblC25.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC25.ForeColor = System.Drawing.Color.Gray;
             this.LblC25.Margin = new System.Windows.Forms.Padding(0);
@@ -1402,6 +1426,7 @@ namespace TORRIMEX.CustomControls
             this.Led_25.Name = "Led_25";
             this.Led_25.Size = new System.Drawing.Size(6, 6);
             this.Led_25.TabStop = false;
+            this.Led_25.Visible = false;
             this.LblC26.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC26.ForeColor = System.Drawing.Color.Gray;
             this.LblC26.Margin = new System.Windows.Forms.Padding(0);
@@ -1421,6 +1446,7 @@ namespace TORRIMEX.CustomControls
             this.Led_26.Name = "Led_26";
             this.Led_26.Size = new System.Drawing.Size(6, 6);
             this.Led_26.TabStop = false;
+            this.Led_26.Visible = false;
             this.LblC27.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC27.ForeColor = System.Drawing.Color.Gray;
             this.LblC27.Margin = new System.Windows.Forms.Padding(0);
@@ -1440,6 +1466,7 @@ namespace TORRIMEX.CustomControls
             this.Led_27.Name = "Led_27";
             this.Led_27.Size = new System.Drawing.Size(6, 6);
             this.Led_27.TabStop = false;
+            this.Led_27.Visible = false;
             this.LblC28.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC28.ForeColor = System.Drawing.Color.Gray;
             this.LblC28.Margin = new System.Windows.Forms.Padding(0);
@@ -1459,6 +1486,7 @@ namespace TORRIMEX.CustomControls
             this.Led_28.Name = "Led_28";
             this.Led_28.Size = new System.Drawing.Size(6, 6);
             this.Led_28.TabStop = false;
+            this.Led_28.Visible = false;
             this.LblC29.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC29.ForeColor = System.Drawing.Color.Gray;
             this.LblC29.Margin = new System.Windows.Forms.Padding(0);
@@ -1478,6 +1506,7 @@ namespace TORRIMEX.CustomControls
             this.Led_29.Name = "Led_29";
             this.Led_29.Size = new System.Drawing.Size(6, 6);
             this.Led_29.TabStop = false;
+            this.Led_29.Visible = false;
             this.LblC30.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC30.ForeColor = System.Drawing.Color.Gray;
             this.LblC30.Margin = new System.Windows.Forms.Padding(0);
@@ -1497,6 +1526,7 @@ namespace TORRIMEX.CustomControls
             this.Led_30.Name = "Led_30";
             this.Led_30.Size = new System.Drawing.Size(6, 6);
             this.Led_30.TabStop = false;
+            this.Led_30.Visible = false;
             this.LblC31.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC31.ForeColor = System.Drawing.Color.Gray;
             this.LblC31.Margin = new System.Windows.Forms.Padding(0);
@@ -1516,6 +1546,7 @@ namespace TORRIMEX.CustomControls
             this.Led_31.Name = "Led_31";
             this.Led_31.Size = new System.Drawing.Size(6, 6);
             this.Led_31.TabStop = false;
+            this.Led_31.Visible = false;
             this.LblC32.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC32.ForeColor = System.Drawing.Color.Gray;
             this.LblC32.Margin = new System.Windows.Forms.Padding(0);
@@ -1535,6 +1566,7 @@ namespace TORRIMEX.CustomControls
             this.Led_32.Name = "Led_32";
             this.Led_32.Size = new System.Drawing.Size(6, 6);
             this.Led_32.TabStop = false;
+            this.Led_32.Visible = false;
             this.LblC33.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC33.ForeColor = System.Drawing.Color.Gray;
             this.LblC33.Margin = new System.Windows.Forms.Padding(0);
@@ -1554,6 +1586,7 @@ namespace TORRIMEX.CustomControls
             this.Led_33.Name = "Led_33";
             this.Led_33.Size = new System.Drawing.Size(6, 6);
             this.Led_33.TabStop = false;
+            this.Led_33.Visible = false;
             this.LblC34.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC34.ForeColor = System.Drawing.Color.Gray;
             this.LblC34.Margin = new System.Windows.Forms.Padding(0);
@@ -1573,6 +1606,7 @@ namespace TORRIMEX.CustomControls
             this.Led_34.Name = "Led_34";
             this.Led_34.Size = new System.Drawing.Size(6, 6);
             this.Led_34.TabStop = false;
+            this.Led_34.Visible = false;
             this.LblC35.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC35.ForeColor = System.Drawing.Color.Gray;
             this.LblC35.Margin = new System.Windows.Forms.Padding(0);
@@ -1592,6 +1626,7 @@ namespace TORRIMEX.CustomControls
             this.Led_35.Name = "Led_35";
             this.Led_35.Size = new System.Drawing.Size(6, 6);
             this.Led_35.TabStop = false;
+            this.Led_35.Visible = false;
             this.LblC36.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC36.ForeColor = System.Drawing.Color.Gray;
             this.LblC36.Margin = new System.Windows.Forms.Padding(0);
@@ -1611,6 +1646,7 @@ namespace TORRIMEX.CustomControls
             this.Led_36.Name = "Led_36";
             this.Led_36.Size = new System.Drawing.Size(6, 6);
             this.Led_36.TabStop = false;
+            this.Led_36.Visible = false;
             this.LblC37.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC37.ForeColor = System.Drawing.Color.Gray;
             this.LblC37.Margin = new System.Windows.Forms.Padding(0);
@@ -1630,6 +1666,7 @@ namespace TORRIMEX.CustomControls
             this.Led_37.Name = "Led_37";
             this.Led_37.Size = new System.Drawing.Size(6, 6);
             this.Led_37.TabStop = false;
+            this.Led_37.Visible = false;
             this.LblC38.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC38.ForeColor = System.Drawing.Color.Gray;
             this.LblC38.Margin = new System.Windows.Forms.Padding(0);
@@ -1649,6 +1686,7 @@ namespace TORRIMEX.CustomControls
             this.Led_38.Name = "Led_38";
             this.Led_38.Size = new System.Drawing.Size(6, 6);
             this.Led_38.TabStop = false;
+            this.Led_38.Visible = false;
             this.LblC39.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC39.ForeColor = System.Drawing.Color.Gray;
             this.LblC39.Margin = new System.Windows.Forms.Padding(0);
@@ -1668,6 +1706,7 @@ namespace TORRIMEX.CustomControls
             this.Led_39.Name = "Led_39";
             this.Led_39.Size = new System.Drawing.Size(6, 6);
             this.Led_39.TabStop = false;
+            this.Led_39.Visible = false;
             this.LblC40.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC40.ForeColor = System.Drawing.Color.Gray;
             this.LblC40.Margin = new System.Windows.Forms.Padding(0);
@@ -1687,6 +1726,7 @@ namespace TORRIMEX.CustomControls
             this.Led_40.Name = "Led_40";
             this.Led_40.Size = new System.Drawing.Size(6, 6);
             this.Led_40.TabStop = false;
+            this.Led_40.Visible = false;
             this.LblC41.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC41.ForeColor = System.Drawing.Color.Gray;
             this.LblC41.Margin = new System.Windows.Forms.Padding(0);
@@ -1706,6 +1746,7 @@ namespace TORRIMEX.CustomControls
             this.Led_41.Name = "Led_41";
             this.Led_41.Size = new System.Drawing.Size(6, 6);
             this.Led_41.TabStop = false;
+            this.Led_41.Visible = false;
             this.LblC42.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC42.ForeColor = System.Drawing.Color.Gray;
             this.LblC42.Margin = new System.Windows.Forms.Padding(0);
@@ -1725,6 +1766,7 @@ namespace TORRIMEX.CustomControls
             this.Led_42.Name = "Led_42";
             this.Led_42.Size = new System.Drawing.Size(6, 6);
             this.Led_42.TabStop = false;
+            this.Led_42.Visible = false;
             this.LblC43.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC43.ForeColor = System.Drawing.Color.Gray;
             this.LblC43.Margin = new System.Windows.Forms.Padding(0);
@@ -1744,6 +1786,7 @@ namespace TORRIMEX.CustomControls
             this.Led_43.Name = "Led_43";
             this.Led_43.Size = new System.Drawing.Size(6, 6);
             this.Led_43.TabStop = false;
+            this.Led_43.Visible = false;
             this.LblC44.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC44.ForeColor = System.Drawing.Color.Gray;
             this.LblC44.Margin = new System.Windows.Forms.Padding(0);
@@ -1763,6 +1806,7 @@ namespace TORRIMEX.CustomControls
             this.Led_44.Name = "Led_44";
             this.Led_44.Size = new System.Drawing.Size(6, 6);
             this.Led_44.TabStop = false;
+            this.Led_44.Visible = false;
             this.LblC45.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC45.ForeColor = System.Drawing.Color.Gray;
             this.LblC45.Margin = new System.Windows.Forms.Padding(0);
@@ -1782,6 +1826,7 @@ namespace TORRIMEX.CustomControls
             this.Led_45.Name = "Led_45";
             this.Led_45.Size = new System.Drawing.Size(6, 6);
             this.Led_45.TabStop = false;
+            this.Led_45.Visible = false;
             this.LblC46.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC46.ForeColor = System.Drawing.Color.Gray;
             this.LblC46.Margin = new System.Windows.Forms.Padding(0);
@@ -1801,6 +1846,7 @@ namespace TORRIMEX.CustomControls
             this.Led_46.Name = "Led_46";
             this.Led_46.Size = new System.Drawing.Size(6, 6);
             this.Led_46.TabStop = false;
+            this.Led_46.Visible = false;
             this.LblC47.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC47.ForeColor = System.Drawing.Color.Gray;
             this.LblC47.Margin = new System.Windows.Forms.Padding(0);
@@ -1820,6 +1866,7 @@ namespace TORRIMEX.CustomControls
             this.Led_47.Name = "Led_47";
             this.Led_47.Size = new System.Drawing.Size(6, 6);
             this.Led_47.TabStop = false;
+            this.Led_47.Visible = false;
             this.LblC48.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC48.ForeColor = System.Drawing.Color.Gray;
             this.LblC48.Margin = new System.Windows.Forms.Padding(0);
@@ -1839,6 +1886,7 @@ namespace TORRIMEX.CustomControls
             this.Led_48.Name = "Led_48";
             this.Led_48.Size = new System.Drawing.Size(6, 6);
             this.Led_48.TabStop = false;
+            this.Led_48.Visible = false;
             this.LblC49.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC49.ForeColor = System.Drawing.Color.Gray;
             this.LblC49.Margin = new System.Windows.Forms.Padding(0);
@@ -1858,6 +1906,7 @@ namespace TORRIMEX.CustomControls
             this.Led_49.Name = "Led_49";
             this.Led_49.Size = new System.Drawing.Size(6, 6);
             this.Led_49.TabStop = false;
+            this.Led_49.Visible = false;
             this.LblC50.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC50.ForeColor = System.Drawing.Color.Gray;
             this.LblC50.Margin = new System.Windows.Forms.Padding(0);
@@ -1877,6 +1926,7 @@ namespace TORRIMEX.CustomControls
             this.Led_50.Name = "Led_50";
             this.Led_50.Size = new System.Drawing.Size(6, 6);
             this.Led_50.TabStop = false;
+            this.Led_50.Visible = false;
             this.LblC51.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC51.ForeColor = System.Drawing.Color.Gray;
             this.LblC51.Margin = new System.Windows.Forms.Padding(0);
@@ -1896,6 +1946,7 @@ namespace TORRIMEX.CustomControls
             this.Led_51.Name = "Led_51";
             this.Led_51.Size = new System.Drawing.Size(6, 6);
             this.Led_51.TabStop = false;
+            this.Led_51.Visible = false;
             this.LblC52.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC52.ForeColor = System.Drawing.Color.Gray;
             this.LblC52.Margin = new System.Windows.Forms.Padding(0);
@@ -1915,6 +1966,7 @@ namespace TORRIMEX.CustomControls
             this.Led_52.Name = "Led_52";
             this.Led_52.Size = new System.Drawing.Size(6, 6);
             this.Led_52.TabStop = false;
+            this.Led_52.Visible = false;
             this.LblC53.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC53.ForeColor = System.Drawing.Color.Gray;
             this.LblC53.Margin = new System.Windows.Forms.Padding(0);
@@ -1934,6 +1986,7 @@ namespace TORRIMEX.CustomControls
             this.Led_53.Name = "Led_53";
             this.Led_53.Size = new System.Drawing.Size(6, 6);
             this.Led_53.TabStop = false;
+            this.Led_53.Visible = false;
             this.LblC54.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC54.ForeColor = System.Drawing.Color.Gray;
             this.LblC54.Margin = new System.Windows.Forms.Padding(0);
@@ -1953,6 +2006,7 @@ namespace TORRIMEX.CustomControls
             this.Led_54.Name = "Led_54";
             this.Led_54.Size = new System.Drawing.Size(6, 6);
             this.Led_54.TabStop = false;
+            this.Led_54.Visible = false;
             this.LblC55.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC55.ForeColor = System.Drawing.Color.Gray;
             this.LblC55.Margin = new System.Windows.Forms.Padding(0);
@@ -1972,6 +2026,7 @@ namespace TORRIMEX.CustomControls
             this.Led_55.Name = "Led_55";
             this.Led_55.Size = new System.Drawing.Size(6, 6);
             this.Led_55.TabStop = false;
+            this.Led_55.Visible = false;
             this.LblC56.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC56.ForeColor = System.Drawing.Color.Gray;
             this.LblC56.Margin = new System.Windows.Forms.Padding(0);
@@ -1991,6 +2046,7 @@ namespace TORRIMEX.CustomControls
             this.Led_56.Name = "Led_56";
             this.Led_56.Size = new System.Drawing.Size(6, 6);
             this.Led_56.TabStop = false;
+            this.Led_56.Visible = false;
             this.LblC57.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC57.ForeColor = System.Drawing.Color.Gray;
             this.LblC57.Margin = new System.Windows.Forms.Padding(0);
@@ -2010,6 +2066,7 @@ namespace TORRIMEX.CustomControls
             this.Led_57.Name = "Led_57";
             this.Led_57.Size = new System.Drawing.Size(6, 6);
             this.Led_57.TabStop = false;
+            this.Led_57.Visible = false;
             this.LblC58.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC58.ForeColor = System.Drawing.Color.Gray;
             this.LblC58.Margin = new System.Windows.Forms.Padding(0);
@@ -2029,6 +2086,7 @@ namespace TORRIMEX.CustomControls
             this.Led_58.Name = "Led_58";
             this.Led_58.Size = new System.Drawing.Size(6, 6);
             this.Led_58.TabStop = false;
+            this.Led_58.Visible = false;
             this.LblC59.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC59.ForeColor = System.Drawing.Color.Gray;
             this.LblC59.Margin = new System.Windows.Forms.Padding(0);
@@ -2048,6 +2106,7 @@ namespace TORRIMEX.CustomControls
             this.Led_59.Name = "Led_59";
             this.Led_59.Size = new System.Drawing.Size(6, 6);
             this.Led_59.TabStop = false;
+            this.Led_59.Visible = false;
             this.LblC60.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC60.ForeColor = System.Drawing.Color.Gray;
             this.LblC60.Margin = new System.Windows.Forms.Padding(0);
@@ -2067,6 +2126,7 @@ namespace TORRIMEX.CustomControls
             this.Led_60.Name = "Led_60";
             this.Led_60.Size = new System.Drawing.Size(6, 6);
             this.Led_60.TabStop = false;
+            this.Led_60.Visible = false;
             this.LblC61.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC61.ForeColor = System.Drawing.Color.Gray;
             this.LblC61.Margin = new System.Windows.Forms.Padding(0);
@@ -2086,6 +2146,7 @@ namespace TORRIMEX.CustomControls
             this.Led_61.Name = "Led_61";
             this.Led_61.Size = new System.Drawing.Size(6, 6);
             this.Led_61.TabStop = false;
+            this.Led_61.Visible = false;
             this.LblC62.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC62.ForeColor = System.Drawing.Color.Gray;
             this.LblC62.Margin = new System.Windows.Forms.Padding(0);
@@ -2105,6 +2166,7 @@ namespace TORRIMEX.CustomControls
             this.Led_62.Name = "Led_62";
             this.Led_62.Size = new System.Drawing.Size(6, 6);
             this.Led_62.TabStop = false;
+            this.Led_62.Visible = false;
             this.LblC63.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC63.ForeColor = System.Drawing.Color.Gray;
             this.LblC63.Margin = new System.Windows.Forms.Padding(0);
@@ -2124,6 +2186,7 @@ namespace TORRIMEX.CustomControls
             this.Led_63.Name = "Led_63";
             this.Led_63.Size = new System.Drawing.Size(6, 6);
             this.Led_63.TabStop = false;
+            this.Led_63.Visible = false;
             this.LblC64.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblC64.ForeColor = System.Drawing.Color.Gray;
             this.LblC64.Margin = new System.Windows.Forms.Padding(0);
@@ -2143,6 +2206,7 @@ namespace TORRIMEX.CustomControls
             this.Led_64.Name = "Led_64";
             this.Led_64.Size = new System.Drawing.Size(6, 6);
             this.Led_64.TabStop = false;
+            this.Led_64.Visible = false;
             this.LblT1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.LblT1.ForeColor = System.Drawing.Color.Gray;
             this.LblT1.Margin = new System.Windows.Forms.Padding(0);

@@ -300,6 +300,7 @@ namespace TORRIMEX.CustomControls
             Pic_SpecialWarning.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             Pic_SpecialWarning.TabIndex = 17;
             Pic_SpecialWarning.TabStop = false;
+            Pic_SpecialWarning.Visible = false;
             // 
             // btnOpenOrClose
             // 

@@ -262,6 +262,7 @@ namespace TORRIMEX.CustomControls
             Pic_SpecialWarning.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             Pic_SpecialWarning.TabIndex = 14;
             Pic_SpecialWarning.TabStop = false;
+            Pic_SpecialWarning.Visible = false;
             // 
             // btnOpenOrClose
             // 

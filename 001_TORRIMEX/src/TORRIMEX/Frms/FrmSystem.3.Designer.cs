@@ -145,6 +145,7 @@ namespace TORRIMEX.Frms
             this.GrpSysLock.TabIndex = 10;
             this.GrpSysLock.TabStop = false;
             this.GrpSysLock.Text = "关闭系统锁";
+            this.GrpSysLock.Visible = false;
             // 
             // tableLayoutPanel69
             // 
