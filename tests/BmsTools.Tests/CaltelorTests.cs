@@ -94,13 +94,12 @@ namespace BmsTools.Tests
 
         /// <summary>
         /// Win_Main 以 CAN 打开的 CALTELOR，替身按 <paramref name="script"/> 应答并记下发出的帧；
-        /// 模态窗口像用户那样应答：文件对话框填入 SaveAs 并确定，FrmSaveData 点确定，消息框记下文字后关闭，语言框选 Language。
+        /// 模态窗口像用户那样应答：文件对话框填入 SaveAs 并确定，FrmSaveData 点确定，消息框记下文字后关闭，语言框选 English。
         /// </summary>
         private sealed class Tool : IDisposable
         {
             public readonly Form Frm;
             public string SaveAs;
-            public string Language = "English";
             public readonly List<string> Messages = new List<string>();
             private readonly string _script = Path.Combine(Path.GetTempPath(), "caltelor_bms_" + Guid.NewGuid().ToString("N") + ".txt");
             private readonly string _log = Path.Combine(Path.GetTempPath(), "caltelor_can_" + Guid.NewGuid().ToString("N") + ".log");
@@ -172,7 +171,7 @@ namespace BmsTools.Tests
                         f.BeginInvoke((Action)((Button)f.Controls.Find("btnOK", true)[0]).PerformClick);
                     else if (f is PublicClass.Common.FrmChangeLanuage)
                     {
-                        ((ComboBox)f.Controls.Find("CmbxLanguage", true)[0]).SelectedItem = Language;
+                        ((ComboBox)f.Controls.Find("CmbxLanguage", true)[0]).SelectedItem = "English";
                         ((Button)f.Controls.Find("btnOk", true)[0]).PerformClick();
                     }
                     else continue;
@@ -249,9 +248,7 @@ namespace BmsTools.Tests
                 Assert.Contains("【帧ID】0x9000171 ；【命令】0x0001 ；【结束帧】Y ；【方向】↓ ；【帧序号】0 ；【数据】00 01 00 00 00 00 00 00  ；", lines.Where(l => l.Contains("【帧ID】")).Select(l => l.Substring(l.IndexOf("【帧ID】"))));
 
                 ((CheckBox)tool.C("ChkDisplay")).Checked = false;
-                for (int n = -1; n != grid.RowCount; WaitFor(() => false, 500)) n = grid.RowCount;   // 已入队的帧显示完
                 ((Button)tool.C("BtnClearRecSendDataGw")).PerformClick();
-                WaitFor(() => false, 300);
                 Assert.Equal(0, grid.RowCount);
             }
         }

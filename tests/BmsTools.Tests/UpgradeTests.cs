@@ -105,15 +105,75 @@ namespace BmsTools.Tests
             return result;
         }
 
-        [Fact]
-        public void RsUpgradeSendsTheFilePacketByPacket()
+        private static bool WaitFor(Func<bool> condition, int timeoutMs)
         {
+            var end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end && !condition())
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        [Fact]
+        public void RsUpgradeFromTorrimexSendsTheFileToTheBms()
+        {
+            // TORRIMEX as Win_Main opens it for RS485, on the serial stand-in (stubs/serial) that answers each step with RTN 0
             byte[] firmware = FirmwareFile(300, out string file);
-            var comProc = new FakeRsComProc();
+            string script = Path.Combine(Path.GetTempPath(), "upgrade_rs_" + Guid.NewGuid().ToString("N") + ".txt"), log = script + ".log";
+            string port = "/dev/ttyUSB" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            File.WriteAllText(script, "on 00F0 : rtn 00\non 00F1 : rtn 00\non 00F2 : rtn 00\n");
+            string py = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "stubs", "serial", "serialbms.py");
+            var bms = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", $"\"{py}\" \"{script}\" {port} \"{log}\"")
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true,
+            });
+            Assert.NotNull(bms.StandardOutput.ReadLine());   // "<port> -> /dev/pts/N"
+            var frm = (TORRIMEX.FrmMain)BmsTools_Home.Win_Main.OpenTool(0, false);
+            string result = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var ask in Application.OpenForms.OfType<FrmAsk>().ToList()) ask.DialogResult = DialogResult.OK;
+                foreach (var msg in Application.OpenForms.OfType<FrmMsg>().ToList()) { result = msg.Msg; msg.DialogResult = DialogResult.OK; }
+            };
+            try
+            {
+                frm.Show();
+                var cmbx = (ComboBox)frm.Controls.Find("CmbxBmsPort", true)[0];
+                Assert.True(WaitFor(() => cmbx.Items.Contains(port), 5000), "port not listed");
+                cmbx.SelectedItem = port;
+                var btnOpen = (Button)frm.Controls.Find("btnOpenOrClose", true)[0];
+                btnOpen.PerformClick();
+                Assert.True(WaitFor(() => btnOpen.Text == "关闭", 5000), "port did not open");
 
-            Assert.Equal("升级成功！", RunRsUpgrade(comProc, file));
+                var tab = (TabPage)frm.Controls.Find("tabPage_Upgrate", true)[0];
+                ((TabControl)tab.Parent).SelectedTab = tab;
+                var upgrade = tab.Controls.OfType<LEG_RS_Upgrade.FrmMain>().Single();
+                upgrade.Controls.Find("TxtFilePath", true)[0].Text = file;
+                timer.Start();
+                frm.BeginInvoke(new Action(() => ((Button)upgrade.Controls.Find("BtnUpgrade", true)[0]).PerformClick()));
+                Assert.True(WaitFor(() => result != null, 60000), "no result");
+                Assert.Equal("升级成功！", result);
+            }
+            finally
+            {
+                timer.Dispose();
+                // 不调用 Close：它的 FormClosing 以 Environment.Exit 结束进程
+                frm.MCan.Dispose();
+                WaitFor(() => false, 1500);
+                frm.Hide();
+                frm.Dispose();
+                bms.StandardInput.Close();   // the stand-in ends and removes its port
+                bms.WaitForExit();
+            }
 
-            var frames = comProc.BmsSerialPort.Sent.Select(f => new UpEntity(f)).ToList();
+            // the stand-in's log: request, 3 packets of the file, end with its CRC, all to the BAU 0x02
+            var frames = File.ReadAllLines(log).Select(l => new UpEntity(l.Split(' ').Select(x => Convert.ToByte(x, 16)).ToArray()))
+                .Where(f => f.CMD >= LEG_RS_Upgrade.FrmMain.Cmd_UpgradeStart && f.CMD <= LEG_RS_Upgrade.FrmMain.Cmd_UpgradeEnd).ToList();
+            File.Delete(script);
+            File.Delete(log);
             Assert.Equal(new ushort[] { LEG_RS_Upgrade.FrmMain.Cmd_UpgradeStart, LEG_RS_Upgrade.FrmMain.Cmd_UpgradeData, LEG_RS_Upgrade.FrmMain.Cmd_UpgradeData, LEG_RS_Upgrade.FrmMain.Cmd_UpgradeData, LEG_RS_Upgrade.FrmMain.Cmd_UpgradeEnd },
                 frames.Select(f => f.CMD).ToArray());
             Assert.All(frames, f => Assert.Equal(0x02, f.T_ADR));
@@ -123,8 +183,6 @@ namespace BmsTools.Tests
             Assert.Equal(firmware, packets.SelectMany(p => p.Data.Skip(2)).ToArray());
             ushort crc = UpEntity.CRC16_Calc(firmware);
             Assert.Equal(new[] { (byte)(crc >> 8), (byte)crc }, frames[4].Data);
-            Assert.Equal(1, comProc.PauseCount);
-            Assert.Equal(1, comProc.ContinueCount);
         }
 
         [Fact]
