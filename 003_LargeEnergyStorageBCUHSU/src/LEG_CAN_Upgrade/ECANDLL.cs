@@ -28,6 +28,25 @@ namespace LEG_CAN_Upgrade
     }
 
     /// <summary>
+    /// ECAN 帧
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct CAN_OBJ
+    {
+        public uint ID;
+        public uint TimeStamp;
+        public byte TimeFlag;
+        public byte SendType;
+        public byte RemoteFlag;
+        public byte ExternFlag;
+        public byte DataLen;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        public byte[] data;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
+        public byte[] Reserved;
+    }
+
+    /// <summary>
     /// ECAN 适配器函数；库文件与 zlgcan.dll 同在 Config\ZL 下（相对于工作目录）
     /// </summary>
     public static class ECANDLL
@@ -45,6 +64,12 @@ namespace LEG_CAN_Upgrade
 
         [DllImport(EcanDllPath)]
         public static extern ECANStatus StartCAN(UInt32 DeviceType, UInt32 DeviceInd, UInt32 CANInd);
+
+        [DllImport(EcanDllPath)]
+        public static extern ECANStatus Transmit(UInt32 DeviceType, UInt32 DeviceInd, UInt32 CANInd, ref CAN_OBJ Send, UInt16 length);
+
+        [DllImport(EcanDllPath)]
+        public static extern ECANStatus Receive(UInt32 DeviceType, UInt32 DeviceInd, UInt32 CANInd, out CAN_OBJ Receive, UInt32 length, Int32 WaitTime);
 
         /// <summary>
         /// 按 StaticParam.CanBaudrateList 的索引取波特率定时器值；接收所有帧，正常模式

@@ -281,31 +281,6 @@ namespace LEG_CAN_Upgrade
         #endregion
 
         #region 收发
-        /// <summary>
-        /// ECAN 帧（ECANDLL.cs 只有打开/初始化/启动/关闭，收发在这里声明）
-        /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
-        private struct CAN_OBJ
-        {
-            public uint ID;
-            public uint TimeStamp;
-            public byte TimeFlag;
-            public byte SendType;
-            public byte RemoteFlag;
-            public byte ExternFlag;
-            public byte DataLen;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
-            public byte[] data;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
-            public byte[] Reserved;
-        }
-
-        [DllImport(@"Config\ZL\ECanVci.dll", EntryPoint = "Transmit")]
-        private static extern ECANStatus ECAN_Transmit(UInt32 DeviceType, UInt32 DeviceInd, UInt32 CANInd, ref CAN_OBJ Send, UInt16 length);
-
-        [DllImport(@"Config\ZL\ECanVci.dll", EntryPoint = "Receive")]
-        private static extern ECANStatus ECAN_Receive(UInt32 DeviceType, UInt32 DeviceInd, UInt32 CANInd, out CAN_OBJ Receive, UInt32 length, Int32 WaitTime);
-
         private bool Transmit(uint id, byte[] data)
         {
             bool isOk = false;
@@ -313,7 +288,7 @@ namespace LEG_CAN_Upgrade
             {
                 case EnumObj.CanType_Enum.ECAN:
                     CAN_OBJ obj = new CAN_OBJ { ID = id, SendType = 0, RemoteFlag = 0, ExternFlag = 1, DataLen = 8, data = data, Reserved = new byte[3] };
-                    isOk = ECAN_Transmit(MCan.CanTypeInfo.DevType, MCan.DevIndex, MCan.CanIndex, ref obj, 1) == ECANStatus.StatusOk;
+                    isOk = ECANDLL.Transmit(MCan.CanTypeInfo.DevType, MCan.DevIndex, MCan.CanIndex, ref obj, 1) == ECANStatus.StatusOk;
                     break;
                 case EnumObj.CanType_Enum.Zlg_CAN:
                     ZLGCAN.ZCAN_Transmit_Data transmit_data = new ZLGCAN.ZCAN_Transmit_Data();
@@ -353,7 +328,7 @@ namespace LEG_CAN_Upgrade
             switch (MCan.CanTypeInfo.CanType)
             {
                 case EnumObj.CanType_Enum.ECAN:
-                    while (frames.Count < 100 && ECAN_Receive(MCan.CanTypeInfo.DevType, MCan.DevIndex, MCan.CanIndex, out CAN_OBJ obj, 1, 1) == ECANStatus.StatusOk)
+                    while (frames.Count < 100 && ECANDLL.Receive(MCan.CanTypeInfo.DevType, MCan.DevIndex, MCan.CanIndex, out CAN_OBJ obj, 1, 1) == ECANStatus.StatusOk)
                     {
                         frames.Add(new CanFrame { ID = obj.ID, TimeStamp = obj.TimeStamp, ExternFlag = obj.ExternFlag, DataLen = obj.DataLen, data = obj.data, Dt = DateTime.Now, Direction = "   ↑" });
                     }
