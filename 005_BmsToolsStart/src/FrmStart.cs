@@ -243,7 +243,7 @@ namespace BmsTools_Start
                                 foreach (var j in dirList)
                                 {
                                     string k = j;
-                                    if (k.EndsWith("\\DB"))
+                                    if (Path.GetFullPath(k).Replace('/', '\\').EndsWith("\\DB"))
                                     {
                                         DbDirPathList.Add(k);
                                     }
@@ -470,7 +470,7 @@ namespace BmsTools_Start
                     //不删除数据库备份目录
                     if (d.Contains(DB_Upgrate_Back)) continue;
                     //不递归删除log目录
-                    if (d.Contains("\\Config\\Log")) continue;
+                    if (Path.GetFullPath(d).Replace('/', '\\').Contains("\\Config\\Log")) continue;
                     newDirs.Add(d);
                 }
                 if (newDirs.Count > 0)

@@ -36,6 +36,11 @@ namespace BmsTools.Tests
             File.WriteAllBytes(Path.Combine(serve, "ZL", "PublicClass.dll"), pub);
             string old = Path.Combine(app, "Config", "old.txt");
             File.WriteAllText(old, "old version");
+            string db = Path.Combine(app, "Config", "BmsTools", "TORRIMEX", "Config", "DB"), log = Path.Combine(app, "Config", "Log");
+            Directory.CreateDirectory(db);
+            Directory.CreateDirectory(log);
+            File.WriteAllText(Path.Combine(db, "BMS.db"), "records");
+            File.WriteAllText(Path.Combine(log, "err.log"), "log");
             foreach (string f in Directory.GetFiles(outDir).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe")))
                 File.Copy(f, Path.Combine(app, Path.GetFileName(f)));
 
@@ -57,6 +62,9 @@ namespace BmsTools.Tests
                 Assert.Equal(home, File.ReadAllBytes(Path.Combine(app, "Config", "BmsTools_Home.dll")));
                 Assert.Equal(pub, File.ReadAllBytes(Path.Combine(app, "Config", "ZL", "PublicClass.dll")));
                 Assert.False(File.Exists(old));
+                // the DB folders' files are backed up beside them and Config\Log is kept
+                Assert.Equal("records", File.ReadAllText(Directory.GetFiles(db + "_Upgrate_Back", "*_BMS.db").Single()));
+                Assert.Equal("log", File.ReadAllText(Path.Combine(log, "err.log")));
             }
             finally
             {
