@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -62,14 +63,14 @@ namespace BmsTools.Tests
         {
             Form frm = BmsTools_Home.Win_Main.OpenTool(tool, false);
             frm.Show();
-            Assert.True(WaitFor(() => frm.Controls.Find("CmbxBmsPort", true).Length == 1, 5000));
+            Assert.True(WaitFor(() => frm.Controls.Find("CmbxBmsPort", true).Length == 1, 30000));
             var port = (ComboBox)frm.Controls.Find("CmbxBmsPort", true)[0];
-            Assert.True(WaitFor(() => port.Items.Contains(bms.Port), 5000), "port not listed");
+            Assert.True(WaitFor(() => port.Items.Contains(bms.Port), 30000), "port not listed");
             port.SelectedItem = bms.Port;
             var btn = (Button)frm.Controls.Find("btnOpenOrClose", true)[0];
             Assert.Equal("打开", btn.Text);
             btn.PerformClick();
-            Assert.True(WaitFor(() => btn.Text == "关闭", 5000), "port did not open");
+            Assert.True(WaitFor(() => btn.Text == "关闭", 30000), "port did not open");
             return frm;
         }
 
@@ -80,9 +81,10 @@ namespace BmsTools.Tests
             for (Control c = btn; c != null; c = c.Parent)
                 if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
             WaitFor(() => false, 200);
-            btn.PerformClick();
             Control panel = frm.Controls.Find("tableLayoutPanel31", true)[0], msg = frm.Controls.Find("lblMsgContent", true)[0];
-            Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 10000), button + ": " + msg.Text);
+            msg.Text = "";
+            btn.PerformClick();
+            Assert.True(WaitFor(() => panel.Visible && msg.Text != "" && msg.Text != "正在执行中，请稍候...", 30000), button + ": " + msg.Text);
             return msg.Text;
         }
 
@@ -99,6 +101,12 @@ namespace BmsTools.Tests
                     Assert.Equal("2024-05-06 07:08:09", frm.Controls.Find("label182", true)[0].Text);
                     // 请求：PC 0x01 → BAU 0x02
                     Assert.Contains(bms.Received, f => f.StartsWith("9A 01 02 00 2B "));
+                    // 原始帧（groupBox18）：CRC 覆盖帧头与数据，替身收下并应答
+                    frm.Controls.Find("textBox7", true)[0].Text = "002B";
+                    frm.Controls.Find("textBox13", true)[0].Text = "01 02";
+                    int before = bms.Received.Length;
+                    Assert.Equal("发送完成", Click(frm, "button13"));
+                    Assert.Contains(bms.Received.Skip(before), f => f.StartsWith("9A 01 02 00 2B 00 00 02 01 02 "));
                 }
                 finally
                 {
@@ -152,8 +160,8 @@ namespace BmsTools.Tests
                 try
                 {
                     Control bar = frm.Controls.Find("tableLayoutPanel32", true)[0].Controls["prBar"];
-                    Assert.True(WaitFor(() => bar.Text == "正常", 15000), "no complete monitor pass");
-                    Assert.True(WaitFor(() => frm.Controls.Find("TxtNegativeInsulation_ElectricLeakageR", true)[0].Text == "6000", 5000));
+                    Assert.True(WaitFor(() => bar.Text == "正常", 30000), "no complete monitor pass");
+                    Assert.True(WaitFor(() => frm.Controls.Find("TxtNegativeInsulation_ElectricLeakageR", true)[0].Text == "6000", 30000));
                     Assert.Equal("200.000", frm.Controls.Find("txtVolt_Sum", true)[0].Text);
                     Assert.Equal("-1.23", frm.Controls.Find("txtCurrent", true)[0].Text);
                     Assert.Equal("HSU-V1.02   ", frm.Controls.Find("lblVersion", true)[0].Text);

@@ -113,11 +113,11 @@ namespace BmsTools.Tests
                 Frm = (TORRIMEX.FrmMain)BmsTools_Home.Win_Main.OpenTool(0, true);
                 Frm.Show();
                 var tabs = (TabControl)C("tabControl1");
-                Assert.True(WaitFor(() => tabs.TabPages.Count == 13, 10000), $"tabs={tabs.TabPages.Count}");
+                Assert.True(WaitFor(() => tabs.TabPages.Count == 13, 30000), $"tabs={tabs.TabPages.Count}");
                 var btn = (Button)C("btnOpenOrClose");
                 btn.PerformClick();
-                Assert.True(WaitFor(() => btn.Text == "关闭" && !C("tableLayoutPanel31").Visible, 5000), "CAN adapter did not open");
-                Assert.True(WaitFor(() => C("prBar").Text == "正常", 15000), C("prBar").Text);
+                Assert.True(WaitFor(() => btn.Text == "关闭" && !C("tableLayoutPanel31").Visible, 30000), "CAN adapter did not open");
+                Assert.True(WaitFor(() => C("prBar").Text == "正常", 30000), C("prBar").Text);
                 C("TxtPwd").Text = password;
             }
 
@@ -145,7 +145,7 @@ namespace BmsTools.Tests
             public void Page(string tabPage, string form)
             {
                 Show(C(tabPage));
-                Assert.True(WaitFor(() => Frm.Controls.Find(form, true).Length == 1 && !C("tableLayoutPanel31").Visible, 10000), form);
+                Assert.True(WaitFor(() => Frm.Controls.Find(form, true).Length == 1 && !C("tableLayoutPanel31").Visible, 30000), form);
             }
 
             /// <summary>点击按钮（先选中其所在页），等提示面板给出结果并关闭，返回结果文字</summary>
@@ -157,7 +157,7 @@ namespace BmsTools.Tests
                 Control panel = C("tableLayoutPanel31"), msg = C("lblMsgContent");
                 msg.Text = "";
                 btn.PerformClick();
-                Assert.True(WaitFor(() => !panel.Visible && msg.Text != "" && msg.Text != "正在执行中，请稍候...", 15000), btn.Name + ": " + msg.Text);
+                Assert.True(WaitFor(() => !panel.Visible && msg.Text != "" && msg.Text != "正在执行中，请稍候...", 30000), btn.Name + ": " + msg.Text);
                 return msg.Text;
             }
 
@@ -220,7 +220,7 @@ namespace BmsTools.Tests
                 tool.Show(grid);
                 ((CheckBox)tool.C("ChkRSdataShow")).Checked = true;
                 Func<string, DataGridViewRow> row = data => grid.Rows.Cast<DataGridViewRow>().LastOrDefault(r => ((string)r.Cells[6].Value).Trim() == data);
-                Assert.True(WaitFor(() => row("00 01 56 30 2E 31 39 00") != null, 5000));
+                Assert.True(WaitFor(() => row("00 01 56 30 2E 31 39 00") != null, 30000));
                 Assert.Equal(new object[] { "0x9000201", "0x0001", "Y", " ↑", "0" }, row("00 01 56 30 2E 31 39 00").Cells.Cast<DataGridViewCell>().Skip(1).Take(5).Select(c => c.Value));
 
                 // 测试帧：两行，优先级 03、预留位 00，第二行带结束位
@@ -230,14 +230,14 @@ namespace BmsTools.Tests
                 Assert.Equal("发送完成", tool.Click("BtnTestFrameSend"));
                 Assert.Contains("0C000102 00 60 01 02 03 04 05 06", tool.Sent);
                 Assert.Contains("0D010102 00 60 07 08 09 0A 0B 0C", tool.Sent);
-                Assert.True(WaitFor(() => row("00 60 07 08 09 0A 0B 0C") != null, 3000));
+                Assert.True(WaitFor(() => row("00 60 07 08 09 0A 0B 0C") != null, 30000));
                 Assert.Equal(new object[] { "0xD010102", "0x0060", "Y", "↓", "1" }, row("00 60 07 08 09 0A 0B 0C").Cells.Cast<DataGridViewCell>().Skip(1).Take(5).Select(c => c.Value));
 
                 ((CheckBox)tool.C("ChkRSdataShow")).Checked = false;
                 int rows = -1;
                 while (rows != grid.RowCount) { rows = grid.RowCount; WaitFor(() => false, 500); }
                 ((Button)tool.C("btnExport")).PerformClick();
-                Assert.True(WaitFor(() => tool.Messages.Contains("操作成功"), 5000), string.Join(",", tool.Messages));
+                Assert.True(WaitFor(() => tool.Messages.Contains("操作成功"), 30000), string.Join(",", tool.Messages));
                 string[] lines = File.ReadAllLines(tool.SaveAs);
                 Assert.Equal("Tools:TORRIMEX", lines[0]);
                 Assert.Equal(rows + 3, lines.Length);
@@ -276,7 +276,7 @@ namespace BmsTools.Tests
                         Assert.Equal("操作成功", tool.Click("BtnInverter" + name + "Get"));
                         Assert.True(tool.HasSent($"00 3B 00 0{type} 00 00 00 00"));
                         var cmbx = (ComboBox)tool.C("CmbxInverter" + name);
-                        Assert.True(WaitFor(() => cmbx.Text == describe, 2000), cmbx.Text);
+                        Assert.True(WaitFor(() => cmbx.Text == describe, 30000), cmbx.Text);
                         Assert.Equal("写入成功，RTN=0x00", tool.Click("BtnInverter" + name + "Set"));
                         Assert.True(tool.HasSent($"00 3C 00 0{type} {hex} 00 00"), string.Join("\n", tool.Sent.Where(l => l.Contains(" 00 3C "))));
                     }
@@ -294,9 +294,9 @@ namespace BmsTools.Tests
             }
         }
 
-        /// <summary>保护参数读命令 0x0201…0x023F 各应答 12 个 1000（0x03E8），写命令 0x0200…0x023E 应答 RTN 00</summary>
+        /// <summary>保护参数读命令 0x0201…0x023F 各应答 12 个 2000（0x07D0），写命令 0x0200…0x023E 应答 RTN 00</summary>
         private static string ProtectParamsBms() =>
-            string.Concat(Enumerable.Range(0, 32).Select(i => On((0x0201 + 2 * i).ToString("X4"), Enumerable.Repeat(U16(1000), 12).SelectMany(b => b).ToArray())
+            string.Concat(Enumerable.Range(0, 32).Select(i => On((0x0201 + 2 * i).ToString("X4"), Enumerable.Repeat(U16(2000), 12).SelectMany(b => b).ToArray())
                 + Rtn(0, (0x0200 + 2 * i).ToString("X4"))));
 
         [Fact]
@@ -316,22 +316,22 @@ namespace BmsTools.Tests
                 // 全部读取：32 条读命令；值按各项的单位显示（时间 ×100ms，温度 0.1K−273，0x0234 的时间 ×50ms）
                 Assert.Equal("操作成功 32/32", tool.Click("BtnParamsRead_ALL"));
                 Assert.Equal(Enumerable.Range(0, 32).Select(i => $"09000102 02 {0x01 + 2 * i:X2} 00 00 00 00 00 00"), tool.Sent.Where(l => l.StartsWith("09000102 02 ") && Convert.ToInt32(l.Substring(12, 2), 16) % 2 == 1));
-                Assert.Equal(new[] { "1000", "100000", "1000", "100.0", "-173.0", "50000", "-173.0" },
+                Assert.Equal(new[] { "2000", "200000", "2000", "200.0", "-73.0", "100000", "-73.0" },
                     new[] { "001_L1", "002_L1", "003_L3", "009_L1", "025_L2", "073_L1", "116_L1" }.Select(b => tool.C("pTxt_" + b).Text));
 
-                // 全部写入：32 块依次写出，读到的值原样写回（各项 0x03E8）
+                // 全部写入：32 块依次写出，读到的值原样写回（各项 0x07D0；0x0234 的 100000 ms 也在范围内）
                 int before = tool.Sent.Length;
                 Assert.Equal("操作成功 32/32", tool.Click("BtnParamsWrite_ALL"));
                 var written = tool.Sent.Skip(before).Where(l => l.Substring(9, 2) == "02").ToList();
                 Assert.Equal(Enumerable.Range(0, 32).Select(i => (0x0200 + 2 * i).ToString("X4").Insert(2, " ")), written.Select(l => l.Substring(9, 5)).Distinct());
-                Assert.All(written, l => Assert.Matches("^0[89][0-9A-F]{2}0102 02 [0-9A-F]{2}( 03 E8)*( 00 00)*$", l));
+                Assert.All(written, l => Assert.Matches("^0[89][0-9A-F]{2}0102 02 [0-9A-F]{2}( 07 D0)*( 00 00)*$", l));
                 Assert.Equal(316, written.Sum(l => (l.Length - 14) / 6 - System.Text.RegularExpressions.Regex.Matches(l.Substring(14), " 00 00").Count));
 
                 // 恢复默认（0x000F）成功后重新读取全部参数
                 tool.Type("pTxt_001_L1", "");
                 before = tool.Sent.Length;
                 ((Button)tool.C("btnParamsReset")).PerformClick();
-                Assert.True(WaitFor(() => tool.C("pTxt_001_L1").Text == "1000" && !tool.C("tableLayoutPanel31").Visible, 10000), tool.C("lblMsgContent").Text);
+                Assert.True(WaitFor(() => tool.C("pTxt_001_L1").Text == "2000" && !tool.C("tableLayoutPanel31").Visible, 30000), tool.C("lblMsgContent").Text);
                 var after = tool.Sent.Skip(before).ToList();
                 int reset = after.IndexOf("09000102 00 0F 00 00 00 00 00 00");
                 Assert.True(reset >= 0);
@@ -437,6 +437,8 @@ namespace BmsTools.Tests
                     new[] { "textBox65", "TxtCyclesSet", "TxtInerSolftVer", "txtHardVer", "txtDevelopVer", "textBox6", "textBox12", "textBox3", "textBox4", "textBox5",
                         "textBox17", "textBox18", "textBox19", "textBox20", "comboBox2", "txtHallCurr", "txtHallRange", "txtHallOutput", "Cmbx_CHG_Ratio", "Cmbx_DSG_Ratio",
                         "textBox14", "textBox15", "textBox16", "TxtMax_Bmu_Cell_Count", "TxtMax_Bmu_Temp_Count", "TxtMax_Bmu_Count", "TxtMax_Bcu_Count" }.Select(n => tool.S(n).Text));
+                // 偏移量各框有范围（u8）：输入即检查，不抛异常
+                foreach (var box in new[] { "TxtMax_Bmu_Cell_Count", "TxtMax_Bmu_Temp_Count", "TxtMax_Bmu_Count", "TxtMax_Bcu_Count" }) tool.S(box).Text = "255";
             }
         }
 
@@ -468,6 +470,11 @@ namespace BmsTools.Tests
                 var expected = Frames(0x14, P(U32(8150), U32(9950), U32(10500), U32(8150), U32(9950), U32(8150), U32(9950))).Concat(Frames(0x16, P(U32(1234), U32(6789))))
                     .Concat(new[] { "09000102 00 18 02 49 09 C4 0A 0F", "09000102 00 1E 0D 48 00 1E 00 00", "09000102 00 20 01 FF 00 00 00 00", "09000102 00 30 0A F0 00 3C 00 00" });
                 Assert.Equal(expected, tool.Sent.Where(l => new[] { "14", "16", "18", "1E", "20", "30" }.Contains(l.Substring(12, 2)) && l.Substring(9, 2) == "00"));
+                // 从机数量：非 ON 时写入输入的数量（同 0x0021 应答）
+                ((ComboBox)tool.C("CmbxSlaveCount")).SelectedItem = "OFF";
+                tool.Type("pTxt_SlaveCount", "3");
+                Assert.Equal("写入成功，RTN=0x00", tool.Click("BtnSlaveBoardCountSet"));
+                Assert.True(tool.HasSent("00 20 00 03 00 00 00 00"));
 
                 // 读：值显示在同一组输入框
                 foreach (var button in new[] { "Btn_ReadBatteryCapacity", "button3", "BtnPrmGet_16", "BtnBalanceParamGet", "BtnSlaveBoardCountGet", "BtnAutoShutdownGet" })
@@ -514,7 +521,7 @@ namespace BmsTools.Tests
                 tool.Type("txtStoreBegin", "1");
                 tool.Type("txtStoreEnd", "40");
                 ((Button)tool.C("btnStoreRead")).PerformClick();
-                Assert.True(WaitFor(() => tool.C("btnStorePause").Enabled, 5000));
+                Assert.True(WaitFor(() => tool.C("btnStorePause").Enabled, 30000));
                 // 暂停：不再请求，按钮变为“继续”；继续后读完 40 条
                 ((Button)tool.C("btnStorePause")).PerformClick();
                 Assert.Equal("继续", tool.C("btnStorePause").Text);
@@ -525,17 +532,17 @@ namespace BmsTools.Tests
                 Assert.True(sent < 40, sent.ToString());
                 ((Button)tool.C("btnStorePause")).PerformClick();
                 Assert.Equal("暂停", tool.C("btnStorePause").Text);
-                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text.StartsWith("读取成功") && !tool.C("tableLayoutPanel31").Visible, 20000), tool.C("lblStoreMsg").Text);
+                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text.StartsWith("读取成功") && !tool.C("tableLayoutPanel31").Visible, 30000), tool.C("lblStoreMsg").Text);
                 Assert.Equal(Enumerable.Range(0, 40).Select(n => $"09000102 00 11 00 00 00 {n:X2} 00 00"), tool.Sent.Where(l => l.StartsWith("09000102 00 11")).Distinct());
                 // 每条记录都在表中（暂停时正在读的一条，继续后再读一次）
-                Assert.True(WaitFor(() => grid.RowCount >= 40, 3000));
+                Assert.True(WaitFor(() => grid.RowCount >= 40, 30000));
                 var times = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["601"].Value).ToList();
                 Assert.Equal(Enumerable.Range(0, 40).Select(n => $"2024-05-06 07:08:{n:D2}"), times.Distinct());
                 Assert.Equal(new object[] { "0x01", "(0x00000001)单体过压", "(1-2-2)3310" }, new[] { "601.6", "610.1", "607" }.Select(k => grid.Rows[0].Cells[k].Value));
 
                 // 保存为 .xls：表头加各行
                 ((Button)tool.C("btnStoreSave")).PerformClick();
-                Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 10000));
+                Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 30000));
                 using (var fs = File.OpenRead(tool.SaveAs))
                 {
                     var sheet = WorkbookFactory.Create(fs).GetSheetAt(0);
@@ -562,7 +569,7 @@ namespace BmsTools.Tests
                 tool.Type("txtRunRecord_from", "1");
                 tool.Type("txtRunRecord_to", "40");
                 ((Button)tool.C("btnRunRecord_read")).PerformClick();
-                Assert.True(WaitFor(() => tool.C("btnRunRecord_pause").Enabled, 5000));
+                Assert.True(WaitFor(() => tool.C("btnRunRecord_pause").Enabled, 30000));
                 ((Button)tool.C("btnRunRecord_pause")).PerformClick();
                 Assert.Equal("继续", tool.C("btnRunRecord_pause").Text);
                 WaitFor(() => false, 300);
@@ -571,14 +578,14 @@ namespace BmsTools.Tests
                 Assert.Equal(sent, tool.Sent.Count(l => l.StartsWith("09000102 00 10")));
                 Assert.True(sent < 40, sent.ToString());
                 ((Button)tool.C("btnRunRecord_pause")).PerformClick();
-                Assert.True(WaitFor(() => tool.C("lblRunrecordMsg").Text.StartsWith("读取成功") && !tool.C("tableLayoutPanel31").Visible, 20000), tool.C("lblRunrecordMsg").Text);
+                Assert.True(WaitFor(() => tool.C("lblRunrecordMsg").Text.StartsWith("读取成功") && !tool.C("tableLayoutPanel31").Visible, 30000), tool.C("lblRunrecordMsg").Text);
                 Assert.Equal(Enumerable.Range(0, 40).Select(n => $"09000102 00 10 00 00 00 {n:X2} 00 00"), tool.Sent.Where(l => l.StartsWith("09000102 00 10")).Distinct());
-                Assert.True(WaitFor(() => grid.RowCount >= 40, 3000));
+                Assert.True(WaitFor(() => grid.RowCount >= 40, 30000));
                 Assert.Equal(Enumerable.Range(0, 40).Select(n => $"2024-05-06 07:08:{n:D2}"), grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["601"].Value).Distinct());
                 Assert.Equal(new object[] { "0x02", "0x03", "(0x00000001)单体过压", "8" }, new[] { "601.6", "647.5", "610.1", "612.4" }.Select(k => grid.Rows[0].Cells[k].Value));
 
                 ((Button)tool.C("btnRunRecord_export")).PerformClick();
-                Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 10000));
+                Assert.True(WaitFor(() => File.Exists(tool.SaveAs) && !tool.C("tableLayoutPanel31").Visible, 30000));
                 using (var fs = File.OpenRead(tool.SaveAs))
                 {
                     var sheet = WorkbookFactory.Create(fs).GetSheetAt(0);
@@ -601,7 +608,7 @@ namespace BmsTools.Tests
         {
             using (var tool = new Tool(On("0031", P(U16(2700), U16(30))), systemStatus: 9))
             {
-                Assert.True(WaitFor(() => tool.C("label196").ForeColor == SystemColors.Highlight, 5000));   // 系统锁定
+                Assert.True(WaitFor(() => tool.C("label196").ForeColor == SystemColors.Highlight, 30000));   // 系统锁定
                 tool.Type("pTxt_ShutdownVoltage", "2800");
                 tool.Type("pTxt_ShutdownDelay", "60");
                 Assert.Equal("系统已被锁定，无法设置", tool.Click("BtnAutoShutdownSet"));

@@ -743,8 +743,7 @@ namespace TORRIMEX
 
             //计算CRC
             frameBytesList.AddRange(tmpDataArry.ToArray());
-                 // The CRC covers only the payload bytes, not the header.
-                 ushort crc2 = MCan.CRC16_Calc(tmpDataArry.ToArray(), tmpDataArry.Count);
+                 ushort crc2 = MCan.CRC16_Calc(frameBytesList.ToArray(), frameBytesList.Count);
             frameBytesList.Add((byte)(crc2 >> 8)); //CRC
             frameBytesList.Add((byte)crc2);
             frameBytesList.Add((byte)157);

@@ -613,8 +613,8 @@ namespace TORRIMEX
         {
             byte[] value = new byte[2];
             var cmbVal = CmbxSlaveCount.SelectedItem?.ToString() ?? "";
-            // "ON" sends 01 FF in bytes 2 and 3. Any other selection only validates
-            // pTxt_SlaveCount, and bytes 2 and 3 keep their zero values.
+            // "ON" sends 01 FF in bytes 2 and 3. Any other selection sends the count typed in
+            // pTxt_SlaveCount there, as the 0x0021 reply holds it.
             if (cmbVal == "ON")
             {
                 value[0] = 0x01;
@@ -628,6 +628,9 @@ namespace TORRIMEX
                     WaitingShowThenClose(ImgType.Warming, LanguagePack.GetLanguageText(651.15, "操作失败：输入错误"), 1200);
                     return;
                 }
+                ushort.TryParse(pTxt_SlaveCount.Text, out ushort count);
+                value[0] = (byte)(count >> 8);
+                value[1] = (byte)count;
             }
 
             byte[] bytes1 = new byte[8] { 0, 0x20, 0, 0, 0, 0, 0, 0 };
