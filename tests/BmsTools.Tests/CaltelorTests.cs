@@ -94,12 +94,13 @@ namespace BmsTools.Tests
 
         /// <summary>
         /// Win_Main 以 CAN 打开的 CALTELOR，替身按 <paramref name="script"/> 应答并记下发出的帧；
-        /// 模态窗口像用户那样应答：文件对话框填入 SaveAs 并确定，FrmSaveData 点确定，消息框记下文字后关闭，语言框选 English。
+        /// 模态窗口像用户那样应答：文件对话框填入 SaveAs 并确定，FrmSaveData 点确定，消息框记下文字后关闭，语言框选 Language。
         /// </summary>
         private sealed class Tool : IDisposable
         {
             public readonly Form Frm;
             public string SaveAs;
+            public string Language = "English";
             public readonly List<string> Messages = new List<string>();
             private readonly string _script = Path.Combine(Path.GetTempPath(), "caltelor_bms_" + Guid.NewGuid().ToString("N") + ".txt");
             private readonly string _log = Path.Combine(Path.GetTempPath(), "caltelor_can_" + Guid.NewGuid().ToString("N") + ".log");
@@ -171,7 +172,7 @@ namespace BmsTools.Tests
                         f.BeginInvoke((Action)((Button)f.Controls.Find("btnOK", true)[0]).PerformClick);
                     else if (f is PublicClass.Common.FrmChangeLanuage)
                     {
-                        ((ComboBox)f.Controls.Find("CmbxLanguage", true)[0]).SelectedItem = "English";
+                        ((ComboBox)f.Controls.Find("CmbxLanguage", true)[0]).SelectedItem = Language;
                         ((Button)f.Controls.Find("btnOk", true)[0]).PerformClick();
                     }
                     else continue;
@@ -416,6 +417,24 @@ namespace BmsTools.Tests
                     Assert.True(WaitFor(() => tool.C("textBox18").Text == "System fault", 3000));
                     Assert.Equal("English", PublicClass.Common.StaticParam.ToolSettingDic["MC_language"]);
                     Assert.Equal("English", new PublicClass.SQLdata.DbDal(null).GetToolSettings()["MC_language"]);
+                    // 各页、内嵌的 CAN 面板与删除表时弹出的 FrmAsk 的固定文字
+                    string[] captions =
+                    {
+                        "tabPage1=Real-time data", "grpbxVol=Cell voltage (mV)", "lblBaudRate=Baud rate:", "tabPage2_frames=Frames", "ChkDisplay=Show frames",
+                        "TbpgSetting=Settings", "button3=Clear EEPROM", "label16=Fan on at cell temp (℃):", "Lbl_default_TpLocation_lbl=Balancing point positions:",
+                        "tbpgAlarmRecord=Alarm records", "btnStoreDelete=Delete records", "tabPage2=Language",
+                    };
+                    Assert.Equal(captions, captions.Select(c => c.Split('=')[0]).Select(n => n + "=" + tool.C(n).Text));
+                    using (var ask = new CALTELOR.FrmAsk())
+                    {
+                        ask.Show();
+                        Assert.Equal(new[] { "OK", "Cancel" }, new[] { "btnOk", "btnCancel" }.Select(n => ask.Controls.Find(n, true)[0].Text));
+                    }
+
+                    tool.Language = "中文(简体)";
+                    ((TabControl)tool.C("tabControl1")).SelectedTab = (TabPage)tool.C("tabPage2");
+                    Assert.True(WaitFor(() => tool.C("lblMsgContent").Text == "完成。" && !tool.C("tableLayoutPanel31").Visible, 10000), tool.C("lblMsgContent").Text);
+                    Assert.Equal(new[] { "实时数据", "波特率:", "清EEPROM", "删除存储", "关闭" }, new[] { "tabPage1", "lblBaudRate", "button3", "btnStoreDelete", "btnOpenOrClose" }.Select(n => tool.C(n).Text));
                 }
                 finally
                 {
