@@ -395,12 +395,28 @@ namespace BmsTools.Tests
                 };
                 try
                 {
+                    // 启动时的中文套用到状态栏（lblMsglbl）才结束，之后再切换，免得两次套用交错
+                    Assert.True(WaitFor(() => (tool.C("lblMsglbl").Tag as string) == "9026", 15000), "language not applied to the status bar");
                     timer.Start();
                     ((TabControl)tool.C("tabControl1")).SelectedTab = (TabPage)tool.C("tabPage5");
                     Assert.True(WaitFor(() => tool.C("tabPage1").Text == "Monitor" && tool.C("lblMsgContent").Text == "Done.", 10000), tool.C("tabPage1").Text);
                     Assert.Equal("Total voltage", tool.C("label47").Text);
+                    Assert.Equal("Device type", tool.C("lblDevType").Text);
                     Assert.Equal("Read", tool.C("BtnChgCaliGet").Text);
+                    Assert.Equal("Charge calibration value", tool.C("LblChgVal").Text);
+                    Assert.Equal("Total voltage slope", tool.C("LblTotalV_K1").Text);
+                    Assert.Equal("Export", tool.C("btnExportHistory").Text);
+                    Assert.Equal("Test frame", tool.C("GrpTestFrame").Text);
+                    Assert.Equal("Start upgrade", tool.C("BtnUpgrade").Text);   // 升级页嵌入的 FrmCanUpgrade
                     Assert.Equal("English", PublicClass.Common.StaticParam.ToolSettingDic["SC_language"]);
+
+                    WaitFor(() => !tool.C("tableLayoutPanel31").Visible, 5000);
+                    pick = "中文(简体)";
+                    timer.Start();
+                    ((TabControl)tool.C("tabControl1")).SelectedTab = (TabPage)tool.C("tabPage5");
+                    Assert.True(WaitFor(() => tool.C("tabPage1").Text == "实时监控" && tool.C("lblMsgContent").Text == "完成。", 10000), tool.C("tabPage1").Text);
+                    Assert.Equal("充电校准值", tool.C("LblChgVal").Text);
+                    Assert.Equal("开始升级", tool.C("BtnUpgrade").Text);
                 }
                 finally
                 {
