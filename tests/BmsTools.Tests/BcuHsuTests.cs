@@ -407,6 +407,7 @@ namespace BmsTools.Tests
                     Assert.Equal("Total voltage slope", tool.C("LblTotalV_K1").Text);
                     Assert.Equal("Export", tool.C("btnExportHistory").Text);
                     Assert.Equal("Test frame", tool.C("GrpTestFrame").Text);
+                    Assert.Equal("Frame ID", ((DataGridView)tool.C("GrdRecAndSend")).Columns[1].HeaderText);
                     Assert.Equal("Start upgrade", tool.C("BtnUpgrade").Text);   // 升级页嵌入的 FrmCanUpgrade
                     Assert.Equal("English", PublicClass.Common.StaticParam.ToolSettingDic["SC_language"]);
 

@@ -425,6 +425,7 @@ namespace BmsTools.Tests
                         "tbpgAlarmRecord=Alarm records", "btnStoreDelete=Delete records", "tabPage2=Language",
                     };
                     Assert.Equal(captions, captions.Select(c => c.Split('=')[0]).Select(n => n + "=" + tool.C(n).Text));
+                    Assert.Equal("Frame ID", ((DataGridView)tool.C("GrdRecAndSend")).Columns[1].HeaderText);
                     using (var ask = new CALTELOR.FrmAsk())
                     {
                         ask.Show();

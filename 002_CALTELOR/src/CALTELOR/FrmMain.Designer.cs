@@ -3497,6 +3497,7 @@ namespace CALTELOR
             // Column1
             // 
             Column1.HeaderText = "时间";
+            Column1.Tag = "9201";
             Column1.Width = 110;
             Column1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             Column1.Name = "Column1";
@@ -3504,6 +3505,7 @@ namespace CALTELOR
             // Column2
             // 
             Column2.HeaderText = "帧ID";
+            Column2.Tag = "9202";
             Column2.Width = 100;
             Column2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             Column2.Name = "Column2";
@@ -3511,6 +3513,7 @@ namespace CALTELOR
             // Column3
             // 
             Column3.HeaderText = "命令";
+            Column3.Tag = "9203";
             Column3.Width = 70;
             Column3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             Column3.Name = "Column3";
@@ -3518,6 +3521,7 @@ namespace CALTELOR
             // Column4
             // 
             Column4.HeaderText = "结束帧";
+            Column4.Tag = "9204";
             Column4.Width = 60;
             Column4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             Column4.Name = "Column4";
@@ -3525,6 +3529,7 @@ namespace CALTELOR
             // Column5
             // 
             Column5.HeaderText = "方向";
+            Column5.Tag = "9205";
             Column5.Width = 50;
             Column5.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             Column5.Name = "Column5";
@@ -3532,6 +3537,7 @@ namespace CALTELOR
             // Column6
             // 
             Column6.HeaderText = "帧序号";
+            Column6.Tag = "9206";
             Column6.Width = 60;
             Column6.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             Column6.Name = "Column6";
@@ -3540,6 +3546,7 @@ namespace CALTELOR
             // 
             Column7.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             Column7.HeaderText = "数据";
+            Column7.Tag = "9207";
             Column7.Width = 300;
             Column7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             Column7.Name = "Column7";
