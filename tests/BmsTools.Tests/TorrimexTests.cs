@@ -468,5 +468,70 @@ namespace BmsTools.Tests
                     new[] { "601.1", "601", "601.6", "647.5", "610.1", "607", "609.1", "609.3", "603", "606.3", "612.4" }.Select(k => grid.Rows[1].Cells[k].Value));
             }
         }
+
+        [Fact]
+        public void TheLanguageTabSwitchesTheCaptionsOfEveryPageAndBack()
+        {
+            using (var tool = new Tool(MainBms()))
+            {
+                string pick = "English";
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    if (Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is PublicClass.Common.FrmChangeLanuage) is PublicClass.Common.FrmChangeLanuage dlg)
+                    {
+                        dlg.LanguageName = pick;
+                        dlg.DialogResult = DialogResult.OK;
+                    }
+                };
+                var tabs = (TabControl)tool.C("tabControl1");
+                Control panel = tool.C("tableLayoutPanel31"), msg = tool.C("lblMsgContent");
+                Action<string, string> choose = (language, done) =>
+                {
+                    pick = language;
+                    tabs.SelectedTab = (TabPage)tool.C("tabPage_Language");
+                    Assert.True(WaitFor(() => msg.Text == done && !panel.Visible, 15000), msg.Text);
+                };
+                Action<string, string> load = (page, form) =>
+                {
+                    tabs.SelectedTab = (TabPage)tool.C(page);
+                    Assert.True(WaitFor(() => tool.Frm.Controls.Find(form, true).Length == 1 && !panel.Visible, 10000));
+                };
+                try
+                {
+                    timer.Start();
+                    load("tabPage_SysSet", "FrmSystem");                // 切换前嵌入的页
+                    choose("English", "Done.");
+                    load("tabPage_ProtectParams", "FrmProtectParams");  // 切换后嵌入的页
+                    Assert.Equal("Monitor|Total voltage|Baud rate|Reference voltage|Unlock system|Cell overcharge protection(mV)|Read all",
+                        string.Join("|", new[] { "tabPage_Monitor", "label47", "lblBaudRate", "label126", "GrpSysLock", "pLbl_001", "BtnParamsRead_ALL" }.Select(n => tool.C(n).Text)));
+                    // 开/关 的标签按 ON/OFF 换字：充电继电器开
+                    Assert.True(WaitFor(() => tool.C("lblChargeMos").Text == "Charge ON", 5000), tool.C("lblChargeMos").Text);
+                    // 范围文字带上代码给的范围；结束小于起始另有其文
+                    var read = (Button)tool.C("btnRunRecord_read");
+                    tool.Show(read);
+                    tool.C("txtRunRecord_from").Text = "0";
+                    read.PerformClick();
+                    Assert.Equal("Range must be 1~10000000", msg.Text);
+                    tool.C("txtRunRecord_from").Text = "5";
+                    tool.C("txtRunRecord_to").Text = "2";
+                    read.PerformClick();
+                    Assert.Equal("Failed: the end cannot be less than the start", msg.Text);
+                    ((Control)tool.C("PicDevNet")).GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tool.C("PicDevNet"), new object[] { EventArgs.Empty });
+                    Assert.Equal("Network devices (USBCAN)", Application.OpenForms.OfType<TORRIMEX.FrmNet>().Single().Text);
+
+                    choose("中文(简体)", "完成。");
+                    Assert.Equal("监控信息|单体过充保护(mV)|基准电压", string.Join("|", new[] { "tabPage_Monitor", "pLbl_001", "label126" }.Select(n => tool.C(n).Text)));
+                    Assert.True(WaitFor(() => tool.C("lblChargeMos").Text == "充电 开", 5000), tool.C("lblChargeMos").Text);
+                }
+                finally
+                {
+                    WaitFor(() => !panel.Visible, 5000);
+                    timer.Dispose();
+                    new PublicClass.SQLdata.DbDal(null).UpdateToolSetting("CA_language", "中文(简体)");
+                }
+            }
+        }
     }
 }
