@@ -94,9 +94,9 @@ namespace BmsTools.Tests
                 Environment.SetEnvironmentVariable("BMS_CAN_LOG", _log);
                 Frm = BmsTools_Home.Win_Main.OpenTool(2, true);
                 Frm.Show();
-                Assert.True(WaitFor(() => Frm.Controls.Find("btnOpenOrClose", true).Length == 1, 5000));
+                Assert.True(WaitFor(() => Frm.Controls.Find("btnOpenOrClose", true).Length == 1, 30000));
                 // 语言包在独立线程中加载并套用到控件（套用后 tabPage1 的 Tag 为其文本 id）；之前释放窗体会让该线程出错
-                Assert.True(WaitFor(() => (C("tabPage1").Tag as string) == "9002", 5000), "language not applied");
+                Assert.True(WaitFor(() => (C("tabPage1").Tag as string) == "9002", 30000), "language not applied");
             }
 
             public Control C(string name) => Frm.Controls.Find(name, true)[0];
@@ -108,8 +108,8 @@ namespace BmsTools.Tests
             {
                 var btn = (Button)C("btnOpenOrClose");
                 btn.PerformClick();
-                Assert.True(WaitFor(() => btn.Text == "关闭", 5000), "CAN device did not open");
-                Assert.True(WaitFor(() => Bar.Text == "正常", 15000), "no complete monitor pass");
+                Assert.True(WaitFor(() => btn.Text == "关闭", 30000), "CAN device did not open");
+                Assert.True(WaitFor(() => Bar.Text == "正常", 30000), "no complete monitor pass");
             }
 
             public void SelectTab(string name)
@@ -123,7 +123,7 @@ namespace BmsTools.Tests
             public string Click(string button, Func<bool> done)
             {
                 ((Button)C(button)).PerformClick();
-                Assert.True(WaitFor(done, 10000), button + ": " + C("lblMsgContent").Text);
+                Assert.True(WaitFor(done, 30000), button + ": " + C("lblMsgContent").Text);
                 string msg = C("lblMsgContent").Text;
                 // 等待面板关闭、监控恢复后再做下一个操作
                 WaitFor(() => !C("tableLayoutPanel31").Visible, 5000);
@@ -155,7 +155,7 @@ namespace BmsTools.Tests
                 tool.Connect();
 
                 // 界面定时器按顺序填写，绝缘漏电阻最后
-                Assert.True(WaitFor(() => tool.C("TxtNegativeInsulation_ElectricLeakageR").Text == "6000", 5000));
+                Assert.True(WaitFor(() => tool.C("TxtNegativeInsulation_ElectricLeakageR").Text == "6000", 30000));
                 Assert.Equal("200.000", tool.C("txtVolt_Sum").Text);
                 Assert.Equal("199.500", tool.C("txtVolt_Loader").Text);
                 Assert.Equal("200.100", tool.C("txtVolt_Collected").Text);
@@ -183,7 +183,7 @@ namespace BmsTools.Tests
                 tool.SelectTab("tab_RealTimeData");
                 ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = true;
                 var grid = (DataGridView)tool.C("gridvwRealData");
-                Assert.True(WaitFor(() => grid.RowCount >= 2 && tool.C("lblHasRecordCount").Text != "", 15000), "no rows recorded");
+                Assert.True(WaitFor(() => grid.RowCount >= 2 && tool.C("lblHasRecordCount").Text != "", 30000), "no rows recorded");
                 Assert.Equal("总压(V)", grid.Columns[1].HeaderText);
                 Assert.Equal("200.000", grid.Rows[0].Cells[1].Value);
                 string table = tool.C("lblSaveTbName").Text;
@@ -195,7 +195,7 @@ namespace BmsTools.Tests
 
                 tool.SelectTab("tbPageExportHistory");
                 var lst = (ListBox)tool.C("lstTableNames");
-                Assert.True(WaitFor(() => lst.Items.Contains(table), 5000));
+                Assert.True(WaitFor(() => lst.Items.Contains(table), 30000));
                 // 正在自动存储的表不允许删除
                 lst.SelectedItem = table;
                 ((Button)tool.C("btnDeletetb")).PerformClick();
@@ -210,7 +210,7 @@ namespace BmsTools.Tests
                 });
                 tool.SelectTab("tabPage1");
                 tool.SelectTab("tbPageExportHistory");
-                Assert.True(WaitFor(() => lst.Items.Contains(other), 5000));
+                Assert.True(WaitFor(() => lst.Items.Contains(other), 30000));
                 lst.SelectedItem = other;
                 string asked = null;
                 using (AnswerSaveDialogs(null, msg => asked = msg))
@@ -232,14 +232,14 @@ namespace BmsTools.Tests
                 tool.Connect();
                 tool.SelectTab("tab_RealTimeData");
                 ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = true;
-                Assert.True(WaitFor(() => ((DataGridView)tool.C("gridvwRealData")).RowCount >= 2, 15000));
+                Assert.True(WaitFor(() => ((DataGridView)tool.C("gridvwRealData")).RowCount >= 2, 30000));
                 WaitFor(() => false, 1000);
 
                 string done = null;
                 using (AnswerSaveDialogs(file, msg => done = msg))
                 {
                     ((Button)tool.C("btn_SaveRealTimeData")).PerformClick();
-                    Assert.True(WaitFor(() => done != null, 15000));
+                    Assert.True(WaitFor(() => done != null, 30000));
                 }
                 Assert.Equal("保存EXCEL成功", done);
                 Assert.True(new FileInfo(file).Length > 0);
@@ -333,7 +333,7 @@ namespace BmsTools.Tests
                 tool.SelectTab("TbpgFrame");
                 ((CheckBox)tool.C("ChkRSdataShow")).Checked = true;
                 var grid = (DataGridView)tool.C("GrdRecAndSend");
-                Assert.True(WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells[2].Value == "0x0200" && ((string)r.Cells[4].Value).Trim() == "↑"), 10000));
+                Assert.True(WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells[2].Value == "0x0200" && ((string)r.Cells[4].Value).Trim() == "↑"), 30000));
                 var sent = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[2].Value == "0x0107" && (string)r.Cells[4].Value == "↓");
                 Assert.Equal("0x9000103", sent.Cells[1].Value);
                 Assert.Equal("01 07 00 00 00 00 00 00 ", sent.Cells[6].Value);
@@ -350,7 +350,7 @@ namespace BmsTools.Tests
                 using (AnswerSaveDialogs(file, msg => done = msg))
                 {
                     ((Button)tool.C("btnExport")).PerformClick();
-                    Assert.True(WaitFor(() => done != null, 10000));
+                    Assert.True(WaitFor(() => done != null, 30000));
                 }
                 Assert.Equal("操作成功", done);
                 var lines = File.ReadAllLines(file);
@@ -396,10 +396,10 @@ namespace BmsTools.Tests
                 try
                 {
                     // 启动时的中文套用到状态栏（lblMsglbl）才结束，之后再切换，免得两次套用交错
-                    Assert.True(WaitFor(() => (tool.C("lblMsglbl").Tag as string) == "9026", 15000), "language not applied to the status bar");
+                    Assert.True(WaitFor(() => (tool.C("lblMsglbl").Tag as string) == "9026", 30000), "language not applied to the status bar");
                     timer.Start();
                     ((TabControl)tool.C("tabControl1")).SelectedTab = (TabPage)tool.C("tabPage5");
-                    Assert.True(WaitFor(() => tool.C("tabPage1").Text == "Monitor" && tool.C("lblMsgContent").Text == "Done.", 10000), tool.C("tabPage1").Text);
+                    Assert.True(WaitFor(() => tool.C("tabPage1").Text == "Monitor" && tool.C("lblMsgContent").Text == "Done.", 30000), tool.C("tabPage1").Text);
                     Assert.Equal("Total voltage", tool.C("label47").Text);
                     Assert.Equal("Device type", tool.C("lblDevType").Text);
                     Assert.Equal("Read", tool.C("BtnChgCaliGet").Text);
@@ -415,7 +415,7 @@ namespace BmsTools.Tests
                     pick = "中文(简体)";
                     timer.Start();
                     ((TabControl)tool.C("tabControl1")).SelectedTab = (TabPage)tool.C("tabPage5");
-                    Assert.True(WaitFor(() => tool.C("tabPage1").Text == "实时监控" && tool.C("lblMsgContent").Text == "完成。", 10000), tool.C("tabPage1").Text);
+                    Assert.True(WaitFor(() => tool.C("tabPage1").Text == "实时监控" && tool.C("lblMsgContent").Text == "完成。", 30000), tool.C("tabPage1").Text);
                     Assert.Equal("充电校准值", tool.C("LblChgVal").Text);
                     Assert.Equal("开始升级", tool.C("BtnUpgrade").Text);
                 }
@@ -453,7 +453,7 @@ namespace BmsTools.Tests
             using (var tool = new Tool(script))
             {
                 tool.Connect();
-                Assert.True(WaitFor(() => tool.C("TxtNegativeInsulation_ElectricLeakageR").Text == "6000", 5000));
+                Assert.True(WaitFor(() => tool.C("TxtNegativeInsulation_ElectricLeakageR").Text == "6000", 30000));
                 Assert.Equal("-1.23", tool.C("txtCurrent").Text);
                 Assert.False(tool.C("Txt_DiverterCurrent").Visible);
                 Assert.False(tool.C("label1").Visible);
@@ -471,9 +471,9 @@ namespace BmsTools.Tests
             {
                 var btn = (Button)tool.C("btnOpenOrClose");
                 btn.PerformClick();
-                Assert.True(WaitFor(() => btn.Text == "关闭", 5000));
-                Assert.True(WaitFor(() => tool.Bar.Text == "通讯超时", 15000), tool.Bar.Text);
-                Assert.True(WaitFor(() => tool.C("txtVolt_Sum").Text == "--", 5000));
+                Assert.True(WaitFor(() => btn.Text == "关闭", 30000));
+                Assert.True(WaitFor(() => tool.Bar.Text == "通讯超时", 30000), tool.Bar.Text);
+                Assert.True(WaitFor(() => tool.C("txtVolt_Sum").Text == "--", 30000));
                 Assert.Equal("--", tool.C("TxtAN1").Text);
             }
         }

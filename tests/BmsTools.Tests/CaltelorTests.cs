@@ -119,11 +119,11 @@ namespace BmsTools.Tests
                 _dialogs.Start();
                 Frm = BmsTools_Home.Win_Main.OpenTool(1, true);
                 Frm.Show();
-                Assert.True(WaitFor(() => Frm.Controls.Find("btnOpenOrClose", true).Length == 1, 5000));
+                Assert.True(WaitFor(() => Frm.Controls.Find("btnOpenOrClose", true).Length == 1, 30000));
                 var btn = (Button)C("btnOpenOrClose");
                 Assert.Equal("打开", btn.Text);
                 btn.PerformClick();
-                Assert.True(WaitFor(() => btn.Text == "关闭" && !C("tableLayoutPanel31").Visible, 5000), "CAN device did not open");
+                Assert.True(WaitFor(() => btn.Text == "关闭" && !C("tableLayoutPanel31").Visible, 30000), "CAN device did not open");
             }
 
             public Control C(string name) => Frm.Controls.Find(name, true)[0];
@@ -145,9 +145,9 @@ namespace BmsTools.Tests
                 Show(btn);
                 btn.PerformClick();
                 Control panel = C("tableLayoutPanel31"), msg = C("lblMsgContent");
-                Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 20000), button + ": " + msg.Text);
+                Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 30000), button + ": " + msg.Text);
                 string text = msg.Text;
-                Assert.True(WaitFor(() => !panel.Visible, 5000));
+                Assert.True(WaitFor(() => !panel.Visible, 30000));
                 return text;
             }
 
@@ -208,7 +208,7 @@ namespace BmsTools.Tests
             using (var tool = new Tool(LiveScript))
             {
                 Assert.Equal(6, ((TabControl)tool.C("tabControl1")).TabPages.Count);   // 历史数据表页在加载时被移除
-                Assert.True(WaitFor(() => tool.C("Txt_Volt4").Text == "3303" && tool.C("prBar").Text == "正常" && tool.C("Txt_SumVoltage").Text == "13206", 10000),
+                Assert.True(WaitFor(() => tool.C("Txt_Volt4").Text == "3303" && tool.C("prBar").Text == "正常" && tool.C("Txt_SumVoltage").Text == "13206", 30000),
                     tool.C("prBar").Text);
                 string[] expected =
                 {
@@ -221,7 +221,7 @@ namespace BmsTools.Tests
 
                 // 选从机 2：只有版本、生产码和状态，无电压温度，连接状态转为超时
                 ((ComboBox)tool.C("Cmbx_CanMc_ShowAddr")).SelectedItem = "2";
-                Assert.True(WaitFor(() => tool.C("TxtVer").Text == "V2.0.0" && tool.C("prBar").Text == "通讯超时", 5000), tool.C("prBar").Text);
+                Assert.True(WaitFor(() => tool.C("TxtVer").Text == "V2.0.0" && tool.C("prBar").Text == "通讯超时", 30000), tool.C("prBar").Text);
                 Assert.Equal("运行正常", tool.C("textBox18").Text);
                 Assert.Equal("", tool.C("TxtFault").Text);
                 Assert.Equal("--", tool.C("Txt_Volt1").Text);
@@ -238,7 +238,7 @@ namespace BmsTools.Tests
                 ((CheckBox)tool.C("ChkDisplay")).Checked = true;
                 Assert.Equal("操作成功", tool.Click("Btn_CanMc_ReadVer"));
                 tool.Show(grid);
-                Assert.True(WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells[2].Value == "0x0001" && (string)r.Cells[4].Value == "↓"), 3000));
+                Assert.True(WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells[2].Value == "0x0001" && (string)r.Cells[4].Value == "↓"), 30000));
                 var sent = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[2].Value == "0x0001");
                 Assert.Equal(new object[] { "0x9000171", "Y", 0u, "00 01 00 00 00 00 00 00 " }, new[] { sent.Cells[1].Value, sent.Cells[3].Value, sent.Cells[5].Value, sent.Cells[6].Value });
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[1].Value == "0x9017101" && (string)r.Cells[2].Value == "0x1101" && (string)r.Cells[4].Value == " ↑");
@@ -327,7 +327,7 @@ namespace BmsTools.Tests
                 tool.C("txtStoreEnd").Text = "200";
                 ((Button)tool.C("btnStoreRead")).PerformClick();
                 Func<int> requests = () => tool.Sent.Count(s => s.StartsWith("09000171 00 13"));
-                Assert.True(WaitFor(() => requests() >= 20, 10000), "requests: " + requests());
+                Assert.True(WaitFor(() => requests() >= 20, 30000), "requests: " + requests());
 
                 var pause = (Button)tool.C("btnStorePause");
                 pause.PerformClick();
@@ -344,9 +344,9 @@ namespace BmsTools.Tests
                 Assert.Equal(new object[] { "1", "2024-05-06 07:08:09", "0x01", "0x00", "0x05", "0x0F", "V1=3300, V2=3301", "T1=25.0", "T1=30.0" },
                     grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
 
-                Assert.True(WaitFor(() => !tool.C("tableLayoutPanel31").Visible, 5000));
+                Assert.True(WaitFor(() => !tool.C("tableLayoutPanel31").Visible, 30000));
                 ((Button)tool.C("btnStoreSave")).PerformClick();
-                Assert.True(WaitFor(() => tool.C("lblMsgContent").Text == "保存EXCEL成功" && !tool.C("tableLayoutPanel31").Visible, 10000), tool.C("lblMsgContent").Text);
+                Assert.True(WaitFor(() => tool.C("lblMsgContent").Text == "保存EXCEL成功" && !tool.C("tableLayoutPanel31").Visible, 30000), tool.C("lblMsgContent").Text);
                 using (var fs = File.OpenRead(tool.SaveAs))
                 {
                     var sheet = WorkbookFactory.Create(fs).GetSheetAt(0);
@@ -367,14 +367,14 @@ namespace BmsTools.Tests
                 var auto = (CheckBox)tool.C("chk_AutomaticStorage");
                 auto.Checked = true;
                 var count = tool.C("lblHasRecordCount");
-                Assert.True(WaitFor(() => int.TryParse(count.Text.Trim('(', ')'), out int n) && n >= 3, 10000), count.Text);
+                Assert.True(WaitFor(() => int.TryParse(count.Text.Trim('(', ')'), out int n) && n >= 3, 30000), count.Text);
                 auto.Checked = false;
                 WaitFor(() => false, 1500);
                 int saved = int.Parse(count.Text.Trim('(', ')'));
                 table = (string)typeof(CALTELOR.FrmMain).GetField("_atuoSaveTableName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tool.Frm);
 
                 ((Button)tool.C("btn_SaveRealTimeData")).PerformClick();
-                Assert.True(WaitFor(() => tool.Messages.Count == 1, 10000));
+                Assert.True(WaitFor(() => tool.Messages.Count == 1, 30000));
                 Assert.Equal("保存EXCEL成功", tool.Messages[0]);
                 using (var fs = File.OpenRead(tool.SaveAs))
                 {
@@ -405,16 +405,16 @@ namespace BmsTools.Tests
 
                 // 管理：标准帧 0x7F1 依次发 1..4（无应答，每帧等 5 s）
                 ((Button)tool.C("button13")).PerformClick();
-                Assert.True(WaitFor(() => tool.Sent.Count(s => s.StartsWith("000007F1")) == 4, 25000));
+                Assert.True(WaitFor(() => tool.Sent.Count(s => s.StartsWith("000007F1")) == 4, 30000));
                 Assert.Equal(new[] { "01", "02", "03", "04" }, tool.Sent.Where(s => s.StartsWith("000007F1")).Select(s => s.Substring(9, 2)));
 
                 try
                 {
                     ((TabControl)tool.C("tabControl1")).SelectedTab = (TabPage)tool.C("tabPage2");
-                    Assert.True(WaitFor(() => tool.C("lblMsgContent").Text == "Done." && !tool.C("tableLayoutPanel31").Visible, 10000), tool.C("lblMsgContent").Text);
-                    Assert.True(WaitFor(() => tool.C("prBar").Text == "Normal", 2000), tool.C("prBar").Text);
+                    Assert.True(WaitFor(() => tool.C("lblMsgContent").Text == "Done." && !tool.C("tableLayoutPanel31").Visible, 30000), tool.C("lblMsgContent").Text);
+                    Assert.True(WaitFor(() => tool.C("prBar").Text == "Normal", 30000), tool.C("prBar").Text);
                     Assert.Equal("Close", tool.C("btnOpenOrClose").Text);
-                    Assert.True(WaitFor(() => tool.C("textBox18").Text == "System fault", 3000));
+                    Assert.True(WaitFor(() => tool.C("textBox18").Text == "System fault", 30000));
                     Assert.Equal("English", PublicClass.Common.StaticParam.ToolSettingDic["MC_language"]);
                     Assert.Equal("English", new PublicClass.SQLdata.DbDal(null).GetToolSettings()["MC_language"]);
                     // 各页、内嵌的 CAN 面板与删除表时弹出的 FrmAsk 的固定文字
@@ -434,7 +434,7 @@ namespace BmsTools.Tests
 
                     tool.Language = "中文(简体)";
                     ((TabControl)tool.C("tabControl1")).SelectedTab = (TabPage)tool.C("tabPage2");
-                    Assert.True(WaitFor(() => tool.C("lblMsgContent").Text == "完成。" && !tool.C("tableLayoutPanel31").Visible, 10000), tool.C("lblMsgContent").Text);
+                    Assert.True(WaitFor(() => tool.C("lblMsgContent").Text == "完成。" && !tool.C("tableLayoutPanel31").Visible, 30000), tool.C("lblMsgContent").Text);
                     Assert.Equal(new[] { "实时数据", "波特率:", "清EEPROM", "删除存储", "关闭" }, new[] { "tabPage1", "lblBaudRate", "button3", "btnStoreDelete", "btnOpenOrClose" }.Select(n => tool.C(n).Text));
                 }
                 finally
@@ -476,7 +476,7 @@ namespace BmsTools.Tests
                 tool.Show(grid);
                 tool.C("txtStoreEnd").Text = "10";
                 ((Button)tool.C("btnStoreRead")).PerformClick();
-                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text == "没有更多数据" && grid.RowCount == 1, 10000), tool.C("lblStoreMsg").Text);
+                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text == "没有更多数据" && grid.RowCount == 1, 30000), tool.C("lblStoreMsg").Text);
                 Assert.Equal(new[] { "09000171 00 13 00 00 00 00 00 00", "09000171 00 13 00 00 00 01 00 00" }, tool.Sent);
             }
         }

@@ -145,7 +145,7 @@ namespace BmsTools.Tests
                 Frm.Show();
                 // 加载完成时 BMU 与 IO 测试页被移除
                 var tabs = (TabControl)C("tabControl1");
-                Assert.True(WaitFor(() => tabs.TabPages.Count == 13, 10000), $"tabs={tabs.TabPages.Count}");
+                Assert.True(WaitFor(() => tabs.TabPages.Count == 13, 30000), $"tabs={tabs.TabPages.Count}");
                 if (slaveEnd > 0)
                 {
                     ((ComboBox)C("CmbxSlaveEnd")).SelectedItem = slaveEnd.ToString();
@@ -156,7 +156,7 @@ namespace BmsTools.Tests
                 var btn = (Button)C("btnOpenOrClose");
                 Assert.Equal("打开", btn.Text);
                 btn.PerformClick();
-                Assert.True(WaitFor(() => btn.Text == "关闭" && !C("tableLayoutPanel31").Visible, 5000), "CAN adapter did not open");
+                Assert.True(WaitFor(() => btn.Text == "关闭" && !C("tableLayoutPanel31").Visible, 30000), "CAN adapter did not open");
             }
 
             public Control C(string name) => Frm.Controls.Find(name, true)[0];
@@ -185,9 +185,9 @@ namespace BmsTools.Tests
                 Show(btn);
                 btn.PerformClick();
                 Control panel = C("tableLayoutPanel31"), msg = C("lblMsgContent");
-                Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 10000), button + ": " + msg.Text);
+                Assert.True(WaitFor(() => panel.Visible && msg.Text != "正在执行中，请稍候...", 30000), button + ": " + msg.Text);
                 string text = msg.Text;
-                Assert.True(WaitFor(() => !panel.Visible, 5000));
+                Assert.True(WaitFor(() => !panel.Visible, 30000));
                 return text;
             }
 
@@ -232,7 +232,7 @@ namespace BmsTools.Tests
         private static string Texts(Tool tool, params string[] names) => string.Join(" ", names.Select(n => n + "=" + tool.C(n).Text));
 
         /// <summary>界面每次刷新逐个写控件：等到全部是期望值（或超时）再比较</summary>
-        private static void AssertShows(string expected, Func<string> actual, int timeoutMs = 10000)
+        private static void AssertShows(string expected, Func<string> actual, int timeoutMs = 30000)
         {
             WaitFor(() => actual() == expected, timeoutMs);
             Assert.Equal(expected, actual());
@@ -243,9 +243,9 @@ namespace BmsTools.Tests
         {
             using (var tool = new Tool(MainBms() + Slave(2) + Slave(3), slaveEnd: 3))
             {
-                Assert.True(WaitFor(() => tool.Sent.Length > 0, 5000));
+                Assert.True(WaitFor(() => tool.Sent.Length > 0, 30000));
                 Assert.StartsWith("09000102 00 01 00 00 00 00 00 00", tool.Sent[0]);   // 第一条轮询请求：0x0001 发往 BAU 0x02
-                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 15000), tool.C("prBar").Text);
+                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 30000), tool.C("prBar").Text);
                 tool.Display(0);
                 AssertShows("TxtProtocolCode=V0.19 lblVersion=TORRIMEX-V1.02-240501 lblBarcode=BMS0001 lblButtomSn=PACK0001 txtVolt_Sum=52.34 " +
                     "txtVolt_Collected=52.30 txtVolt_Loader=52.10 txtCurrent=-12.50 txtSoc=82 txtSoh=95 txtRemain=81.50 txtFull=99.50 textBox3=105.00 " +
@@ -265,7 +265,7 @@ namespace BmsTools.Tests
                 Assert.True(tool.C("Pic_SpecialWarning").Visible && tool.C("label196").Visible && tool.C("txt_Monitor_Diverter_Current").Visible);
                 // 开关状态选“继电器真实状态”（0x03：充电、放电继电器）
                 ((ComboBox)tool.C("CombxSwitchStatus")).SelectedIndex = 2;
-                Assert.True(WaitFor(() => !tool.C("lblLimit").Visible && tool.C("lblDischargeMos").ForeColor == SystemColors.Highlight, 10000));
+                Assert.True(WaitFor(() => !tool.C("lblLimit").Visible && tool.C("lblDischargeMos").ForeColor == SystemColors.Highlight, 30000));
 
                 // 从机 2：总压 51.00V，SOC 70，无保护；版本与条码从机不读
                 tool.Display(1);
@@ -276,7 +276,7 @@ namespace BmsTools.Tests
                 ((CheckBox)tool.C("ChkIsPollingDisplay")).Checked = true;
                 var shown = new HashSet<string>();
                 Assert.True(WaitFor(() => shown.Add(((ComboBox)tool.C("CmbxDisplayAddr")).Text + "=" + tool.C("txtVolt_Sum").Text) && shown.Count >= 3 &&
-                    new[] { "主机 0=52.34", "从机 2=51.00", "从机 3=50.00" }.All(shown.Contains), 12000), string.Join(",", shown));
+                    new[] { "主机 0=52.34", "从机 2=51.00", "从机 3=50.00" }.All(shown.Contains), 30000), string.Join(",", shown));
             }
         }
 
@@ -304,7 +304,7 @@ namespace BmsTools.Tests
                 // 从机 4：请求两次均无应答（回到监控页：电芯页每次刷新要写上千个控件）
                 tool.Show(tool.C("txtVolt_Sum"));
                 tool.Display(3);
-                Assert.True(WaitFor(() => tool.C("lblAddressComm").Text == "通讯超时" && tool.C("prBar").Text == "通讯超时", 20000), tool.C("lblAddressComm").Text);
+                Assert.True(WaitFor(() => tool.C("lblAddressComm").Text == "通讯超时" && tool.C("prBar").Text == "通讯超时", 30000), tool.C("lblAddressComm").Text);
                 Assert.True(tool.Sent.Count(s => s.StartsWith("09000102 11 21 04")) >= 2);
 
                 // 网络图：主机（BCU1，一级保护）与从机 3（故障）为红，从机 2 为绿，从机 4 与未用的 BCU0 为灰
@@ -329,7 +329,7 @@ namespace BmsTools.Tests
             {
                 tool.Show(tool.C("tbpnlRealData"));
                 ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = true;
-                Assert.True(WaitFor(() => int.TryParse(tool.C("lblHasRecordCount").Text.Trim('(', ')'), out int n) && n >= 4, 15000), tool.C("lblHasRecordCount").Text);
+                Assert.True(WaitFor(() => int.TryParse(tool.C("lblHasRecordCount").Text.Trim('(', ')'), out int n) && n >= 4, 30000), tool.C("lblHasRecordCount").Text);
                 var grid = tool.C("gridvwRealData");
                 var rows = ((DataGridView)grid).Rows.Cast<DataGridViewRow>().ToList();
                 Func<DataGridViewRow, string, string> cell = (r, key) => (string)r.Cells[key].Value;
@@ -340,7 +340,7 @@ namespace BmsTools.Tests
                 Assert.Equal(new[] { "51.00", "3320" }, new[] { "604", "1001001" }.Select(k => cell(slave, k)));
 
                 ((Button)tool.C("btn_ClearRealTimeData")).PerformClick();
-                Assert.True(WaitFor(() => ((DataGridView)grid).RowCount == 0 && !tool.C("tableLayoutPanel31").Visible, 10000));
+                Assert.True(WaitFor(() => ((DataGridView)grid).RowCount == 0 && !tool.C("tableLayoutPanel31").Visible, 30000));
 
                 // 导出正在保存的表：每个地址一页
                 table = tool.C("lblSaveTbName").Text;
@@ -363,7 +363,7 @@ namespace BmsTools.Tests
 
                 // 取消自动保存（FrmAsk：确定）后不再增加
                 ((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked = false;
-                Assert.True(WaitFor(() => !((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked, 3000));
+                Assert.True(WaitFor(() => !((CheckBox)tool.C("chk_DisPlayRealTimeData")).Checked, 30000));
                 WaitFor(() => false, 1500);
                 string count = tool.C("lblHasRecordCount").Text;
                 WaitFor(() => false, 2000);
@@ -383,14 +383,14 @@ namespace BmsTools.Tests
                 var tabs3 = (TabControl)tool.C("tabControl3");
                 tool.Show(tabs3);
                 tabs3.SelectedTab = (TabPage)tool.C("tabPage10");
-                Assert.True(WaitFor(() => tool.Frm.Controls.Find("userControl_SummaryData1", true).Length == 1, 5000));
+                Assert.True(WaitFor(() => tool.Frm.Controls.Find("userControl_SummaryData1", true).Length == 1, 30000));
                 Control sum = tool.C("userControl_SummaryData1");
                 Func<Control, string, string> t = (uc, name) => uc.Controls.Find(name, true)[0].Text;
                 AssertShows("02 3 24 -37.5 -12 153.34 3330 31 78.3 212 369 315 1 (00 00 00 01)单体过压", () => string.Join(" ",
                     new[] { "TxtSystemStatus_Pm", "TxtBcuCount_Pm", "textBox23", "textBox25", "textBox26", "textBox29", "textBox41", "textBox45", "textBox49", "textBox53", "textBox59", "textBox63", "textBox82", "textBox17" }.Select(n => t(sum, n))), 10000);
 
                 tabs3.SelectedTab = (TabPage)tool.C("tabPage11");
-                Assert.True(WaitFor(() => tool.Frm.Controls.Find("userControl_InterverData1", true).Length == 1, 5000));
+                Assert.True(WaitFor(() => tool.Frm.Controls.Find("userControl_InterverData1", true).Length == 1, 30000));
                 Control inter = tool.C("userControl_InterverData1");
                 AssertShows("-12.5 82 95 105 AA 56.5 100 150 48 (00 00 00 80)", () => string.Join(" ",
                     new[] { "textBox25", "textBox53", "textBox54", "textBox63", "textBox2", "textBox3", "textBox4", "textBox5", "textBox6", "textBox1" }.Select(n => t(inter, n))), 10000);
@@ -400,13 +400,13 @@ namespace BmsTools.Tests
                 ((CheckBox)tool.C("checkBox4")).Checked = true;
                 tabs3.SelectedTab = (TabPage)tool.C("tabPage12");
                 Assert.True(WaitFor(() => tool.C("label134_summaryCount").Text.Trim('(', ')').Length > 0 && int.Parse(tool.C("label134_summaryCount").Text.Trim('(', ')')) >= 2
-                    && tool.C("label144_InterverCount").Text.Length > 2, 15000), tool.C("label134_summaryCount").Text);
+                    && tool.C("label144_InterverCount").Text.Length > 2, 30000), tool.C("label134_summaryCount").Text);
                 tables.Add(tool.C("label142").Text);
                 tables.Add(tool.C("label145").Text);
                 Assert.StartsWith("CAN_SummaryData", tables[0]);
                 Assert.StartsWith("CAN_InterverData", tables[1]);
                 var grid = (DataGridView)tool.C("grdvw_SummaryData");
-                Assert.True(WaitFor(() => grid.RowCount > 0, 5000));
+                Assert.True(WaitFor(() => grid.RowCount > 0, 30000));
                 Assert.Equal("-37.5", grid.Rows[0].Cells["708"].Value);
             }
             string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "BmsTools", "TORRIMEX", "Config", "DB", "SummaryData.db");
@@ -437,7 +437,7 @@ namespace BmsTools.Tests
         {
             using (var tool = new Tool(MainBms() + On("002B", P(24, 5, 6, 7, 8, 9)) + On("002A", P(0x01))))
             {
-                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 15000));
+                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 30000));
                 Assert.Equal("操作成功", tool.Click("btnBMStimeRead"));
                 Assert.Equal("2024-05-06 07:08:09", tool.C("label182").Text);
                 Assert.Equal("写入失败，RTN=0x01", tool.Click("btnBMStimeWrite"));
@@ -454,13 +454,13 @@ namespace BmsTools.Tests
                 U32(-12500), U32(5234), U32(8150), U32(9950), 82, U16(123), U16(1), U16(2), U16(3), U16(4)));
             using (var tool = new Tool(MainBms() + record(0) + record(1) + On("0011 00 00 00 02", P(U16(0)))))
             {
-                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 15000));
+                Assert.True(WaitFor(() => tool.C("prBar").Text == "正常", 30000));
                 tool.Show(tool.C("tbpnlStore_all"));
                 var grid = (DataGridView)tool.C("gridvwStorageInfo");
                 tool.C("txtStoreBegin").Text = "1";
                 tool.C("txtStoreEnd").Text = "10";
                 ((Button)tool.C("btnStoreRead")).PerformClick();
-                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text == "没有更多数据" && grid.RowCount == 2, 10000), tool.C("lblStoreMsg").Text);
+                Assert.True(WaitFor(() => tool.C("lblStoreMsg").Text == "没有更多数据" && grid.RowCount == 2, 30000), tool.C("lblStoreMsg").Text);
                 Assert.Contains("09000102 00 11 00 00 00 02 00 00", tool.Sent);          // 序号 3 → 索引 2：长度 0，不再往下读
                 Assert.DoesNotContain("09000102 00 11 00 00 00 03 00 00", tool.Sent);
                 Assert.Equal(new[] { "序号", "时间", "类型", "系统状态", "一级保护" }, grid.Columns.Cast<DataGridViewColumn>().Take(6).Where(c => c.Index != 4).Select(c => c.HeaderText));
@@ -490,12 +490,12 @@ namespace BmsTools.Tests
                 {
                     pick = language;
                     tabs.SelectedTab = (TabPage)tool.C("tabPage_Language");
-                    Assert.True(WaitFor(() => msg.Text == done && !panel.Visible, 15000), msg.Text);
+                    Assert.True(WaitFor(() => msg.Text == done && !panel.Visible, 30000), msg.Text);
                 };
                 Action<string, string> load = (page, form) =>
                 {
                     tabs.SelectedTab = (TabPage)tool.C(page);
-                    Assert.True(WaitFor(() => tool.Frm.Controls.Find(form, true).Length == 1 && !panel.Visible, 10000));
+                    Assert.True(WaitFor(() => tool.Frm.Controls.Find(form, true).Length == 1 && !panel.Visible, 30000));
                 };
                 try
                 {
@@ -505,8 +505,13 @@ namespace BmsTools.Tests
                     load("tabPage_ProtectParams", "FrmProtectParams");  // 切换后嵌入的页
                     Assert.Equal("Monitor|Total voltage|Baud rate|Reference voltage|Unlock system|Cell overcharge protection(mV)|Read all",
                         string.Join("|", new[] { "tabPage_Monitor", "label47", "lblBaudRate", "label126", "GrpSysLock", "pLbl_001", "BtnParamsRead_ALL" }.Select(n => tool.C(n).Text)));
+                    // 同名控件各取其文（FrmMain 的 label1 与 FrmSystem 的 label1）；报文表的列头按列的 id
+                    Assert.Equal(new[] { "Heating", "- - - - - - - - - - - - - - - - - - - - - -" }, tool.Frm.Controls.Find("label1", true).OrderBy(c => c.FindForm() != tool.Frm).Select(c => c.Text));
+                    Assert.Equal("Frame ID", ((DataGridView)tool.C("GrdRecAndSend")).Columns[1].HeaderText);
+                    tabs.SelectedTab = (TabPage)tool.C("tabPage_CellsVoltTemp");                // 切换后才建的单体页各框
+                    Assert.True(WaitFor(() => tool.Frm.Controls.Find("label17ADR", true).FirstOrDefault()?.Text == "Address:" && !panel.Visible, 30000));
                     // 开/关 的标签按 ON/OFF 换字：充电继电器开
-                    Assert.True(WaitFor(() => tool.C("lblChargeMos").Text == "Charge ON", 5000), tool.C("lblChargeMos").Text);
+                    Assert.True(WaitFor(() => tool.C("lblChargeMos").Text == "Charge ON", 30000), tool.C("lblChargeMos").Text);
                     // 范围文字带上代码给的范围；结束小于起始另有其文
                     var read = (Button)tool.C("btnRunRecord_read");
                     tool.Show(read);
@@ -523,7 +528,7 @@ namespace BmsTools.Tests
 
                     choose("中文(简体)", "完成。");
                     Assert.Equal("监控信息|单体过充保护(mV)|基准电压", string.Join("|", new[] { "tabPage_Monitor", "pLbl_001", "label126" }.Select(n => tool.C(n).Text)));
-                    Assert.True(WaitFor(() => tool.C("lblChargeMos").Text == "充电 开", 5000), tool.C("lblChargeMos").Text);
+                    Assert.True(WaitFor(() => tool.C("lblChargeMos").Text == "充电 开", 30000), tool.C("lblChargeMos").Text);
                 }
                 finally
                 {

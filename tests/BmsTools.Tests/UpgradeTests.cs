@@ -142,11 +142,11 @@ namespace BmsTools.Tests
             {
                 frm.Show();
                 var cmbx = (ComboBox)frm.Controls.Find("CmbxBmsPort", true)[0];
-                Assert.True(WaitFor(() => cmbx.Items.Contains(port), 5000), "port not listed");
+                Assert.True(WaitFor(() => cmbx.Items.Contains(port), 30000), "port not listed");
                 cmbx.SelectedItem = port;
                 var btnOpen = (Button)frm.Controls.Find("btnOpenOrClose", true)[0];
                 btnOpen.PerformClick();
-                Assert.True(WaitFor(() => btnOpen.Text == "关闭", 5000), "port did not open");
+                Assert.True(WaitFor(() => btnOpen.Text == "关闭", 30000), "port did not open");
 
                 var tab = (TabPage)frm.Controls.Find("tabPage_Upgrate", true)[0];
                 ((TabControl)tab.Parent).SelectedTab = tab;

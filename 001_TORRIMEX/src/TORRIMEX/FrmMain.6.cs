@@ -366,6 +366,7 @@ namespace TORRIMEX
 				WaitingShow(ImgType.Waiting, LanguagePack.GetLanguageText(651.32, "加载中，请稍候...", null) + pdInt.ToString() + "%");
 			}
 			WaitingShow(ImgType.Waiting, LanguagePack.GetLanguageText(651.32, "加载中，请稍候...", null) + "100%");
+			LanguagePack.LanguageShowToUi(this, tableLayoutPanel65.Controls, true);
 			Thread.Sleep(500);
 			WaitingShowThenClose(ImgType.Success, LanguagePack.GetLanguageText(593, "完成。", null), 500);
 			// Set last, so a tab switch during loading queues a rebuild again.

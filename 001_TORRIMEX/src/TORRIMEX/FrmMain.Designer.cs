@@ -2771,6 +2771,7 @@ namespace TORRIMEX
             this.label1.Name = "label1";
             this.label1.TabIndex = 61;
             this.label1.Text = "加热";
+            this.label1.Tag = "9610";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // button1
@@ -7312,6 +7313,7 @@ namespace TORRIMEX
             // Column1
             // 
             this.Column1.HeaderText = "时间";
+            this.Column1.Tag = "9601";
             this.Column1.Name = "Column1";
             this.Column1.ReadOnly = true;
             this.Column1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -7320,6 +7322,7 @@ namespace TORRIMEX
             // Column2
             // 
             this.Column2.HeaderText = "帧ID";
+            this.Column2.Tag = "9602";
             this.Column2.Name = "Column2";
             this.Column2.ReadOnly = true;
             this.Column2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -7328,6 +7331,7 @@ namespace TORRIMEX
             // Column7
             // 
             this.Column7.HeaderText = "命令";
+            this.Column7.Tag = "9603";
             this.Column7.Name = "Column7";
             this.Column7.ReadOnly = true;
             this.Column7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -7336,6 +7340,7 @@ namespace TORRIMEX
             // Column3
             // 
             this.Column3.HeaderText = "结束";
+            this.Column3.Tag = "9604";
             this.Column3.Name = "Column3";
             this.Column3.ReadOnly = true;
             this.Column3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -7344,6 +7349,7 @@ namespace TORRIMEX
             // Column4
             // 
             this.Column4.HeaderText = "方向";
+            this.Column4.Tag = "9605";
             this.Column4.Name = "Column4";
             this.Column4.ReadOnly = true;
             this.Column4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -7352,6 +7358,7 @@ namespace TORRIMEX
             // Column6
             // 
             this.Column6.HeaderText = "序号";
+            this.Column6.Tag = "9606";
             this.Column6.Name = "Column6";
             this.Column6.ReadOnly = true;
             this.Column6.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -7361,6 +7368,7 @@ namespace TORRIMEX
             // 
             this.Column5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.Column5.HeaderText = "数据";
+            this.Column5.Tag = "9607";
             this.Column5.Name = "Column5";
             this.Column5.ReadOnly = true;
             this.Column5.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;

@@ -128,6 +128,7 @@ namespace TORRIMEX.Frms
             this.groupBox1.TabIndex = 0;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "系统功能";
+            this.groupBox1.Tag = "9608";
             // 
             // tableLayoutPanel41
             // 
@@ -648,6 +649,7 @@ namespace TORRIMEX.Frms
             this.groupBox2.TabIndex = 1;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "基础功能";
+            this.groupBox2.Tag = "9609";
             // 
             // tableLayoutPanel42
             // 
