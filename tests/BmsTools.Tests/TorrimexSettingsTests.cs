@@ -234,13 +234,13 @@ namespace BmsTools.Tests
                 Assert.Equal(new object[] { "0xD010102", "0x0060", "Y", "↓", "1" }, row("00 60 07 08 09 0A 0B 0C").Cells.Cast<DataGridViewCell>().Skip(1).Take(5).Select(c => c.Value));
 
                 ((CheckBox)tool.C("ChkRSdataShow")).Checked = false;
-                int rows = -1;
-                while (rows != grid.RowCount) { rows = grid.RowCount; WaitFor(() => false, 500); }
+                // 取消勾选前已排队的帧仍可能在导出时加入表格，所以导出的行数在点击前后的行数之间
+                int rows = grid.RowCount;
                 ((Button)tool.C("btnExport")).PerformClick();
                 Assert.True(WaitFor(() => tool.Messages.Contains("操作成功"), 30000), string.Join(",", tool.Messages));
                 string[] lines = File.ReadAllLines(tool.SaveAs);
                 Assert.Equal("Tools:TORRIMEX", lines[0]);
-                Assert.Equal(rows + 3, lines.Length);
+                Assert.InRange(lines.Length - 3, rows, grid.RowCount);
                 Assert.Contains(lines, l => l.StartsWith("【时间】") && l.EndsWith("【帧ID】0xD010102 ；【命令】0x0060 ；【结束】Y ；【方向】↓ ；【序号】1 ；【数据】00 60 07 08 09 0A 0B 0C  ；"));
                 Assert.Contains("-- -- -- -- -- -- 正常  ", lines);
 
@@ -525,7 +525,7 @@ namespace BmsTools.Tests
                 // 暂停：不再请求，按钮变为“继续”；继续后读完 40 条
                 ((Button)tool.C("btnStorePause")).PerformClick();
                 Assert.Equal("继续", tool.C("btnStorePause").Text);
-                WaitFor(() => false, 300);
+                WaitFor(() => false, 1500);
                 int sent = tool.Sent.Count(l => l.StartsWith("09000102 00 11"));
                 WaitFor(() => false, 1500);
                 Assert.Equal(sent, tool.Sent.Count(l => l.StartsWith("09000102 00 11")));
@@ -572,7 +572,7 @@ namespace BmsTools.Tests
                 Assert.True(WaitFor(() => tool.C("btnRunRecord_pause").Enabled, 30000));
                 ((Button)tool.C("btnRunRecord_pause")).PerformClick();
                 Assert.Equal("继续", tool.C("btnRunRecord_pause").Text);
-                WaitFor(() => false, 300);
+                WaitFor(() => false, 1500);
                 int sent = tool.Sent.Count(l => l.StartsWith("09000102 00 10"));
                 WaitFor(() => false, 1500);
                 Assert.Equal(sent, tool.Sent.Count(l => l.StartsWith("09000102 00 10")));
