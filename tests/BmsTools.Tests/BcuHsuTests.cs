@@ -1,9 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static BmsTools.Tests.Ui;
 
 namespace BmsTools.Tests
 {
@@ -26,18 +26,6 @@ namespace BmsTools.Tests
             "on 0200 : 08000301 02 00 00 00 04 D2 00 00\n" +
             "on 0200 : 08010301 02 00 07 D0 00 00 13 88\n" +
             "on 0200 : 09020301 02 00 00 00 17 70 00 00\n";
-
-        private static bool WaitFor(Func<bool> condition, int timeoutMs)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (condition()) return true;
-                Thread.Sleep(10);
-            }
-            return condition();
-        }
 
         /// <summary>
         /// Answers the modal dialogs of a save: FrmSaveData (确定), Mono's save dialog (file name, Save), and hands

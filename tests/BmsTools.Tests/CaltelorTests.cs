@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using NPOI.SS.UserModel;
 using Xunit;
+using static BmsTools.Tests.Ui;
 
 namespace BmsTools.Tests
 {
@@ -79,18 +80,6 @@ namespace BmsTools.Tests
             $"on 0013{index} : 08017101 00 13 07 08 09 00 05 0F\n" +
             $"on 0013{index} : 08027101 00 13 02 0C E4 0C E5 01\n" +
             $"on 0013{index} : 09037101 00 13 0B A4 01 0B D6 00\n";
-
-        private static bool WaitFor(Func<bool> condition, int timeoutMs)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (condition()) return true;
-                Thread.Sleep(10);
-            }
-            return condition();
-        }
 
         /// <summary>
         /// Win_Main 以 CAN 打开的 CALTELOR，替身按 <paramref name="script"/> 应答并记下发出的帧；
@@ -179,8 +168,6 @@ namespace BmsTools.Tests
                     _answered.Add(f);
                 }
             }
-
-            private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
 
             public void Dispose()
             {

@@ -2,9 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static BmsTools.Tests.Ui;
 
 namespace BmsTools.Tests
 {
@@ -15,18 +15,6 @@ namespace BmsTools.Tests
     /// </summary>
     public class Rs485Tests
     {
-        private static bool WaitFor(Func<bool> condition, int timeoutMs)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (condition()) return true;
-                Thread.Sleep(10);
-            }
-            return condition();
-        }
-
         /// <summary>The stand-in answering from <paramref name="script"/> on a port that SerialPort.GetPortNames lists.</summary>
         private sealed class Bms : IDisposable
         {

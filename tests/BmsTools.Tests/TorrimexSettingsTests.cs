@@ -5,10 +5,10 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using NPOI.SS.UserModel;
 using Xunit;
+using static BmsTools.Tests.Ui;
 
 namespace BmsTools.Tests
 {
@@ -74,18 +74,6 @@ namespace BmsTools.Tests
             On("0043", P(U32(-12400), U32(-12600))) +
             On("000E", P(0));
         #endregion
-
-        private static bool WaitFor(Func<bool> condition, int timeoutMs)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (condition()) return true;
-                Thread.Sleep(10);
-            }
-            return condition();
-        }
 
         /// <summary>
         /// Win_Main 以 CAN 打开的 TORRIMEX，点“打开”连上替身并按 password 登录；模态窗口像用户那样应答
@@ -192,8 +180,6 @@ namespace BmsTools.Tests
 
             /// <summary>稍后点击（点击可能再弹出模态框，不能在本定时器事件里等它）</summary>
             private static void Press(Form f, string button) => f.BeginInvoke(new Action(((Button)f.Controls.Find(button, true)[0]).PerformClick));
-
-            private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
 
             public void Dispose()
             {

@@ -6,10 +6,10 @@ using System.IO;
 using System.Linq;
 using System.Resources;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using NPOI.SS.UserModel;
 using Xunit;
+using static BmsTools.Tests.Ui;
 
 namespace BmsTools.Tests
 {
@@ -108,18 +108,6 @@ namespace BmsTools.Tests
                 U32(10500), U32(9950), U32(8150), 3, 4, NineStatus, U16(0xAA), U16(565), U16(1000), U16(1500), U16(480)));
         #endregion
 
-        private static bool WaitFor(Func<bool> condition, int timeoutMs)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (condition()) return true;
-                Thread.Sleep(2);
-            }
-            return condition();
-        }
-
         /// <summary>
         /// Win_Main 以 CAN 打开的 TORRIMEX：连接面板按需勾选从机 2~slaveEnd 与汇总/板间数据后点“打开”；
         /// 模态窗口像用户那样应答（FrmAsk 点确定，文件对话框填 SaveAs 并确定）。
@@ -209,8 +197,6 @@ namespace BmsTools.Tests
                     }
                 }
             }
-
-            private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
 
             public void Dispose()
             {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using LEG_CAN_Upgrade;
 using LEG_RS_Upgrade;
 using Xunit;
+using static BmsTools.Tests.Ui;
 
 namespace BmsTools.Tests
 {
@@ -103,17 +104,6 @@ namespace BmsTools.Tests
             Application.Run(frm);
             timer.Dispose();
             return result;
-        }
-
-        private static bool WaitFor(Func<bool> condition, int timeoutMs)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (DateTime.Now < end && !condition())
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-            return condition();
         }
 
         [Fact]
