@@ -305,12 +305,12 @@ namespace LEG_RS_Upgrade
         /// <param name="msg">显示的信息</param>
         public void MessageBox(FrmMain parentFrm, string msg, string title = null)
         {
-            // When marshalled, the title argument is not passed on and null is used instead, so
-            // the "Exit" auto-close mode is only available from the UI thread.
+            // When marshalled, the title argument is passed on, so the "Exit" auto-close mode is
+            // also available from a worker thread.
             if (parentFrm.InvokeRequired)
             {
                 MessageBoxCallBack d = MessageBox;
-                parentFrm.Invoke(d, parentFrm, msg, null);
+                parentFrm.Invoke(d, parentFrm, msg, title);
             }
             else
             {
