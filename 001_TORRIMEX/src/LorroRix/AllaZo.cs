@@ -82,7 +82,7 @@ namespace LorroRix
                 var dic = _rows[0];
                 foreach (double key in dic.Keys)
                 {
-                    string column_type = "STRING";
+                    string column_type = "TEXT";
                     // Key 601 is the only column given a sized text type; GetDatas skips rows
                     // where it is null.
                     if (key == 601)
