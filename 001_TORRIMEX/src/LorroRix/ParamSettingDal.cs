@@ -209,9 +209,7 @@ namespace LorroRix
                 }
 
                 {
-                    // Max is read as long here and as decimal in GetParams, so a fractional Max
-                    // loses its fraction in this method only.
-                    long.TryParse(dr["Max"]?.ToString() ?? "", out long Max);
+                    decimal.TryParse(dr["Max"]?.ToString() ?? "", out decimal Max);
                     list.Max = Max;
                 }
 
