@@ -72,9 +72,9 @@ namespace LorroRix
 
                         foreach (var key in item.Keys)
                         {
-                            string type = "STRING";
+                            string type = "TEXT";
                             // Key 601 is a varchar(50) column and key 602 an int; all other keys
-                            // are STRING.
+                            // are TEXT.
                             if (key == 601d)
                             {
                                 type = "varchar(50)";
