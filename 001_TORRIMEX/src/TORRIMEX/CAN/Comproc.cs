@@ -399,6 +399,7 @@ namespace TORRIMEX.CAN
                                 Thread.Sleep(100);
                                 this.OpenDevice();
                                 Thread.Sleep(100);
+                                this.InitDevice();
                                 Thread.Sleep(100);
                                 // isRetry keeps IsOpened and IsConnected unchanged, so the polling
                                 // loops keep running during the reopen.
@@ -626,6 +627,8 @@ namespace TORRIMEX.CAN
         /// </summary>
         private int CloseTimes = 0;
 
+        private int _recBusy = 0;
+
         private void Can_RecTimerTick(object mObject)
         {
             if (!(this.IsOpened && this.IsConnected) || this.IsDisposed)
@@ -634,7 +637,16 @@ namespace TORRIMEX.CAN
             switch (this.CommunicationDevTye)
             {
                 case CmmDevType.CAN:
-                    Can_RecData();
+                    if (Interlocked.CompareExchange(ref _recBusy, 1, 0) != 0)
+                        return;
+                    try
+                    {
+                        Can_RecData();
+                    }
+                    finally
+                    {
+                        Interlocked.Exchange(ref _recBusy, 0);
+                    }
                     break;
                 default:
                     _recTimer.Dispose();
@@ -1308,7 +1320,7 @@ namespace TORRIMEX.CAN
                     this.channel_handle_zlg = ZLGCAN.Method.ZCAN_InitCAN(this.device_handle_zlg, this.CanIndex, p);
                     Marshal.FreeHGlobal(p);
 
-                    return (int)this.channel_handle_zlg != 0;
+                    return this.channel_handle_zlg != IntPtr.Zero;
 
                 default:
                     return false;
