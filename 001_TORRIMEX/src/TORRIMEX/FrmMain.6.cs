@@ -390,7 +390,7 @@ namespace TORRIMEX
 					// StaticParam.CellsPanel. Controls in the previous panel are disposed first.
 					if (ctrl.TabIndex == 4)
 					{
-						if (StaticParam.CellsPanel != null)
+						if (StaticParam.CellsPanel != null && StaticParam.CellsPanel != tableLayoutPanel65)
 						{
 							foreach (Control item in StaticParam.CellsPanel.Controls)
 							{
