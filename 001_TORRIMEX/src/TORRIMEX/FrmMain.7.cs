@@ -915,19 +915,27 @@ namespace TORRIMEX
                 return;
             }
 
-            // The success message appears from finally even when Send does not succeed, and the
-            // response result is not checked here.
+            // The success message appears unless Send reports an error; a test frame that gets no
+            // reply still counts as sent.
             ThreadPool.QueueUserWorkItem(_ =>
             {
                 try
                 {
                     MCan.MonitorPause();
-                    MCan.Send(sendList, true, EnumObj.BmsType.HostBMS);
+                    var response = MCan.Send(sendList, true, EnumObj.BmsType.HostBMS);
+                    if (response.Result != EnumObj.RequestResult.Error)
+                        WaitingShowThenClose(ImgType.Success, LanguagePack.GetLanguageText(651.29, "发送完成"), 500);
+                    else
+                        WaitingShowThenClose(ImgType.Alert, LanguagePack.GetLanguageText(65, "操作失败"), 500);
+                }
+                catch (Exception ex)
+                {
+                    MyLog.WriteErrorLog(ex.Message, ex);
+                    WaitingShowThenClose(ImgType.Alert, LanguagePack.GetLanguageText(65, "操作失败"), 500);
                 }
                 finally
                 {
                     MCan.MonitorContinue();
-                    WaitingShowThenClose(ImgType.Success, LanguagePack.GetLanguageText(651.29, "发送完成"), 500);
                 }
             });
         }
