@@ -551,6 +551,11 @@ namespace BmsTools.Tests
             using (var tool = new Tool(records + Rtn(0, "0012")) { SaveAs = Path.Combine(Path.GetTempPath(), "rr" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xls") })
             {
                 var grid = (DataGridView)tool.C("gridvw_RunRecord");
+                // 另一请求（0x31，无应答）还在等时点读取：等它超时结束后才开始读
+                var get = (Button)tool.C("BtnAutoShutdownGet");
+                tool.Show(get);
+                get.PerformClick();
+                Assert.True(WaitFor(() => tool.C("tableLayoutPanel31").Visible, 30000));
                 tool.Show(grid);
                 tool.Type("txtRunRecord_from", "1");
                 tool.Type("txtRunRecord_to", "40");

@@ -257,11 +257,17 @@ namespace TORRIMEX
             }
             else if (IsManualRequesting)
             {
+                if (IsHistory_data_reading)
+                {
+                    WaitingShowThenClose(PublicClass.Common.EnumObj.ImgType.error, LanguagePack.GetLanguageText(668, "有任务在执行中"), 500);
+                    return;
+                }
                 Is_Runrecord_ReadRestart = true;
-                while (Is_Runrecord_ReadRestart)
+                while (Is_Runrecord_ReadRestart && IsManualRequesting)
                 {
                     Thread.Sleep(1);
                 }
+                Is_Runrecord_ReadRestart = false;
             }
             #endregion
             // The text is parsed again because the earlier out values were only used for
