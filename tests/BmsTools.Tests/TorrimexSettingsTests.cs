@@ -385,6 +385,10 @@ namespace BmsTools.Tests
                     Assert.Equal(button + " 写入成功，RTN=0x00", button + " " + tool.Click((Button)tool.S(button)));
                     Assert.True(tool.HasSent(frame), button + ": " + tool.Sent.Last());
                 }
+                // 量程外的电流不发
+                tool.S("textBox10_dsg_low").Text = "5000";
+                Assert.Equal("操作失败：输入错误(6000~10000mA)", tool.Click((Button)tool.S("button3")));
+                Assert.False(tool.HasSent("00 24 00 01 00 00 13 88"));
 
                 // 充放电电流倍率：0.50 → 5000，1.00 → 10000
                 ((ComboBox)tool.S("Cmbx_CHG_Ratio")).SelectedItem = "0.50";

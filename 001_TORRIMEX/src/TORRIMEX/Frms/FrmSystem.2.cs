@@ -836,8 +836,7 @@ namespace TORRIMEX.Frms
         {
             var model = new InputRange();
 
-            // Ranges are in mA: low 6000 to 10000, high 15000 to 18000. They are used here only in
-            // the failure message text.
+            // Ranges are in mA: low 6000 to 10000, high 15000 to 18000.
             switch (type)
             {
                 case RangeType.Low:
@@ -859,11 +858,10 @@ namespace TORRIMEX.Frms
             var range = this.GetInputRange(RangeType.Low);
             bool isPass = false;
             uint current = 0;
-            // Only a parse failure stops the send. The range in the message is not checked, and
-            // the value goes out as typed in mA, with no division by 10. 8000 is sent as 00 00 1F
-            // 40.
+            // A value outside the range stops the send; the value goes out as typed in mA, with no
+            // division by 10. 8000 is sent as 00 00 1F 40.
             isPass = uint.TryParse(this.textBox8.Text, out current);
-            if (!isPass)
+            if (!isPass || current < range.Min || current > range.Max)
             {
                 BmsMainForm.WaitingShowThenClose(ImgType.Warning, LanguagePack.GetLanguageText(651.15, "输入的值不在范围内") +
                     string.Format("({0}~{1}mA)", range.Min, range.Max), 500);
@@ -885,7 +883,7 @@ namespace TORRIMEX.Frms
             bool isPass = false;
             uint current = 0;
             isPass = uint.TryParse(this.textBox1.Text, out current);
-            if (!isPass)
+            if (!isPass || current < range.Min || current > range.Max)
             {
                 BmsMainForm.WaitingShowThenClose(ImgType.Warning, LanguagePack.GetLanguageText(651.15, "输入的值不在范围内") +
                     string.Format("({0}~{1}mA)", range.Min, range.Max), 500);

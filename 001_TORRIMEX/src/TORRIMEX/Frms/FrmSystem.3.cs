@@ -21,9 +21,9 @@ namespace TORRIMEX.Frms
             InputRange tmpRange = GetInputRange(RangeType.Low);
             uint value;
 
-            // TryParse rejects empty text, signs, decimals and anything above uint.MaxValue, so
-            // only whole non-negative numbers are sent.
-            if (!uint.TryParse(textBox10_dsg_low.Text, out value))
+            // TryParse rejects empty text, signs and decimals, so only whole numbers within the
+            // range are sent.
+            if (!uint.TryParse(textBox10_dsg_low.Text, out value) || value < tmpRange.Min || value > tmpRange.Max)
             {
                 BmsMainForm.WaitingShowThenClose(ImgType.错误, LanguagePack.GetLanguageText(651.15, "输入的值不在范围内", null) + string.Format("({0}~{1}mA)", tmpRange.Min, tmpRange.Max), 500);
                 return;
@@ -42,7 +42,7 @@ namespace TORRIMEX.Frms
             InputRange tmpRange = GetInputRange(RangeType.Hig);
             uint value;
 
-            if (!uint.TryParse(textBox11_dsg_hi.Text, out value))
+            if (!uint.TryParse(textBox11_dsg_hi.Text, out value) || value < tmpRange.Min || value > tmpRange.Max)
             {
                 BmsMainForm.WaitingShowThenClose(ImgType.错误, LanguagePack.GetLanguageText(651.15, "输入的值不在范围内", null) + string.Format("({0}~{1}mA)", tmpRange.Min, tmpRange.Max), 500);
                 return;
