@@ -66,8 +66,8 @@ namespace TORRIMEX
                 }
                 if (!double.TryParse(id ?? "", out var idDouble)) continue;//必须有ID
                 var languageEntity = new TextLanguageEntity { LanguageName = LanguageName, Id = idDouble };
-                // Column 1 is read with GetCell without a null check, unlike the other columns.
-                languageEntity.TextType = item.GetCell(1).StringCellValue ?? "";
+                // Column 1 holds the text type.
+                languageEntity.TextType = item.GetCell(1)?.ToString() ?? "";
                 // A cell starting with "--" is treated as empty.
                 languageEntity.ControlName = (item.GetCell(2)?.ToString() ?? "").StartsWith("--") ? "" : (item.GetCell(2)?.ToString() ?? "");
                 languageEntity.Description = (item.GetCell(3)?.ToString() ?? "").StartsWith("--") ? "" : (item.GetCell(3)?.ToString() ?? "");
@@ -343,8 +343,8 @@ namespace TORRIMEX
                 }
             }
 
-            // Only the message pack is searched here, even when a control is passed.
-            var tmpLanguageLp = GetLanguageEntityById(id);
+            // The message pack is searched first; when a control is passed, the control pack is searched next.
+            var tmpLanguageLp = GetLanguageEntityById(id) ?? (ctrl != null ? ControlLanguagePack.Find(l => l.Id == id) : null);
             if (tmpLanguageLp != null) //语言文件中存在此code则关联更新为该code的text，code加tag中
             {
                 if (ctrl == null) return tmpLanguageLp.Text;
