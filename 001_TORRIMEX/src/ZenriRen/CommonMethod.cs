@@ -27,9 +27,9 @@ namespace ZenriRen
             {
                 sum = (ushort)(data[i] + sum);
             }
-            // Two's complement of the 16-bit sum, as hex. "X2" gives at least two digits, so a
-            // value below 0x1000 has fewer than four and never matches.
-            string strSum = ((ushort)((~(sum % 0x010000)) + 1)).ToString("X2");
+            // Two's complement of the 16-bit sum, as hex. "X4" always gives four digits, matching
+            // the four received characters.
+            string strSum = ((ushort)((~(sum % 0x010000)) + 1)).ToString("X4");
             return strSum == strChk;
         }
 
@@ -104,7 +104,7 @@ namespace ZenriRen
                 // below has no further effect.
                 chk_sum = (ushort)(chk[index + start] + chk_sum);
             }
-            string strChk_sum = ((ushort)((~(chk_sum % 0x010000)) + 1)).ToString("X2");
+            string strChk_sum = ((ushort)((~(chk_sum % 0x010000)) + 1)).ToString("X4");
             return Encoding.ASCII.GetBytes(strChk_sum);
         }
 
