@@ -95,7 +95,7 @@ namespace CALTELOR.CustomControls
                         {
                             BaseForm.WaitingShowThenClose(ImgType.Error, LanguagePack.GetLanguageText(65, "操作失败"), 500);
                         }
-                        Ecan.ECANDLL.CloseDevice(1, 0);
+                        Ecan.ECANDLL.CloseDevice(MCan.CanTypeInfo.DevType, MCan.DevIndex);
                         return;
                     }
                     BaseForm.MyUiMethod.SetControlBackColor(btnOpenOrClose, Color.Green);
