@@ -336,14 +336,14 @@ namespace CALTELOR.Ecan
                                     // succeeds.
                                     if (CloseNum < 100 && (CloseNum % 15 == 1))
                                     {
-                                        // This recovery uses fixed device type 1 and index 0, not
-                                        // CanTypeInfo or DevIndex.
-                                        ECANDLL.CloseDevice(1, 0);
+                                        // This recovery uses the configured CanTypeInfo and
+                                        // DevIndex.
+                                        CloseDevice(true);
                                         Thread.Sleep(100);
-                                        ECANDLL.OpenDevice(1, 0, 0);
+                                        OpenDevice();
                                         Thread.Sleep(100);
-                                        Thread.Sleep(100);
-                                        ECANDLL.StartCAN(1, 0, 0);
+                                        InitDevice();
+                                        StartDevice(true);
                                     }
                                 }
                             }
@@ -548,6 +548,7 @@ namespace CALTELOR.Ecan
         /// </summary>
         private readonly Timer _recTimer;
         int CloseNum = 0;
+        private int _recBusy = 0;
 
         /// <summary>
         /// 接收缓存数据定时器回调
@@ -560,7 +561,15 @@ namespace CALTELOR.Ecan
             switch (CommunicationDevTye)
             {
                 case EnumObj.CmmDevType.CAN:
-                    Can_RecData();
+                    if (Interlocked.CompareExchange(ref _recBusy, 1, 0) != 0) return;
+                    try
+                    {
+                        Can_RecData();
+                    }
+                    finally
+                    {
+                        Interlocked.Exchange(ref _recBusy, 0);
+                    }
                     break;
                 default:
                     // The 10 ms timer exists only for CAN; any other type stops it on its first
@@ -601,8 +610,8 @@ namespace CALTELOR.Ecan
         void WaitMonitorStoped()
         {
             var beginT = DateTime.Now.AddMilliseconds(2000);
-            // Loops while Result is not Reqesting, for at most 2 s in 5 ms steps.
-            while (DateTime.Now < beginT && Response.Result != EnumObj.RequestResult.Reqesting)
+            // Loops while Result is Reqesting, for at most 2 s in 5 ms steps.
+            while (DateTime.Now < beginT && Response.Result == EnumObj.RequestResult.Reqesting)
             {
                 System.Threading.Thread.Sleep(5);
             }
@@ -784,8 +793,7 @@ namespace CALTELOR.Ecan
                 switch (CommunicationDevTye)
                 {
                     case EnumObj.CmmDevType.CAN:
-                        // Closes fixed device type 1, index 0, not the configured adapter.
-                        ECANDLL.CloseDevice(1, 0);
+                        ECANDLL.CloseDevice(CanTypeInfo.DevType, DevIndex);
                         break;
                     case EnumObj.CmmDevType.RS:
                         if (BmsSerialPort != null && BmsSerialPort.IsOpen)
@@ -1120,7 +1128,7 @@ namespace CALTELOR.Ecan
                     channel_handle_zlg = ZLGCAN.Method.ZCAN_InitCAN(device_handle_zlg, (uint)CanIndex,
                         pConfig);
                     System.Runtime.InteropServices.Marshal.FreeHGlobal(pConfig);
-                    return (int)channel_handle_zlg != 0;
+                    return channel_handle_zlg != IntPtr.Zero;
                 default:
                     break;
             }
