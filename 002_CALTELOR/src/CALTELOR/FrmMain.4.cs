@@ -52,9 +52,10 @@ namespace CALTELOR
             if (comboBox9.Visible && comboBox10.Visible)
             {
                 data1.Add((byte)1);
-                // byte.Parse throws when nothing is selected, because the fallback is an empty
-                // string. Only the rate combo uses TryParse.
-                data1.Add(byte.Parse(comboBox9.SelectedItem?.ToString() ?? ""));
+                // With nothing selected the fallback is an empty string, and TryParse gives 0,
+                // just as for the rate combo.
+                byte.TryParse(comboBox9.SelectedItem?.ToString() ?? "", out byte pwmPercent);
+                data1.Add(pwmPercent);
                 int.TryParse(comboBox10.SelectedItem?.ToString() ?? "", out int temp1);
                 // The rate goes out in hundreds, so 1500 becomes 15. Values of 25600 or more
                 // overflow the byte.
