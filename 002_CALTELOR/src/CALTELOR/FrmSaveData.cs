@@ -335,7 +335,7 @@ namespace CALTELOR
                         pageIndex++;
                         totalCount += historyDatas.Rows.Count;
                     }
-                    if (!isTheEnd)
+                    if (!isTheEnd || rowProcessIndex < totalCount)
                     {
                         // Once any split takes place, every later file, including the first, is
                         // numbered from _excelSaveNum.
