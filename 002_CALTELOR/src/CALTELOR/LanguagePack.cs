@@ -137,7 +137,7 @@ namespace CALTELOR
                 {
                     LanguageName = LanguageName,
                     Id = id,
-                    TextType = rowItems.GetCell(1).StringCellValue ?? "",
+                    TextType = rowItems.GetCell(1)?.ToString() ?? "",
                     ControlName = (rowItems.GetCell(2)?.ToString() ?? "").StartsWith("--") ? "" : rowItems.GetCell(2)?.ToString() ?? "",
                     Description = (rowItems.GetCell(3)?.ToString() ?? "").StartsWith("--") ? "" : rowItems.GetCell(3)?.ToString() ?? "",
                     Text = (rowItems.GetCell(rowIndex)?.ToString() ?? "").StartsWith("--") ? "" : rowItems.GetCell(rowIndex)?.ToString() ?? ""
@@ -191,7 +191,7 @@ namespace CALTELOR
                 double.TryParse(tagString, out double id);
 
                 // A control that already carries a positive numeric Tag was translated before and
-                // is looked up by id in the message pack; one without an id is matched by name in
+                // is looked up by id; one without an id is matched by name in
                 // the control pack. Grids and list views always go by id path so their columns are
                 // handled.
                 if (id <= 0 && !(control is DataGridView) && !(control is ListViewNf))
@@ -434,9 +434,10 @@ namespace CALTELOR
                 }
                 return "";
             }
-            // Plain controls and bare lookups land here. When the id is not found, a given control
-            // is cleared: its Tag is set to null and its text to empty.
-            TextLanguageEntity languageEntity = GetLanguageEntityById(id);
+            // Plain controls and bare lookups land here; for a control the control pack is searched
+            // after the message pack. When the id is not found, a given control is cleared: its Tag
+            // is set to null and its text to empty.
+            TextLanguageEntity languageEntity = GetLanguageEntityById(id) ?? (ctrl != null ? ControlLanguagePack.Find(l => l.Id == id) : null);
             if (languageEntity != null)
             {
                 if (ctrl != null)
