@@ -496,7 +496,9 @@ namespace CALTELOR
                         }
                     }
                 } catch {
+                    WaitingClose(500);
                 } finally {
+                    IsManualRequesting = false;
                     if (!isHadPauseMonitor)
                         MCan.MonitorContinue();
                 }
