@@ -354,9 +354,9 @@ namespace LorroRix
             try
             {
                 var deleteSql = string.Format("delete from [{0}] where [time]<'{1}';vacuum;", bmsSnRecordTbName,
-                DateTime.Now.AddMonths(-2));
+                DateTime.Now.AddMonths(-2).ToString("yyyy-MM-dd HH:mm:ss"));
 
-                deleteSql += string.Format("select * from [{0}] snr where snr.SN=@sn and snr.SoftVer=@ver;",
+                deleteSql += string.Format("select count(1) from [{0}] snr where snr.SN=@sn and snr.SoftVer=@ver;",
                     bmsSnRecordTbName);
 
                 var cmd = new SQLiteCommand(deleteSql, m_dbConnection);
