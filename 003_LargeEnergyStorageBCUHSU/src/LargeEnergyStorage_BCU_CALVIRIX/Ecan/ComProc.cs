@@ -77,6 +77,8 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
         /// </summary>
         private readonly System.Threading.Timer _recTimer;
 
+        private int _recBusy;
+
         /// <summary>
         /// 是否BMS帧入显示队列
         /// </summary>
@@ -354,6 +356,7 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
                                 IntPtr transmit = Marshal.AllocHGlobal(Marshal.SizeOf(transmit_data));
                                 Marshal.StructureToPtr(transmit_data, transmit, true);
                                 uint ret = ZLGCAN.Method.ZCAN_Transmit((System.IntPtr)channel_handle_zlg, transmit, 1); //[参数3]:发送CAN帧数量
+                                Marshal.FreeHGlobal(transmit);
                                 if (ret == 1)
                                 {
                                     sendState = 0;
@@ -383,17 +386,16 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
                                     if (CloseNum > 20000) CloseNum = 0;
                                     if (CloseNum < 100 && CloseNum % 15 == 1)
                                     {
-                                        // The reset uses fixed device type 1 and index 0, not
-                                        // CanTypeInfo.DevType and DevIndex, and it restarts the
-                                        // adapter without calling InitCAN again.
-                                        ECANDLL.CloseDevice((int)1, 0);
+                                        // The reset closes, reopens, reinitialises and restarts
+                                        // the configured adapter.
+                                        CloseDevice(true);
                                         System.Threading.Thread.Sleep(100);
 
-                                        ECANDLL.OpenDevice((int)1, 0, 0);
+                                        OpenDevice();
                                         System.Threading.Thread.Sleep(100);
 
-                                        System.Threading.Thread.Sleep(100);
-                                        ECANDLL.StartCAN((int)1, 0, 0);
+                                        InitDevice();
+                                        StartDevice(true);
                                     }
                                 }
                             }
@@ -608,7 +610,15 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
             // changes after construction.
             if (CommunicationDevTye != EnumObj.CmmDevType.Can) { _recTimer.Dispose(); return; }
 
-            Can_RecData();
+            if (Interlocked.CompareExchange(ref _recBusy, 1, 0) != 0) return;
+            try
+            {
+                Can_RecData();
+            }
+            finally
+            {
+                Interlocked.Exchange(ref _recBusy, 0);
+            }
         }
         #endregion
 
@@ -822,9 +832,8 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
             {
                 IsConnected = false;
                 IsOpened = false;
-                // Closes fixed device type 1 and index 0 regardless of CanTypeInfo, and does
-                // nothing when IsOpened is already false.
-                ECANDLL.CloseDevice(1, 0);
+                // Does nothing when IsOpened is already false.
+                ECANDLL.CloseDevice(CanTypeInfo.DevType, DevIndex);
             }
         }
 
@@ -843,7 +852,7 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
                 switch (CommunicationDevTye)
                 {
                     case EnumObj.CmmDevType.Can:
-                        ECANDLL.CloseDevice(1, (uint)0);
+                        ECANDLL.CloseDevice(CanTypeInfo.DevType, DevIndex);
                         break;
                     case EnumObj.CmmDevType.Com:
                         if (BmsSerialPort != null && BmsSerialPort.IsOpen)
