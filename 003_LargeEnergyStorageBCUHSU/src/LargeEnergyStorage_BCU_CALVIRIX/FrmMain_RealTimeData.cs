@@ -98,7 +98,9 @@ namespace LargeEnergyStorage_BCU_HSU
             }
             finally
             {
-                if (!MCan.IsDisposed)
+                if (MCan == null)
+                    _realTimeDataPickTimer.Change(3000, System.Threading.Timeout.Infinite);
+                else if (!MCan.IsDisposed)
                     _realTimeDataPickTimer.Change(MCan.IntervalFromChecked, System.Threading.Timeout.Infinite);
             }
         }
