@@ -98,7 +98,7 @@ namespace LargeEnergyStorage_BCU_HSU
                             Id = id,
                         };
 
-                        tempPack.TextType = rowCol.GetCell(1).StringCellValue ?? "";
+                        tempPack.TextType = (rowCol.GetCell(1))?.ToString() ?? "";
                         // A cell that starts with "--" counts as empty for control name,
                         // description and text.
                         tempPack.ControlName = ((rowCol.GetCell(2))?.ToString() ?? "").StartsWith("--") ? "" : (rowCol.GetCell(2))?.ToString() ?? "";
@@ -153,8 +153,7 @@ namespace LargeEnergyStorage_BCU_HSU
                 double id;
                 double.TryParse(tag, out id);
                 // Controls with a positive numeric Tag, and all grids and list views, are looked
-                // up by id in the message pack. Every other control is looked up by name in the
-                // control pack.
+                // up by id. Every other control is looked up by name in the control pack.
                 if ((id > 0 || c is DataGridView) || (c is ListViewNf))
                 {
                     GetLanguageText(id, "", c);
@@ -320,8 +319,8 @@ namespace LargeEnergyStorage_BCU_HSU
             }
 
             // For an ordinary control, or a call with no control, the id is resolved against the
-            // message pack.
-            var tempEntity = GetLanguageEntityById(id);
+            // message pack, and for a control then against the control pack.
+            var tempEntity = GetLanguageEntityById(id) ?? (ctrl != null ? ControlLanguagePack.Find(l => l.Id == id) : null);
             if (tempEntity != null)
             {
                 if (ctrl == null) return tempEntity.Text;
