@@ -59,8 +59,8 @@ namespace LargeEnergyStorage_BCU_HSU.LorroRix
                 var dic = _rows[0];
                 foreach (var id in dic.Keys)
                 {
-                    string columnType = "STRING";
-                    // Key 601 is a varchar and 602 an int; every other column uses STRING.
+                    string columnType = "TEXT";
+                    // Key 601 is a varchar and 602 an int; every other column uses TEXT.
                     if (id == 601)
                     {
                         columnType = "varchar(50)";
