@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -220,7 +221,8 @@ namespace BmsTools_Start
                                 int rec = ClientSocket.Receive(buffer);
                                 if (rec < 1)//没有接收到
                                 {
-                                    continue;
+                                    WindowsClose(this);
+                                    break;
                                 }
                                 byte[] buffer2 = new byte[rec];
                                 Array.Copy(buffer, 0, buffer2, 0, rec);
@@ -287,7 +289,7 @@ namespace BmsTools_Start
                                         bool hasSame = false;
                                         foreach (var b in bakFileList)
                                         {
-                                            if (b.Length == f.Length)
+                                            if (b.Length == f.Length && File.ReadAllBytes(b.FullName).SequenceEqual(File.ReadAllBytes(f.FullName)))
                                             {
                                                 hasSame = true;
                                                 break;
@@ -364,6 +366,10 @@ namespace BmsTools_Start
                                                 fs.Flush();
                                                 receiveSize += rec;
                                             }
+                                            else
+                                            {
+                                                throw new IOException("Connection closed before the file was complete.");
+                                            }
                                             double per = Math.Round((receiveSize * 1.0 / filesize), 2);
                                             SetProgressBarValue(progressBar1, oldPer);
                                             SetControlText(LblMsg, $"{(oldPer + per).ToString("f2")}%");
@@ -379,6 +385,8 @@ namespace BmsTools_Start
                                     {
                                         string fileReceiveErrorStr = "升级失败。发生以下错误：\r\n" + ex.Message + "\r\n\r\n";
                                         fileReceiveErrorStr += "(Upgrade failed：\r\n" + ex.Message + ")";
+                                        MessageBox(this, fileReceiveErrorStr);
+                                        WindowsClose(this);
                                         break;
                                     }
                                 }
@@ -401,7 +409,8 @@ namespace BmsTools_Start
                             int rec = ClientSocket.Receive(buffer);
                             if (rec < 1)
                             {
-                                continue;
+                                WindowsClose(this);
+                                break;
                             }
                             byte[] buffer2 = new byte[rec];
                             Array.Copy(buffer, 0, buffer2, 0, rec);

@@ -40,6 +40,9 @@ namespace BmsTools.Tests
             Directory.CreateDirectory(db);
             Directory.CreateDirectory(log);
             File.WriteAllText(Path.Combine(db, "BMS.db"), "records");
+            // an older backup of the same size but other content does not stand for this file
+            Directory.CreateDirectory(db + "_Upgrate_Back");
+            File.WriteAllText(Path.Combine(db + "_Upgrate_Back", "20260101_000000_BMS.db"), "recordx");
             File.WriteAllText(Path.Combine(log, "err.log"), "log");
             foreach (string f in Directory.GetFiles(outDir).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe")))
                 File.Copy(f, Path.Combine(app, Path.GetFileName(f)));
@@ -63,7 +66,7 @@ namespace BmsTools.Tests
                 Assert.Equal(pub, File.ReadAllBytes(Path.Combine(app, "Config", "ZL", "PublicClass.dll")));
                 Assert.False(File.Exists(old));
                 // the DB folders' files are backed up beside them and Config\Log is kept
-                Assert.Equal("records", File.ReadAllText(Directory.GetFiles(db + "_Upgrate_Back", "*_BMS.db").Single()));
+                Assert.Contains("records", Directory.GetFiles(db + "_Upgrate_Back", "*_BMS.db").Select(File.ReadAllText));
                 Assert.Equal("log", File.ReadAllText(Path.Combine(log, "err.log")));
             }
             finally
