@@ -19,7 +19,7 @@ namespace ZenriRen
             }
             // Two's complement of the 16-bit sum, e.g. sum 0x0123 gives "FEDD"; it is compared as
             // text, so the case of the hex digits must match.
-            var calChkStr = ((ushort)(~(sumChk % 65536) + 1)).ToString("X2");
+            var calChkStr = ((ushort)(~(sumChk % 65536) + 1)).ToString("X4");
             return calChkStr == chkSum;
         }
         public static string ver = "00";
@@ -60,7 +60,7 @@ namespace ZenriRen
             // nibble, e.g. length 18 (0x012) sums to 3 and gives "D012".
             var lenchkRes = (short)((leng & 0x000F) + ((leng >> 4) & 0x000F) + ((leng >> 8) & 0x000F));
             var lenChk = (byte)(~(lenchkRes % 16) + 1);
-            return ((ushort)(leng | (lenChk << 12))).ToString("X2");
+            return ((ushort)(leng | (lenChk << 12))).ToString("X4");
         }
 
         public static byte[] ChkSum(byte[] chk, int start, int leng)
@@ -71,7 +71,7 @@ namespace ZenriRen
                 sumChk = (ushort)(sumChk + chk[i + start]);
             }
 
-            var c = ((ushort)(~(sumChk % 65536) + 1)).ToString("X2");
+            var c = ((ushort)(~(sumChk % 65536) + 1)).ToString("X4");
             return Encoding.ASCII.GetBytes(c);
         }
         public static object WriteLogLock = new object();
