@@ -305,9 +305,9 @@ namespace TORRIMEX
 							totalCount += table.Rows.Count;
 						}
 					}
-					// Once any file is saved before the last page is read, every later file name
-					// carries a number.
-					if (!isTheEnd)
+					// Once any file is saved before the last page is read or written, every later
+					// file name carries a number.
+					if (!isTheEnd || savedCount < totalCount)
 					{
 						IsMultFileSave = true;
 					}
