@@ -385,6 +385,10 @@ namespace BmsTools.Tests
                     Assert.Equal(button + " 写入成功，RTN=0x00", button + " " + tool.Click((Button)tool.S(button)));
                     Assert.True(tool.HasSent(frame), button + ": " + tool.Sent.Last());
                 }
+                // 量程外的电流不发
+                tool.S("textBox10_dsg_low").Text = "5000";
+                Assert.Equal("操作失败：输入错误(6000~10000mA)", tool.Click((Button)tool.S("button3")));
+                Assert.False(tool.HasSent("00 24 00 01 00 00 13 88"));
 
                 // 充放电电流倍率：0.50 → 5000，1.00 → 10000
                 ((ComboBox)tool.S("Cmbx_CHG_Ratio")).SelectedItem = "0.50";
@@ -551,6 +555,11 @@ namespace BmsTools.Tests
             using (var tool = new Tool(records + Rtn(0, "0012")) { SaveAs = Path.Combine(Path.GetTempPath(), "rr" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xls") })
             {
                 var grid = (DataGridView)tool.C("gridvw_RunRecord");
+                // 另一请求（0x31，无应答）还在等时点读取：等它超时结束后才开始读
+                var get = (Button)tool.C("BtnAutoShutdownGet");
+                tool.Show(get);
+                get.PerformClick();
+                Assert.True(WaitFor(() => tool.C("tableLayoutPanel31").Visible, 30000));
                 tool.Show(grid);
                 tool.Type("txtRunRecord_from", "1");
                 tool.Type("txtRunRecord_to", "40");
