@@ -1,1036 +1,1011 @@
+using System.Data.SQLite;
+using System.Data.SqlTypes;
+using System.Data.OleDb;
+using System.Drawing;
+using System.IO.Ports;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using System.Runtime;
+
 namespace LargeEnergyStorage_BCU_HSU
 {
-    public partial class FrmMain
+    public partial class FrmMain : Form
     {
-        private void InitializeComponentPart5()
+        /// <summary>
+        /// Creates every control and suspends layout, then calls Part2 through Part7 in order.
+        /// </summary>
+        private void InitializeComponent()
         {
-            #region TableLayoutPanel
-            this.Tbpnl_defaultParams_Tps.Controls.Add(this.ChkDefault_TP_Location61, 4, 14);
-            this.Tbpnl_defaultParams_Tps.Controls.Add(this.ChkDefault_TP_Location62, 5, 14);
-            this.Tbpnl_defaultParams_Tps.Controls.Add(this.ChkDefault_TP_Location63, 6, 14);
-            this.Tbpnl_defaultParams_Tps.Controls.Add(this.ChkDefault_TP_Location64, 7, 14);
-            this.Tbpnl_defaultParams_Tps.ForeColor = System.Drawing.Color.Black;
-            this.Tbpnl_defaultParams_Tps.Location = new System.Drawing.Point(3, 70);
-            this.Tbpnl_defaultParams_Tps.Name = "Tbpnl_defaultParams_Tps";
-            this.Tbpnl_defaultParams_Tps.RowCount = 17;
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Tps.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.Tbpnl_defaultParams_Tps.Size = new System.Drawing.Size(524, 223);
-            this.Tbpnl_defaultParams_Tps.TabIndex = 4;
-            // 
-            // ChkDefault_TP_Location1
-            // 
-            this.ChkDefault_TP_Location1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location1.AutoSize = true;
-            this.ChkDefault_TP_Location1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location1.Location = new System.Drawing.Point(1, 1);
-            this.ChkDefault_TP_Location1.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location1.Name = "ChkDefault_TP_Location1";
-            this.ChkDefault_TP_Location1.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location1.TabIndex = 0;
-            this.ChkDefault_TP_Location1.Text = "1";
-            this.ChkDefault_TP_Location1.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location2
-            // 
-            this.ChkDefault_TP_Location2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location2.AutoSize = true;
-            this.ChkDefault_TP_Location2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location2.Location = new System.Drawing.Point(48, 1);
-            this.ChkDefault_TP_Location2.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location2.Name = "ChkDefault_TP_Location2";
-            this.ChkDefault_TP_Location2.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location2.TabIndex = 0;
-            this.ChkDefault_TP_Location2.Text = "2";
-            this.ChkDefault_TP_Location2.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location3
-            // 
-            this.ChkDefault_TP_Location3.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location3.AutoSize = true;
-            this.ChkDefault_TP_Location3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location3.Location = new System.Drawing.Point(95, 1);
-            this.ChkDefault_TP_Location3.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location3.Name = "ChkDefault_TP_Location3";
-            this.ChkDefault_TP_Location3.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location3.TabIndex = 0;
-            this.ChkDefault_TP_Location3.Text = "3";
-            this.ChkDefault_TP_Location3.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location4
-            // 
-            this.ChkDefault_TP_Location4.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location4.AutoSize = true;
-            this.ChkDefault_TP_Location4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location4.Location = new System.Drawing.Point(142, 1);
-            this.ChkDefault_TP_Location4.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location4.Name = "ChkDefault_TP_Location4";
-            this.ChkDefault_TP_Location4.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location4.TabIndex = 0;
-            this.ChkDefault_TP_Location4.Text = "4";
-            this.ChkDefault_TP_Location4.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location5
-            // 
-            this.ChkDefault_TP_Location5.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location5.AutoSize = true;
-            this.ChkDefault_TP_Location5.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location5.Location = new System.Drawing.Point(189, 1);
-            this.ChkDefault_TP_Location5.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location5.Name = "ChkDefault_TP_Location5";
-            this.ChkDefault_TP_Location5.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location5.TabIndex = 0;
-            this.ChkDefault_TP_Location5.Text = "5";
-            this.ChkDefault_TP_Location5.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location6
-            // 
-            this.ChkDefault_TP_Location6.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location6.AutoSize = true;
-            this.ChkDefault_TP_Location6.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location6.Location = new System.Drawing.Point(236, 1);
-            this.ChkDefault_TP_Location6.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location6.Name = "ChkDefault_TP_Location6";
-            this.ChkDefault_TP_Location6.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location6.TabIndex = 0;
-            this.ChkDefault_TP_Location6.Text = "6";
-            this.ChkDefault_TP_Location6.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location7
-            // 
-            this.ChkDefault_TP_Location7.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location7.AutoSize = true;
-            this.ChkDefault_TP_Location7.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location7.Location = new System.Drawing.Point(283, 1);
-            this.ChkDefault_TP_Location7.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location7.Name = "ChkDefault_TP_Location7";
-            this.ChkDefault_TP_Location7.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location7.TabIndex = 0;
-            this.ChkDefault_TP_Location7.Text = "7";
-            this.ChkDefault_TP_Location7.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location8
-            // 
-            this.ChkDefault_TP_Location8.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location8.AutoSize = true;
-            this.ChkDefault_TP_Location8.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location8.Location = new System.Drawing.Point(330, 1);
-            this.ChkDefault_TP_Location8.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location8.Name = "ChkDefault_TP_Location8";
-            this.ChkDefault_TP_Location8.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location8.TabIndex = 0;
-            this.ChkDefault_TP_Location8.Text = "8";
-            this.ChkDefault_TP_Location8.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location9
-            // 
-            this.ChkDefault_TP_Location9.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location9.AutoSize = true;
-            this.ChkDefault_TP_Location9.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location9.Location = new System.Drawing.Point(1, 30);
-            this.ChkDefault_TP_Location9.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location9.Name = "ChkDefault_TP_Location9";
-            this.ChkDefault_TP_Location9.Size = new System.Drawing.Size(37, 19);
-            this.ChkDefault_TP_Location9.TabIndex = 0;
-            this.ChkDefault_TP_Location9.Text = "9";
-            this.ChkDefault_TP_Location9.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location10
-            // 
-            this.ChkDefault_TP_Location10.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location10.AutoSize = true;
-            this.ChkDefault_TP_Location10.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location10.Location = new System.Drawing.Point(48, 30);
-            this.ChkDefault_TP_Location10.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location10.Name = "ChkDefault_TP_Location10";
-            this.ChkDefault_TP_Location10.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location10.TabIndex = 0;
-            this.ChkDefault_TP_Location10.Text = "10";
-            this.ChkDefault_TP_Location10.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location11
-            // 
-            this.ChkDefault_TP_Location11.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location11.AutoSize = true;
-            this.ChkDefault_TP_Location11.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location11.Location = new System.Drawing.Point(95, 30);
-            this.ChkDefault_TP_Location11.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location11.Name = "ChkDefault_TP_Location11";
-            this.ChkDefault_TP_Location11.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location11.TabIndex = 0;
-            this.ChkDefault_TP_Location11.Text = "11";
-            this.ChkDefault_TP_Location11.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location12
-            // 
-            this.ChkDefault_TP_Location12.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location12.AutoSize = true;
-            this.ChkDefault_TP_Location12.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location12.Location = new System.Drawing.Point(142, 30);
-            this.ChkDefault_TP_Location12.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location12.Name = "ChkDefault_TP_Location12";
-            this.ChkDefault_TP_Location12.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location12.TabIndex = 0;
-            this.ChkDefault_TP_Location12.Text = "12";
-            this.ChkDefault_TP_Location12.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location13
-            // 
-            this.ChkDefault_TP_Location13.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location13.AutoSize = true;
-            this.ChkDefault_TP_Location13.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location13.Location = new System.Drawing.Point(189, 30);
-            this.ChkDefault_TP_Location13.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location13.Name = "ChkDefault_TP_Location13";
-            this.ChkDefault_TP_Location13.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location13.TabIndex = 0;
-            this.ChkDefault_TP_Location13.Text = "13";
-            this.ChkDefault_TP_Location13.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location14
-            // 
-            this.ChkDefault_TP_Location14.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location14.AutoSize = true;
-            this.ChkDefault_TP_Location14.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location14.Location = new System.Drawing.Point(236, 30);
-            this.ChkDefault_TP_Location14.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location14.Name = "ChkDefault_TP_Location14";
-            this.ChkDefault_TP_Location14.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location14.TabIndex = 0;
-            this.ChkDefault_TP_Location14.Text = "14";
-            this.ChkDefault_TP_Location14.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location15
-            // 
-            this.ChkDefault_TP_Location15.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location15.AutoSize = true;
-            this.ChkDefault_TP_Location15.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location15.Location = new System.Drawing.Point(283, 30);
-            this.ChkDefault_TP_Location15.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location15.Name = "ChkDefault_TP_Location15";
-            this.ChkDefault_TP_Location15.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location15.TabIndex = 0;
-            this.ChkDefault_TP_Location15.Text = "15";
-            this.ChkDefault_TP_Location15.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location16
-            // 
-            this.ChkDefault_TP_Location16.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location16.AutoSize = true;
-            this.ChkDefault_TP_Location16.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location16.Location = new System.Drawing.Point(330, 30);
-            this.ChkDefault_TP_Location16.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location16.Name = "ChkDefault_TP_Location16";
-            this.ChkDefault_TP_Location16.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location16.TabIndex = 0;
-            this.ChkDefault_TP_Location16.Text = "16";
-            this.ChkDefault_TP_Location16.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location17
-            // 
-            this.ChkDefault_TP_Location17.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location17.AutoSize = true;
-            this.ChkDefault_TP_Location17.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location17.Location = new System.Drawing.Point(1, 59);
-            this.ChkDefault_TP_Location17.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location17.Name = "ChkDefault_TP_Location17";
-            this.ChkDefault_TP_Location17.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location17.TabIndex = 0;
-            this.ChkDefault_TP_Location17.Text = "17";
-            this.ChkDefault_TP_Location17.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location18
-            // 
-            this.ChkDefault_TP_Location18.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location18.AutoSize = true;
-            this.ChkDefault_TP_Location18.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location18.Location = new System.Drawing.Point(48, 59);
-            this.ChkDefault_TP_Location18.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location18.Name = "ChkDefault_TP_Location18";
-            this.ChkDefault_TP_Location18.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location18.TabIndex = 0;
-            this.ChkDefault_TP_Location18.Text = "18";
-            this.ChkDefault_TP_Location18.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location19
-            // 
-            this.ChkDefault_TP_Location19.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location19.AutoSize = true;
-            this.ChkDefault_TP_Location19.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location19.Location = new System.Drawing.Point(95, 59);
-            this.ChkDefault_TP_Location19.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location19.Name = "ChkDefault_TP_Location19";
-            this.ChkDefault_TP_Location19.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location19.TabIndex = 0;
-            this.ChkDefault_TP_Location19.Text = "19";
-            this.ChkDefault_TP_Location19.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location20
-            // 
-            this.ChkDefault_TP_Location20.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location20.AutoSize = true;
-            this.ChkDefault_TP_Location20.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location20.Location = new System.Drawing.Point(142, 59);
-            this.ChkDefault_TP_Location20.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location20.Name = "ChkDefault_TP_Location20";
-            this.ChkDefault_TP_Location20.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location20.TabIndex = 0;
-            this.ChkDefault_TP_Location20.Text = "20";
-            this.ChkDefault_TP_Location20.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location21
-            // 
-            this.ChkDefault_TP_Location21.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location21.AutoSize = true;
-            this.ChkDefault_TP_Location21.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location21.Location = new System.Drawing.Point(189, 59);
-            this.ChkDefault_TP_Location21.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location21.Name = "ChkDefault_TP_Location21";
-            this.ChkDefault_TP_Location21.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location21.TabIndex = 0;
-            this.ChkDefault_TP_Location21.Text = "21";
-            this.ChkDefault_TP_Location21.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location22
-            // 
-            this.ChkDefault_TP_Location22.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location22.AutoSize = true;
-            this.ChkDefault_TP_Location22.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location22.Location = new System.Drawing.Point(236, 59);
-            this.ChkDefault_TP_Location22.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location22.Name = "ChkDefault_TP_Location22";
-            this.ChkDefault_TP_Location22.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location22.TabIndex = 0;
-            this.ChkDefault_TP_Location22.Text = "22";
-            this.ChkDefault_TP_Location22.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location23
-            // 
-            this.ChkDefault_TP_Location23.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location23.AutoSize = true;
-            this.ChkDefault_TP_Location23.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location23.Location = new System.Drawing.Point(283, 59);
-            this.ChkDefault_TP_Location23.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location23.Name = "ChkDefault_TP_Location23";
-            this.ChkDefault_TP_Location23.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location23.TabIndex = 0;
-            this.ChkDefault_TP_Location23.Text = "23";
-            this.ChkDefault_TP_Location23.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location24
-            // 
-            this.ChkDefault_TP_Location24.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location24.AutoSize = true;
-            this.ChkDefault_TP_Location24.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location24.Location = new System.Drawing.Point(330, 59);
-            this.ChkDefault_TP_Location24.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location24.Name = "ChkDefault_TP_Location24";
-            this.ChkDefault_TP_Location24.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location24.TabIndex = 0;
-            this.ChkDefault_TP_Location24.Text = "24";
-            this.ChkDefault_TP_Location24.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location25
-            // 
-            this.ChkDefault_TP_Location25.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location25.AutoSize = true;
-            this.ChkDefault_TP_Location25.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location25.Location = new System.Drawing.Point(1, 88);
-            this.ChkDefault_TP_Location25.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location25.Name = "ChkDefault_TP_Location25";
-            this.ChkDefault_TP_Location25.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location25.TabIndex = 0;
-            this.ChkDefault_TP_Location25.Text = "25";
-            this.ChkDefault_TP_Location25.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location26
-            // 
-            this.ChkDefault_TP_Location26.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location26.AutoSize = true;
-            this.ChkDefault_TP_Location26.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location26.Location = new System.Drawing.Point(48, 88);
-            this.ChkDefault_TP_Location26.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location26.Name = "ChkDefault_TP_Location26";
-            this.ChkDefault_TP_Location26.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location26.TabIndex = 0;
-            this.ChkDefault_TP_Location26.Text = "26";
-            this.ChkDefault_TP_Location26.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location27
-            // 
-            this.ChkDefault_TP_Location27.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location27.AutoSize = true;
-            this.ChkDefault_TP_Location27.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location27.Location = new System.Drawing.Point(95, 88);
-            this.ChkDefault_TP_Location27.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location27.Name = "ChkDefault_TP_Location27";
-            this.ChkDefault_TP_Location27.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location27.TabIndex = 0;
-            this.ChkDefault_TP_Location27.Text = "27";
-            this.ChkDefault_TP_Location27.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location28
-            // 
-            this.ChkDefault_TP_Location28.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location28.AutoSize = true;
-            this.ChkDefault_TP_Location28.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location28.Location = new System.Drawing.Point(142, 88);
-            this.ChkDefault_TP_Location28.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location28.Name = "ChkDefault_TP_Location28";
-            this.ChkDefault_TP_Location28.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location28.TabIndex = 0;
-            this.ChkDefault_TP_Location28.Text = "28";
-            this.ChkDefault_TP_Location28.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location29
-            // 
-            this.ChkDefault_TP_Location29.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location29.AutoSize = true;
-            this.ChkDefault_TP_Location29.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location29.Location = new System.Drawing.Point(189, 88);
-            this.ChkDefault_TP_Location29.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location29.Name = "ChkDefault_TP_Location29";
-            this.ChkDefault_TP_Location29.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location29.TabIndex = 0;
-            this.ChkDefault_TP_Location29.Text = "29";
-            this.ChkDefault_TP_Location29.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location30
-            // 
-            this.ChkDefault_TP_Location30.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location30.AutoSize = true;
-            this.ChkDefault_TP_Location30.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location30.Location = new System.Drawing.Point(236, 88);
-            this.ChkDefault_TP_Location30.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location30.Name = "ChkDefault_TP_Location30";
-            this.ChkDefault_TP_Location30.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location30.TabIndex = 0;
-            this.ChkDefault_TP_Location30.Text = "30";
-            this.ChkDefault_TP_Location30.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location31
-            // 
-            this.ChkDefault_TP_Location31.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location31.AutoSize = true;
-            this.ChkDefault_TP_Location31.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location31.Location = new System.Drawing.Point(283, 88);
-            this.ChkDefault_TP_Location31.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location31.Name = "ChkDefault_TP_Location31";
-            this.ChkDefault_TP_Location31.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location31.TabIndex = 0;
-            this.ChkDefault_TP_Location31.Text = "31";
-            this.ChkDefault_TP_Location31.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location32
-            // 
-            this.ChkDefault_TP_Location32.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location32.AutoSize = true;
-            this.ChkDefault_TP_Location32.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location32.Location = new System.Drawing.Point(330, 88);
-            this.ChkDefault_TP_Location32.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location32.Name = "ChkDefault_TP_Location32";
-            this.ChkDefault_TP_Location32.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location32.TabIndex = 0;
-            this.ChkDefault_TP_Location32.Text = "32";
-            this.ChkDefault_TP_Location32.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location33
-            // 
-            this.ChkDefault_TP_Location33.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location33.AutoSize = true;
-            this.ChkDefault_TP_Location33.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location33.Location = new System.Drawing.Point(1, 117);
-            this.ChkDefault_TP_Location33.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location33.Name = "ChkDefault_TP_Location33";
-            this.ChkDefault_TP_Location33.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location33.TabIndex = 0;
-            this.ChkDefault_TP_Location33.Text = "33";
-            this.ChkDefault_TP_Location33.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location34
-            // 
-            this.ChkDefault_TP_Location34.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location34.AutoSize = true;
-            this.ChkDefault_TP_Location34.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location34.Location = new System.Drawing.Point(48, 117);
-            this.ChkDefault_TP_Location34.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location34.Name = "ChkDefault_TP_Location34";
-            this.ChkDefault_TP_Location34.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location34.TabIndex = 0;
-            this.ChkDefault_TP_Location34.Text = "34";
-            this.ChkDefault_TP_Location34.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location35
-            // 
-            this.ChkDefault_TP_Location35.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location35.AutoSize = true;
-            this.ChkDefault_TP_Location35.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location35.Location = new System.Drawing.Point(95, 117);
-            this.ChkDefault_TP_Location35.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location35.Name = "ChkDefault_TP_Location35";
-            this.ChkDefault_TP_Location35.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location35.TabIndex = 0;
-            this.ChkDefault_TP_Location35.Text = "35";
-            this.ChkDefault_TP_Location35.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location36
-            // 
-            this.ChkDefault_TP_Location36.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location36.AutoSize = true;
-            this.ChkDefault_TP_Location36.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location36.Location = new System.Drawing.Point(142, 117);
-            this.ChkDefault_TP_Location36.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location36.Name = "ChkDefault_TP_Location36";
-            this.ChkDefault_TP_Location36.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location36.TabIndex = 0;
-            this.ChkDefault_TP_Location36.Text = "36";
-            this.ChkDefault_TP_Location36.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location37
-            // 
-            this.ChkDefault_TP_Location37.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location37.AutoSize = true;
-            this.ChkDefault_TP_Location37.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location37.Location = new System.Drawing.Point(189, 117);
-            this.ChkDefault_TP_Location37.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location37.Name = "ChkDefault_TP_Location37";
-            this.ChkDefault_TP_Location37.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location37.TabIndex = 0;
-            this.ChkDefault_TP_Location37.Text = "37";
-            this.ChkDefault_TP_Location37.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location38
-            // 
-            this.ChkDefault_TP_Location38.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location38.AutoSize = true;
-            this.ChkDefault_TP_Location38.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location38.Location = new System.Drawing.Point(236, 117);
-            this.ChkDefault_TP_Location38.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location38.Name = "ChkDefault_TP_Location38";
-            this.ChkDefault_TP_Location38.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location38.TabIndex = 0;
-            this.ChkDefault_TP_Location38.Text = "38";
-            this.ChkDefault_TP_Location38.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location39
-            // 
-            this.ChkDefault_TP_Location39.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location39.AutoSize = true;
-            this.ChkDefault_TP_Location39.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location39.Location = new System.Drawing.Point(283, 117);
-            this.ChkDefault_TP_Location39.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location39.Name = "ChkDefault_TP_Location39";
-            this.ChkDefault_TP_Location39.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location39.TabIndex = 0;
-            this.ChkDefault_TP_Location39.Text = "39";
-            this.ChkDefault_TP_Location39.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location40
-            // 
-            this.ChkDefault_TP_Location40.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location40.AutoSize = true;
-            this.ChkDefault_TP_Location40.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location40.Location = new System.Drawing.Point(330, 117);
-            this.ChkDefault_TP_Location40.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location40.Name = "ChkDefault_TP_Location40";
-            this.ChkDefault_TP_Location40.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location40.TabIndex = 0;
-            this.ChkDefault_TP_Location40.Text = "40";
-            this.ChkDefault_TP_Location40.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location41
-            // 
-            this.ChkDefault_TP_Location41.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location41.AutoSize = true;
-            this.ChkDefault_TP_Location41.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location41.Location = new System.Drawing.Point(1, 146);
-            this.ChkDefault_TP_Location41.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location41.Name = "ChkDefault_TP_Location41";
-            this.ChkDefault_TP_Location41.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location41.TabIndex = 0;
-            this.ChkDefault_TP_Location41.Text = "41";
-            this.ChkDefault_TP_Location41.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location42
-            // 
-            this.ChkDefault_TP_Location42.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location42.AutoSize = true;
-            this.ChkDefault_TP_Location42.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location42.Location = new System.Drawing.Point(48, 146);
-            this.ChkDefault_TP_Location42.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location42.Name = "ChkDefault_TP_Location42";
-            this.ChkDefault_TP_Location42.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location42.TabIndex = 0;
-            this.ChkDefault_TP_Location42.Text = "42";
-            this.ChkDefault_TP_Location42.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location43
-            // 
-            this.ChkDefault_TP_Location43.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location43.AutoSize = true;
-            this.ChkDefault_TP_Location43.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location43.Location = new System.Drawing.Point(95, 146);
-            this.ChkDefault_TP_Location43.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location43.Name = "ChkDefault_TP_Location43";
-            this.ChkDefault_TP_Location43.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location43.TabIndex = 0;
-            this.ChkDefault_TP_Location43.Text = "43";
-            this.ChkDefault_TP_Location43.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location44
-            // 
-            this.ChkDefault_TP_Location44.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location44.AutoSize = true;
-            this.ChkDefault_TP_Location44.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location44.Location = new System.Drawing.Point(142, 146);
-            this.ChkDefault_TP_Location44.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location44.Name = "ChkDefault_TP_Location44";
-            this.ChkDefault_TP_Location44.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location44.TabIndex = 0;
-            this.ChkDefault_TP_Location44.Text = "44";
-            this.ChkDefault_TP_Location44.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location45
-            // 
-            this.ChkDefault_TP_Location45.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location45.AutoSize = true;
-            this.ChkDefault_TP_Location45.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location45.Location = new System.Drawing.Point(189, 146);
-            this.ChkDefault_TP_Location45.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location45.Name = "ChkDefault_TP_Location45";
-            this.ChkDefault_TP_Location45.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location45.TabIndex = 0;
-            this.ChkDefault_TP_Location45.Text = "45";
-            this.ChkDefault_TP_Location45.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location46
-            // 
-            this.ChkDefault_TP_Location46.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location46.AutoSize = true;
-            this.ChkDefault_TP_Location46.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location46.Location = new System.Drawing.Point(236, 146);
-            this.ChkDefault_TP_Location46.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location46.Name = "ChkDefault_TP_Location46";
-            this.ChkDefault_TP_Location46.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location46.TabIndex = 0;
-            this.ChkDefault_TP_Location46.Text = "46";
-            this.ChkDefault_TP_Location46.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location47
-            // 
-            this.ChkDefault_TP_Location47.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location47.AutoSize = true;
-            this.ChkDefault_TP_Location47.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location47.Location = new System.Drawing.Point(283, 146);
-            this.ChkDefault_TP_Location47.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location47.Name = "ChkDefault_TP_Location47";
-            this.ChkDefault_TP_Location47.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location47.TabIndex = 0;
-            this.ChkDefault_TP_Location47.Text = "47";
-            this.ChkDefault_TP_Location47.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location48
-            // 
-            this.ChkDefault_TP_Location48.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location48.AutoSize = true;
-            this.ChkDefault_TP_Location48.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location48.Location = new System.Drawing.Point(330, 146);
-            this.ChkDefault_TP_Location48.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location48.Name = "ChkDefault_TP_Location48";
-            this.ChkDefault_TP_Location48.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location48.TabIndex = 0;
-            this.ChkDefault_TP_Location48.Text = "48";
-            this.ChkDefault_TP_Location48.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location49
-            // 
-            this.ChkDefault_TP_Location49.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location49.AutoSize = true;
-            this.ChkDefault_TP_Location49.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location49.Location = new System.Drawing.Point(1, 175);
-            this.ChkDefault_TP_Location49.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location49.Name = "ChkDefault_TP_Location49";
-            this.ChkDefault_TP_Location49.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location49.TabIndex = 0;
-            this.ChkDefault_TP_Location49.Text = "49";
-            this.ChkDefault_TP_Location49.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location50
-            // 
-            this.ChkDefault_TP_Location50.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location50.AutoSize = true;
-            this.ChkDefault_TP_Location50.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location50.Location = new System.Drawing.Point(48, 175);
-            this.ChkDefault_TP_Location50.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location50.Name = "ChkDefault_TP_Location50";
-            this.ChkDefault_TP_Location50.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location50.TabIndex = 0;
-            this.ChkDefault_TP_Location50.Text = "50";
-            this.ChkDefault_TP_Location50.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location51
-            // 
-            this.ChkDefault_TP_Location51.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location51.AutoSize = true;
-            this.ChkDefault_TP_Location51.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location51.Location = new System.Drawing.Point(95, 175);
-            this.ChkDefault_TP_Location51.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location51.Name = "ChkDefault_TP_Location51";
-            this.ChkDefault_TP_Location51.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location51.TabIndex = 0;
-            this.ChkDefault_TP_Location51.Text = "51";
-            this.ChkDefault_TP_Location51.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location52
-            // 
-            this.ChkDefault_TP_Location52.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location52.AutoSize = true;
-            this.ChkDefault_TP_Location52.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location52.Location = new System.Drawing.Point(142, 175);
-            this.ChkDefault_TP_Location52.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location52.Name = "ChkDefault_TP_Location52";
-            this.ChkDefault_TP_Location52.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location52.TabIndex = 0;
-            this.ChkDefault_TP_Location52.Text = "52";
-            this.ChkDefault_TP_Location52.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location53
-            // 
-            this.ChkDefault_TP_Location53.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location53.AutoSize = true;
-            this.ChkDefault_TP_Location53.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location53.Location = new System.Drawing.Point(189, 175);
-            this.ChkDefault_TP_Location53.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location53.Name = "ChkDefault_TP_Location53";
-            this.ChkDefault_TP_Location53.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location53.TabIndex = 0;
-            this.ChkDefault_TP_Location53.Text = "53";
-            this.ChkDefault_TP_Location53.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location54
-            // 
-            this.ChkDefault_TP_Location54.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location54.AutoSize = true;
-            this.ChkDefault_TP_Location54.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location54.Location = new System.Drawing.Point(236, 175);
-            this.ChkDefault_TP_Location54.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location54.Name = "ChkDefault_TP_Location54";
-            this.ChkDefault_TP_Location54.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location54.TabIndex = 0;
-            this.ChkDefault_TP_Location54.Text = "54";
-            this.ChkDefault_TP_Location54.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location55
-            // 
-            this.ChkDefault_TP_Location55.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location55.AutoSize = true;
-            this.ChkDefault_TP_Location55.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location55.Location = new System.Drawing.Point(283, 175);
-            this.ChkDefault_TP_Location55.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location55.Name = "ChkDefault_TP_Location55";
-            this.ChkDefault_TP_Location55.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location55.TabIndex = 0;
-            this.ChkDefault_TP_Location55.Text = "55";
-            this.ChkDefault_TP_Location55.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location56
-            // 
-            this.ChkDefault_TP_Location56.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location56.AutoSize = true;
-            this.ChkDefault_TP_Location56.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location56.Location = new System.Drawing.Point(330, 175);
-            this.ChkDefault_TP_Location56.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location56.Name = "ChkDefault_TP_Location56";
-            this.ChkDefault_TP_Location56.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location56.TabIndex = 0;
-            this.ChkDefault_TP_Location56.Text = "56";
-            this.ChkDefault_TP_Location56.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location57
-            // 
-            this.ChkDefault_TP_Location57.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location57.AutoSize = true;
-            this.ChkDefault_TP_Location57.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location57.Location = new System.Drawing.Point(1, 204);
-            this.ChkDefault_TP_Location57.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location57.Name = "ChkDefault_TP_Location57";
-            this.ChkDefault_TP_Location57.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location57.TabIndex = 0;
-            this.ChkDefault_TP_Location57.Text = "57";
-            this.ChkDefault_TP_Location57.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location58
-            // 
-            this.ChkDefault_TP_Location58.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location58.AutoSize = true;
-            this.ChkDefault_TP_Location58.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location58.Location = new System.Drawing.Point(48, 204);
-            this.ChkDefault_TP_Location58.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location58.Name = "ChkDefault_TP_Location58";
-            this.ChkDefault_TP_Location58.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location58.TabIndex = 0;
-            this.ChkDefault_TP_Location58.Text = "58";
-            this.ChkDefault_TP_Location58.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location59
-            // 
-            this.ChkDefault_TP_Location59.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location59.AutoSize = true;
-            this.ChkDefault_TP_Location59.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location59.Location = new System.Drawing.Point(95, 204);
-            this.ChkDefault_TP_Location59.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location59.Name = "ChkDefault_TP_Location59";
-            this.ChkDefault_TP_Location59.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location59.TabIndex = 0;
-            this.ChkDefault_TP_Location59.Text = "59";
-            this.ChkDefault_TP_Location59.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location60
-            // 
-            this.ChkDefault_TP_Location60.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location60.AutoSize = true;
-            this.ChkDefault_TP_Location60.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location60.Location = new System.Drawing.Point(142, 204);
-            this.ChkDefault_TP_Location60.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location60.Name = "ChkDefault_TP_Location60";
-            this.ChkDefault_TP_Location60.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location60.TabIndex = 0;
-            this.ChkDefault_TP_Location60.Text = "60";
-            this.ChkDefault_TP_Location60.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location61
-            // 
-            this.ChkDefault_TP_Location61.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location61.AutoSize = true;
-            this.ChkDefault_TP_Location61.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location61.Location = new System.Drawing.Point(189, 204);
-            this.ChkDefault_TP_Location61.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location61.Name = "ChkDefault_TP_Location61";
-            this.ChkDefault_TP_Location61.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location61.TabIndex = 0;
-            this.ChkDefault_TP_Location61.Text = "61";
-            this.ChkDefault_TP_Location61.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location62
-            // 
-            this.ChkDefault_TP_Location62.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location62.AutoSize = true;
-            this.ChkDefault_TP_Location62.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location62.Location = new System.Drawing.Point(236, 204);
-            this.ChkDefault_TP_Location62.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location62.Name = "ChkDefault_TP_Location62";
-            this.ChkDefault_TP_Location62.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location62.TabIndex = 0;
-            this.ChkDefault_TP_Location62.Text = "62";
-            this.ChkDefault_TP_Location62.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location63
-            // 
-            this.ChkDefault_TP_Location63.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location63.AutoSize = true;
-            this.ChkDefault_TP_Location63.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location63.Location = new System.Drawing.Point(283, 204);
-            this.ChkDefault_TP_Location63.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location63.Name = "ChkDefault_TP_Location63";
-            this.ChkDefault_TP_Location63.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location63.TabIndex = 0;
-            this.ChkDefault_TP_Location63.Text = "63";
-            this.ChkDefault_TP_Location63.UseVisualStyleBackColor = true;
-            // 
-            // ChkDefault_TP_Location64
-            // 
-            this.ChkDefault_TP_Location64.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.ChkDefault_TP_Location64.AutoSize = true;
-            this.ChkDefault_TP_Location64.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ChkDefault_TP_Location64.Location = new System.Drawing.Point(330, 204);
-            this.ChkDefault_TP_Location64.Margin = new System.Windows.Forms.Padding(1);
-            this.ChkDefault_TP_Location64.Name = "ChkDefault_TP_Location64";
-            this.ChkDefault_TP_Location64.Size = new System.Drawing.Size(45, 19);
-            this.ChkDefault_TP_Location64.TabIndex = 0;
-            this.ChkDefault_TP_Location64.Text = "64";
-            this.ChkDefault_TP_Location64.UseVisualStyleBackColor = true;
-            // 
-            // Lbl_default_TpLocation_lbl
-            // 
-            this.Lbl_default_TpLocation_lbl.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.Lbl_default_TpLocation_lbl.AutoSize = true;
-            this.Lbl_default_TpLocation_lbl.Location = new System.Drawing.Point(3, 49);
-            this.Lbl_default_TpLocation_lbl.Margin = new System.Windows.Forms.Padding(3, 1, 1, 1);
-            this.Lbl_default_TpLocation_lbl.Name = "Lbl_default_TpLocation_lbl";
-            this.Lbl_default_TpLocation_lbl.Size = new System.Drawing.Size(67, 15);
-            this.Lbl_default_TpLocation_lbl.TabIndex = 0;
-            this.Lbl_default_TpLocation_lbl.Text = "铜排位置";
-            this.Lbl_default_TpLocation_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // Lbl_default_SamplingFn_lbl
-            // 
-            this.Lbl_default_SamplingFn_lbl.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.Lbl_default_SamplingFn_lbl.AutoSize = true;
-            this.Lbl_default_SamplingFn_lbl.Location = new System.Drawing.Point(3, 2);
-            this.Lbl_default_SamplingFn_lbl.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.Lbl_default_SamplingFn_lbl.Name = "Lbl_default_SamplingFn_lbl";
-            this.Lbl_default_SamplingFn_lbl.Size = new System.Drawing.Size(112, 15);
-            this.Lbl_default_SamplingFn_lbl.TabIndex = 0;
-            this.Lbl_default_SamplingFn_lbl.Text = "采样跨铜排功能";
-            this.Lbl_default_SamplingFn_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // Txt_default_tpCount
-            // 
-            this.Txt_default_tpCount.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.Txt_default_tpCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Txt_default_tpCount.Location = new System.Drawing.Point(139, 21);
-            this.Txt_default_tpCount.Margin = new System.Windows.Forms.Padding(1);
-            this.Txt_default_tpCount.Name = "Txt_default_tpCount";
-            this.Txt_default_tpCount.ReadOnly = true;
-            this.Txt_default_tpCount.Size = new System.Drawing.Size(84, 25);
-            this.Txt_default_tpCount.TabIndex = 1;
-            // 
-            // Lbl_default_TpCount_lbl
-            // 
-            this.Lbl_default_TpCount_lbl.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.Lbl_default_TpCount_lbl.AutoSize = true;
-            this.Lbl_default_TpCount_lbl.Location = new System.Drawing.Point(141, 2);
-            this.Lbl_default_TpCount_lbl.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.Lbl_default_TpCount_lbl.Name = "Lbl_default_TpCount_lbl";
-            this.Lbl_default_TpCount_lbl.Size = new System.Drawing.Size(82, 15);
-            this.Lbl_default_TpCount_lbl.TabIndex = 0;
-            this.Lbl_default_TpCount_lbl.Text = "跨铜排数量";
-            this.Lbl_default_TpCount_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            #endregion
-
-            #region TableLayoutPanel
-            this.Tbpnl_defaultParams_Left.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.Tbpnl_defaultParams_Left.ColumnCount = 5;
-            this.Tbpnl_defaultParams_Left.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.Tbpnl_defaultParams_Left.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.Tbpnl_defaultParams_Left.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.Tbpnl_defaultParams_Left.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.Tbpnl_defaultParams_Left.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_CloseFanCellTemp_lbl, 1, 6);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Txt_default_OpenFanDzTemp, 2, 5);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_Unit6_lbl, 3, 9);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.CmbxDefault_PwmRate, 2, 9);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_PwmRate_lbl, 1, 9);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_PwmPercent_lbl, 1, 8);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.CmbxDefault_PwmPercent, 2, 8);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_Unit5_lbl, 3, 8);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Txt_default_CloaseFanDzTemp, 2, 7);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_CloseFanDzTemp_lbl, 1, 7);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Txt_default_CloseFanCellTemp, 2, 6);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_OpenFanDzTemp_lbl, 1, 5);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_Unit4_lbl, 3, 7);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_OpenFanCellTemp_lbl, 1, 4);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Txt_default_OpenFanCellTemp, 2, 4);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_CellsCount_lbl, 1, 0);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Txt_default_CellsCount, 2, 0);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_Unit3_lbl, 3, 6);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_TempCount_lbl, 1, 1);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Txt_default_TempCount, 2, 1);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_DzCount_lbl, 1, 2);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Txt_default_dzCount, 2, 2);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_Unit2_lbl, 3, 5);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_FanFn_lbl, 1, 3);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.CmbxDefault_FanFn, 2, 3);
-            this.Tbpnl_defaultParams_Left.Controls.Add(this.Lbl_default_Unit1_lbl, 3, 4);
-            this.Tbpnl_defaultParams_Left.Font = new System.Drawing.Font("宋体", 10F);
-            this.Tbpnl_defaultParams_Left.Location = new System.Drawing.Point(3, 3);
-            this.Tbpnl_defaultParams_Left.Name = "Tbpnl_defaultParams_Left";
-            this.Tbpnl_defaultParams_Left.RowCount = 11;
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.Tbpnl_defaultParams_Left.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.Tbpnl_defaultParams_Left.Size = new System.Drawing.Size(530, 303);
-            this.Tbpnl_defaultParams_Left.TabIndex = 1;
-            // 
-            // Lbl_default_CloseFanCellTemp_lbl
-            // 
-            this.Lbl_default_CloseFanCellTemp_lbl.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.Lbl_default_CloseFanCellTemp_lbl.AutoSize = true;
-            this.Lbl_default_CloseFanCellTemp_lbl.Location = new System.Drawing.Point(248, 171);
-            this.Lbl_default_CloseFanCellTemp_lbl.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.Lbl_default_CloseFanCellTemp_lbl.Name = "Lbl_default_CloseFanCellTemp_lbl";
-            this.Lbl_default_CloseFanCellTemp_lbl.Size = new System.Drawing.Size(153, 17);
-            this.Lbl_default_CloseFanCellTemp_lbl.TabIndex = 0;
-            this.Lbl_default_CloseFanCellTemp_lbl.Text = "关闭风扇-电芯温度";
-            this.Lbl_default_CloseFanCellTemp_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // Txt_default_OpenFanDzTemp
-            // 
-            this.Txt_default_OpenFanDzTemp.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.Txt_default_OpenFanDzTemp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Txt_default_OpenFanDzTemp.Location = new System.Drawing.Point(402, 139);
-            this.Txt_default_OpenFanDzTemp.Margin = new System.Windows.Forms.Padding(1, 1, 1, 0);
-            this.Txt_default_OpenFanDzTemp.Name = "Txt_default_OpenFanDzTemp";
-            this.Txt_default_OpenFanDzTemp.Size = new System.Drawing.Size(81, 27);
-            this.Txt_default_OpenFanDzTemp.TabIndex = 1;
-            // 
-            // Lbl_default_Unit6_lbl
-            // 
-            this.Lbl_default_Unit6_lbl.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.Lbl_default_Unit6_lbl.AutoSize = true;
-            this.Lbl_default_Unit6_lbl.Location = new System.Drawing.Point(484, 251);
-            this.Lbl_default_Unit6_lbl.Margin = new System.Windows.Forms.Padding(0);
-            this.Lbl_default_Unit6_lbl.Name = "Lbl_default_Unit6_lbl";
-            this.Lbl_default_Unit6_lbl.Size = new System.Drawing.Size(26, 17);
-            this.Lbl_default_Unit6_lbl.TabIndex = 0;
-            this.Lbl_default_Unit6_lbl.Text = "Hz";
-            this.Lbl_default_Unit6_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // CmbxDefault_PwmRate
-            // 
-            this.CmbxDefault_PwmRate.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.CmbxDefault_PwmRate.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.CmbxDefault_PwmRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CmbxDefault_PwmRate.FormattingEnabled = true;
-            this.CmbxDefault_PwmRate.Location = new System.Drawing.Point(402, 249);
-            this.CmbxDefault_PwmRate.Margin = new System.Windows.Forms.Padding(1, 1, 1, 0);
-            this.CmbxDefault_PwmRate.Name = "CmbxDefault_PwmRate";
-            this.CmbxDefault_PwmRate.Size = new System.Drawing.Size(81, 25);
-            this.CmbxDefault_PwmRate.TabIndex = 3;
-            // 
-            // Lbl_default_PwmRate_lbl
-            // 
-            this.Lbl_default_PwmRate_lbl.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.Lbl_default_PwmRate_lbl.AutoSize = true;
-            this.Lbl_default_PwmRate_lbl.Location = new System.Drawing.Point(332, 251);
-            this.Lbl_default_PwmRate_lbl.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.Lbl_default_PwmRate_lbl.Name = "Lbl_default_PwmRate_lbl";
-            this.Lbl_default_PwmRate_lbl.Size = new System.Drawing.Size(69, 17);
-            this.Lbl_default_PwmRate_lbl.TabIndex = 0;
-            this.Lbl_default_PwmRate_lbl.Text = "PWM频率";
-            this.Lbl_default_PwmRate_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // Lbl_default_PwmPercent_lbl
-            // 
-            this.Lbl_default_PwmPercent_lbl.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.Lbl_default_PwmPercent_lbl.AutoSize = true;
-            this.Lbl_default_PwmPercent_lbl.Location = new System.Drawing.Point(315, 226);
-            this.Lbl_default_PwmPercent_lbl.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            #endregion
-
+            tabControl1 = new System.Windows.Forms.TabControl();
+            tabPage1 = new System.Windows.Forms.TabPage();
+            tableLayoutPanelAll = new System.Windows.Forms.TableLayoutPanel();
+            tableLayoutPanelLeft = new System.Windows.Forms.TableLayoutPanel();
+            groupBox11 = new System.Windows.Forms.GroupBox();
+            tbpnlSysInfo = new System.Windows.Forms.TableLayoutPanel();
+            TxtNegativeInsulation_ElectricLeakageR = new System.Windows.Forms.TextBox();
+            label116 = new System.Windows.Forms.Label();
+            label115 = new System.Windows.Forms.Label();
+            TxtNegativeInsulationR = new System.Windows.Forms.TextBox();
+            TxtPositiveInsulation_ElectricLeakageR = new System.Windows.Forms.TextBox();
+            label112 = new System.Windows.Forms.Label();
+            TxtPositiveInsulationR = new System.Windows.Forms.TextBox();
+            label32 = new System.Windows.Forms.Label();
+            label47 = new System.Windows.Forms.Label();
+            txtVolt_Sum = new System.Windows.Forms.TextBox();
+            label96 = new System.Windows.Forms.Label();
+            label108 = new System.Windows.Forms.Label();
+            txtVolt_Collected = new System.Windows.Forms.TextBox();
+            label109 = new System.Windows.Forms.Label();
+            label48 = new System.Windows.Forms.Label();
+            txtCurrent = new System.Windows.Forms.TextBox();
+            label97 = new System.Windows.Forms.Label();
+            label110 = new System.Windows.Forms.Label();
+            txtVolt_Loader = new System.Windows.Forms.TextBox();
+            label111 = new System.Windows.Forms.Label();
+            label1 = new System.Windows.Forms.Label();
+            label3_DiverterU = new System.Windows.Forms.Label();
+            label5 = new System.Windows.Forms.Label();
+            label6_HallCurrentU = new System.Windows.Forms.Label();
+            Txt_DiverterCurrent = new System.Windows.Forms.TextBox();
+            Txt_HallCurrent = new System.Windows.Forms.TextBox();
+            label114 = new System.Windows.Forms.Label();
+            label118 = new System.Windows.Forms.Label();
+            label113 = new System.Windows.Forms.Label();
+            label117 = new System.Windows.Forms.Label();
+            tableLayoutPanelRight = new System.Windows.Forms.TableLayoutPanel();
+            grpbxSerialPort = new System.Windows.Forms.GroupBox();
+            grpbxSystemStaus = new System.Windows.Forms.GroupBox();
+            textBox1 = new System.Windows.Forms.TextBox();
+            grpbxAlarmStatus = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel33 = new System.Windows.Forms.TableLayoutPanel();
+            label2fdsg = new System.Windows.Forms.Label();
+            TxtAN1 = new System.Windows.Forms.TextBox();
+            label3dsg = new System.Windows.Forms.Label();
+            label6dsag = new System.Windows.Forms.Label();
+            label7dg = new System.Windows.Forms.Label();
+            TxtAN2 = new System.Windows.Forms.TextBox();
+            TxtAN3 = new System.Windows.Forms.TextBox();
+            TxtAN4 = new System.Windows.Forms.TextBox();
+            tab_RealTimeData = new System.Windows.Forms.TabPage();
+            tbpnlRealData = new System.Windows.Forms.TableLayoutPanel();
+            chk_DisPlayRealTimeData = new System.Windows.Forms.CheckBox();
+            Btn_ClearRealTimeData = new System.Windows.Forms.Button();
+            lblHasRecordCount = new System.Windows.Forms.Label();
+            btn_SaveRealTimeData = new System.Windows.Forms.Button();
+            lblSaveTbName = new System.Windows.Forms.Label();
+            lblRealTbName = new System.Windows.Forms.Label();
+            gridvwRealData = new System.Windows.Forms.DataGridView();
+            pnlRowSelectedSet = new System.Windows.Forms.TableLayoutPanel();
+            rdNone = new System.Windows.Forms.RadioButton();
+            rdCell = new System.Windows.Forms.RadioButton();
+            rdMultiColumn = new System.Windows.Forms.RadioButton();
+            rdSingleRow = new System.Windows.Forms.RadioButton();
+            rdMultiRow = new System.Windows.Forms.RadioButton();
+            btnReSaveRealData = new System.Windows.Forms.Button();
+            chkRealDataToBottom = new System.Windows.Forms.CheckBox();
+            TbpgSysSet = new System.Windows.Forms.TabPage();
+            tbpnlSysSetting = new System.Windows.Forms.TableLayoutPanel();
+            tbpnlSysSettingLeft = new System.Windows.Forms.TableLayoutPanel();
+            grpCurr = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel12 = new System.Windows.Forms.TableLayoutPanel();
+            LblChgVal = new System.Windows.Forms.Label();
+            comboBox3 = new System.Windows.Forms.ComboBox();
+            TxtChgVal = new System.Windows.Forms.TextBox();
+            LblZeroInputChg = new System.Windows.Forms.Label();
+            TxtCHG_ZeroCurr = new System.Windows.Forms.TextBox();
+            LblZeroInputDsg = new System.Windows.Forms.Label();
+            TxtDSG_ZeroCurr = new System.Windows.Forms.TextBox();
+            BtnZeroInput = new System.Windows.Forms.Button();
+            button9 = new System.Windows.Forms.Button();
+            LblChgCaliType = new System.Windows.Forms.Label();
+            LblDsgCaliType = new System.Windows.Forms.Label();
+            comboBox4 = new System.Windows.Forms.ComboBox();
+            LblDsgVal = new System.Windows.Forms.Label();
+            TxtDsgVal = new System.Windows.Forms.TextBox();
+            BtnDsgCaliGet = new System.Windows.Forms.Button();
+            LblChgK = new System.Windows.Forms.Label();
+            TxtChgK = new System.Windows.Forms.TextBox();
+            BtnChgCaliGet = new System.Windows.Forms.Button();
+            LblChgDiff = new System.Windows.Forms.Label();
+            TxtChgDiff = new System.Windows.Forms.TextBox();
+            BtnChgCaliSet = new System.Windows.Forms.Button();
+            BtnChgCaliReset = new System.Windows.Forms.Button();
+            LblDsgK = new System.Windows.Forms.Label();
+            LblDsgDiff = new System.Windows.Forms.Label();
+            TxtDsgK = new System.Windows.Forms.TextBox();
+            TxtDsgDiff = new System.Windows.Forms.TextBox();
+            BtnDsgCaliSet = new System.Windows.Forms.Button();
+            BtnDsgCaliReset = new System.Windows.Forms.Button();
+            GrpTotalVoltCali = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
+            tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
+            LblTotalV_K1 = new System.Windows.Forms.Label();
+            LblTotalV_K2 = new System.Windows.Forms.Label();
+            LblTotalV_K3 = new System.Windows.Forms.Label();
+            LblTotalV_K4 = new System.Windows.Forms.Label();
+            LblTotalV_K5 = new System.Windows.Forms.Label();
+            comboBox5 = new System.Windows.Forms.ComboBox();
+            BtnGetTotalVoltCaliInfo = new System.Windows.Forms.Button();
+            LblTotalV_K6 = new System.Windows.Forms.Label();
+            TxtTotalV_K2 = new System.Windows.Forms.TextBox();
+            TxtTotalV_K3 = new System.Windows.Forms.TextBox();
+            TxtTotalV_K4 = new System.Windows.Forms.TextBox();
+            TxtTotalV_K5 = new System.Windows.Forms.TextBox();
+            TxtTotalV_K6 = new System.Windows.Forms.TextBox();
+            label2 = new System.Windows.Forms.Label();
+            TxtTotalV_K1 = new System.Windows.Forms.TextBox();
+            tableLayoutPanel13 = new System.Windows.Forms.TableLayoutPanel();
+            Rdo_TotalVoltTarget2 = new System.Windows.Forms.RadioButton();
+            Rdo_TotalVoltTarget1 = new System.Windows.Forms.RadioButton();
+            Rdo_TotalVoltTarget0 = new System.Windows.Forms.RadioButton();
+            textBox66 = new System.Windows.Forms.TextBox();
+            button34 = new System.Windows.Forms.Button();
+            label127 = new System.Windows.Forms.Label();
+            label8 = new System.Windows.Forms.Label();
+            tbpnlSysSettingRight = new System.Windows.Forms.TableLayoutPanel();
+            grpVolt = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
+            label126 = new System.Windows.Forms.Label();
+            textBox65 = new System.Windows.Forms.TextBox();
+            button14 = new System.Windows.Forms.Button();
+            button33 = new System.Windows.Forms.Button();
+            GrpDiverter = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel9 = new System.Windows.Forms.TableLayoutPanel();
+            LblDiverterFn = new System.Windows.Forms.Label();
+            LblDiverterSp = new System.Windows.Forms.Label();
+            txtDiverterCurr1 = new System.Windows.Forms.TextBox();
+            BtnDiverterSet = new System.Windows.Forms.Button();
+            BtnDiverterGet = new System.Windows.Forms.Button();
+            cmbxDiverterFn1 = new System.Windows.Forms.ComboBox();
+            groupBox34 = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel18 = new System.Windows.Forms.TableLayoutPanel();
+            button12 = new System.Windows.Forms.Button();
+            txtPksn = new System.Windows.Forms.TextBox();
+            lblPkLength = new System.Windows.Forms.Label();
+            cmbxPksn = new System.Windows.Forms.ComboBox();
+            chkAutoClearInput = new System.Windows.Forms.CheckBox();
+            label34 = new System.Windows.Forms.Label();
+            btnPackSn = new System.Windows.Forms.Button();
+            TxtInerSolftVer = new System.Windows.Forms.TextBox();
+            label95 = new System.Windows.Forms.Label();
+            GrpHall = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel10 = new System.Windows.Forms.TableLayoutPanel();
+            Lbl_chg_low = new System.Windows.Forms.Label();
+            LblHall = new System.Windows.Forms.Label();
+            textBox8 = new System.Windows.Forms.TextBox();
+            comboBox2 = new System.Windows.Forms.ComboBox();
+            LblHallModel = new System.Windows.Forms.Label();
+            label6 = new System.Windows.Forms.Label();
+            comboBox6 = new System.Windows.Forms.ComboBox();
+            textBox2 = new System.Windows.Forms.TextBox();
+            label7 = new System.Windows.Forms.Label();
+            BtnHallSensorSet = new System.Windows.Forms.Button();
+            BtnHallSensorGet = new System.Windows.Forms.Button();
+            button1 = new System.Windows.Forms.Button();
+            Lbl_chg_hi = new System.Windows.Forms.Label();
+            textBox9 = new System.Windows.Forms.TextBox();
+            button2 = new System.Windows.Forms.Button();
+            Lbl_dsg_low = new System.Windows.Forms.Label();
+            Lbl_dsg_hi = new System.Windows.Forms.Label();
+            Lbl_chg_rate_low = new System.Windows.Forms.Label();
+            textBox10_dsg_low = new System.Windows.Forms.TextBox();
+            textBox11_dsg_hi = new System.Windows.Forms.TextBox();
+            button3 = new System.Windows.Forms.Button();
+            Lbl_chg_diff_low = new System.Windows.Forms.Label();
+            button4 = new System.Windows.Forms.Button();
+            textBox12 = new System.Windows.Forms.TextBox();
+            textBox14 = new System.Windows.Forms.TextBox();
+            button5 = new System.Windows.Forms.Button();
+            Lbl_chg_rate_hi = new System.Windows.Forms.Label();
+            Lbl_chg_diff_hi = new System.Windows.Forms.Label();
+            textBox15 = new System.Windows.Forms.TextBox();
+            textBox16 = new System.Windows.Forms.TextBox();
+            button6 = new System.Windows.Forms.Button();
+            Lbl_dsg_rate_low = new System.Windows.Forms.Label();
+            Lbl_dsg_diff_low = new System.Windows.Forms.Label();
+            Lbl_dsg_rate_hi = new System.Windows.Forms.Label();
+            Lbl_dsg_diff_hi = new System.Windows.Forms.Label();
+            textBox17 = new System.Windows.Forms.TextBox();
+            textBox18 = new System.Windows.Forms.TextBox();
+            textBox19 = new System.Windows.Forms.TextBox();
+            textBox20 = new System.Windows.Forms.TextBox();
+            button7 = new System.Windows.Forms.Button();
+            button8 = new System.Windows.Forms.Button();
+            LblHallModel2 = new System.Windows.Forms.Label();
+            comboBox7 = new System.Windows.Forms.ComboBox();
+            GrpDiverter2 = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            LblDiverterFn2 = new System.Windows.Forms.Label();
+            LblDiverterSp2 = new System.Windows.Forms.Label();
+            txtDiverterCurr2 = new System.Windows.Forms.TextBox();
+            BtnDiverterSet2 = new System.Windows.Forms.Button();
+            BtnDiverterGet2 = new System.Windows.Forms.Button();
+            cmbxDiverterFn2 = new System.Windows.Forms.ComboBox();
+            Tbpage_DefaultParams = new System.Windows.Forms.TabPage();
+            Tbpnl_defaultParams_All = new System.Windows.Forms.TableLayoutPanel();
+            Tbpnl_defaultParams_Buttons = new System.Windows.Forms.TableLayoutPanel();
+            BtnDefaultGet = new System.Windows.Forms.Button();
+            BtnDefaultSet = new System.Windows.Forms.Button();
+            Tbpnl_defaultParams_Right = new System.Windows.Forms.TableLayoutPanel();
+            CmbxDefault_Sampling = new System.Windows.Forms.ComboBox();
+            Tbpnl_defaultParams_Tps = new System.Windows.Forms.TableLayoutPanel();
+            ChkDefault_TP_Location1 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location2 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location3 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location4 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location5 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location6 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location7 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location8 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location9 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location10 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location11 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location12 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location13 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location14 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location15 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location16 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location17 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location18 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location19 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location20 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location21 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location22 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location23 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location24 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location25 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location26 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location27 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location28 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location29 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location30 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location31 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location32 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location33 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location34 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location35 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location36 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location37 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location38 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location39 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location40 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location41 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location42 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location43 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location44 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location45 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location46 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location47 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location48 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location49 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location50 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location51 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location52 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location53 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location54 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location55 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location56 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location57 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location58 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location59 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location60 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location61 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location62 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location63 = new System.Windows.Forms.CheckBox();
+            ChkDefault_TP_Location64 = new System.Windows.Forms.CheckBox();
+            Lbl_default_TpLocation_lbl = new System.Windows.Forms.Label();
+            Lbl_default_SamplingFn_lbl = new System.Windows.Forms.Label();
+            Txt_default_tpCount = new System.Windows.Forms.TextBox();
+            Lbl_default_TpCount_lbl = new System.Windows.Forms.Label();
+            Tbpnl_defaultParams_Left = new System.Windows.Forms.TableLayoutPanel();
+            Lbl_default_CloseFanCellTemp_lbl = new System.Windows.Forms.Label();
+            Txt_default_OpenFanDzTemp = new System.Windows.Forms.TextBox();
+            Lbl_default_Unit6_lbl = new System.Windows.Forms.Label();
+            CmbxDefault_PwmRate = new System.Windows.Forms.ComboBox();
+            Lbl_default_PwmRate_lbl = new System.Windows.Forms.Label();
+            Lbl_default_PwmPercent_lbl = new System.Windows.Forms.Label();
+            CmbxDefault_PwmPercent = new System.Windows.Forms.ComboBox();
+            Lbl_default_Unit5_lbl = new System.Windows.Forms.Label();
+            Txt_default_CloaseFanDzTemp = new System.Windows.Forms.TextBox();
+            Lbl_default_CloseFanDzTemp_lbl = new System.Windows.Forms.Label();
+            Txt_default_CloseFanCellTemp = new System.Windows.Forms.TextBox();
+            Lbl_default_OpenFanDzTemp_lbl = new System.Windows.Forms.Label();
+            Lbl_default_Unit4_lbl = new System.Windows.Forms.Label();
+            Lbl_default_OpenFanCellTemp_lbl = new System.Windows.Forms.Label();
+            Txt_default_OpenFanCellTemp = new System.Windows.Forms.TextBox();
+            Lbl_default_CellsCount_lbl = new System.Windows.Forms.Label();
+            Txt_default_CellsCount = new System.Windows.Forms.TextBox();
+            Lbl_default_Unit3_lbl = new System.Windows.Forms.Label();
+            Lbl_default_TempCount_lbl = new System.Windows.Forms.Label();
+            Txt_default_TempCount = new System.Windows.Forms.TextBox();
+            Lbl_default_DzCount_lbl = new System.Windows.Forms.Label();
+            Txt_default_dzCount = new System.Windows.Forms.TextBox();
+            Lbl_default_Unit2_lbl = new System.Windows.Forms.Label();
+            Lbl_default_FanFn_lbl = new System.Windows.Forms.Label();
+            CmbxDefault_FanFn = new System.Windows.Forms.ComboBox();
+            Lbl_default_Unit1_lbl = new System.Windows.Forms.Label();
+            tbPageExportHistory = new System.Windows.Forms.TabPage();
+            tableLayoutPanel29 = new System.Windows.Forms.TableLayoutPanel();
+            lblAllTables = new System.Windows.Forms.Label();
+            lstTableNames = new System.Windows.Forms.ListBox();
+            tableLayoutPanel36 = new System.Windows.Forms.TableLayoutPanel();
+            btnExportHistory = new System.Windows.Forms.Button();
+            btnDeletetb = new System.Windows.Forms.Button();
+            tabPage8 = new System.Windows.Forms.TabPage();
+            TbpgFrame = new System.Windows.Forms.TabPage();
+            tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            GrdRecAndSend = new System.Windows.Forms.DataGridView();
+            Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ChkRSdataShow = new System.Windows.Forms.CheckBox();
+            BtnClearRecSendDataGw = new System.Windows.Forms.Button();
+            GrpTestFrame = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            label18 = new System.Windows.Forms.Label();
+            tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
+            label16 = new System.Windows.Forms.Label();
+            textBox4 = new System.Windows.Forms.TextBox();
+            label17 = new System.Windows.Forms.Label();
+            textBox5 = new System.Windows.Forms.TextBox();
+            textBox6 = new System.Windows.Forms.TextBox();
+            BtnTestFrameSend = new System.Windows.Forms.Button();
+            LblFrameMsg = new System.Windows.Forms.Label();
+            groupBox18 = new System.Windows.Forms.GroupBox();
+            tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
+            label4 = new System.Windows.Forms.Label();
+            tableLayoutPanel45 = new System.Windows.Forms.TableLayoutPanel();
+            label12 = new System.Windows.Forms.Label();
+            textBox7 = new System.Windows.Forms.TextBox();
+            textBox13 = new System.Windows.Forms.TextBox();
+            button13 = new System.Windows.Forms.Button();
+            label103 = new System.Windows.Forms.Label();
+            btnExport = new System.Windows.Forms.Button();
+            tabPage5 = new System.Windows.Forms.TabPage();
+            tableLayoutPanel31 = new System.Windows.Forms.TableLayoutPanel();
+            tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
+            pcIcon = new System.Windows.Forms.PictureBox();
+            lblMsgContent = new System.Windows.Forms.Label();
+            chk_AutomaticStorage = new System.Windows.Forms.CheckBox();
+            tableLayoutPanelOut = new System.Windows.Forms.TableLayoutPanel();
+            tableLayoutPanel32 = new System.Windows.Forms.TableLayoutPanel();
+            lblVersionlbl = new System.Windows.Forms.Label();
+            TxtPwd = new System.Windows.Forms.TextBox();
+            lblVersion = new System.Windows.Forms.Label();
+            lblBarcodelbl = new System.Windows.Forms.Label();
+            lblBarcode = new System.Windows.Forms.Label();
+            label1line = new System.Windows.Forms.Label();
+            LblPwd = new System.Windows.Forms.Label();
+            lblMsglbl = new System.Windows.Forms.Label();
+            prBar = new DevComponents.DotNetBar.Controls.ProgressBarX();
+            label3line = new System.Windows.Forms.Label();
+            tabControl1.SuspendLayout();
+            tabPage1.SuspendLayout();
+            tableLayoutPanelAll.SuspendLayout();
+            tableLayoutPanelLeft.SuspendLayout();
+            groupBox11.SuspendLayout();
+            tbpnlSysInfo.SuspendLayout();
+            tableLayoutPanelRight.SuspendLayout();
+            grpbxSystemStaus.SuspendLayout();
+            grpbxAlarmStatus.SuspendLayout();
+            tableLayoutPanel33.SuspendLayout();
+            tab_RealTimeData.SuspendLayout();
+            tbpnlRealData.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gridvwRealData).BeginInit();
+            pnlRowSelectedSet.SuspendLayout();
+            TbpgSysSet.SuspendLayout();
+            tbpnlSysSetting.SuspendLayout();
+            tbpnlSysSettingLeft.SuspendLayout();
+            grpCurr.SuspendLayout();
+            tableLayoutPanel12.SuspendLayout();
+            GrpTotalVoltCali.SuspendLayout();
+            tableLayoutPanel5.SuspendLayout();
+            tableLayoutPanel6.SuspendLayout();
+            tableLayoutPanel13.SuspendLayout();
+            tbpnlSysSettingRight.SuspendLayout();
+            grpVolt.SuspendLayout();
+            tableLayoutPanel11.SuspendLayout();
+            GrpDiverter.SuspendLayout();
+            tableLayoutPanel9.SuspendLayout();
+            groupBox34.SuspendLayout();
+            tableLayoutPanel18.SuspendLayout();
+            GrpHall.SuspendLayout();
+            tableLayoutPanel10.SuspendLayout();
+            GrpDiverter2.SuspendLayout();
+            tableLayoutPanel1.SuspendLayout();
+            Tbpage_DefaultParams.SuspendLayout();
+            Tbpnl_defaultParams_All.SuspendLayout();
+            Tbpnl_defaultParams_Buttons.SuspendLayout();
+            Tbpnl_defaultParams_Right.SuspendLayout();
+            Tbpnl_defaultParams_Tps.SuspendLayout();
+            Tbpnl_defaultParams_Left.SuspendLayout();
+            tbPageExportHistory.SuspendLayout();
+            tableLayoutPanel29.SuspendLayout();
+            tableLayoutPanel36.SuspendLayout();
+            TbpgFrame.SuspendLayout();
+            tableLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)GrdRecAndSend).BeginInit();
+            GrpTestFrame.SuspendLayout();
+            tableLayoutPanel3.SuspendLayout();
+            tableLayoutPanel7.SuspendLayout();
+            groupBox18.SuspendLayout();
+            tableLayoutPanel4.SuspendLayout();
+            tableLayoutPanel45.SuspendLayout();
+            tabPage5.SuspendLayout();
+            tableLayoutPanel31.SuspendLayout();
+            tableLayoutPanel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pcIcon).BeginInit();
+            tableLayoutPanelOut.SuspendLayout();
+            tableLayoutPanel32.SuspendLayout();
+            SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            tabControl1.Controls.Add(tabPage1);
+            tabControl1.Controls.Add(tab_RealTimeData);
+            tabControl1.Controls.Add(TbpgSysSet);
+            tabControl1.Controls.Add(Tbpage_DefaultParams);
+            tabControl1.Controls.Add(tbPageExportHistory);
+            tabControl1.Controls.Add(tabPage8);
+            tabControl1.Controls.Add(TbpgFrame);
+            tabControl1.Controls.Add(tabPage5);
+            tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            tabControl1.Font = new System.Drawing.Font("宋体", 11F);
+            tabControl1.ItemSize = new System.Drawing.Size(0, 25);
+            tabControl1.Location = new System.Drawing.Point(0, 0);
+            tabControl1.Margin = new System.Windows.Forms.Padding(0);
+            tabControl1.Name = "tabControl1";
+            tabControl1.SelectedIndex = 0;
+            tabControl1.Size = new System.Drawing.Size(1080, 529);
+            tabControl1.TabIndex = 2;
+            tabControl1.SelectedIndexChanged += TabControl1_SelectedIndexChanged;
+            tabControl1.Selecting += TabControl1_Selecting;
+            // 
+            // tabPage1
+            // 
+            tabPage1.BackColor = System.Drawing.Color.White;
+            tabPage1.Controls.Add(tableLayoutPanelAll);
+            tabPage1.Location = new System.Drawing.Point(4, 29);
+            tabPage1.Margin = new System.Windows.Forms.Padding(0);
+            tabPage1.Name = "tabPage1";
+            tabPage1.Size = new System.Drawing.Size(1072, 496);
+            tabPage1.TabIndex = 0;
+            tabPage1.Text = "实时监控";
+            // 
+            // tableLayoutPanelAll
+            // 
+            tableLayoutPanelAll.BackColor = System.Drawing.Color.White;
+            tableLayoutPanelAll.ColumnCount = 2;
+            tableLayoutPanelAll.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 55F));
+            tableLayoutPanelAll.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 45F));
+            tableLayoutPanelAll.Controls.Add(tableLayoutPanelLeft, 0, 0);
+            tableLayoutPanelAll.Controls.Add(tableLayoutPanelRight, 1, 0);
+            tableLayoutPanelAll.Dock = System.Windows.Forms.DockStyle.Fill;
+            tableLayoutPanelAll.Location = new System.Drawing.Point(0, 0);
+            tableLayoutPanelAll.Margin = new System.Windows.Forms.Padding(0, 3, 3, 3);
+            tableLayoutPanelAll.Name = "tableLayoutPanelAll";
+            tableLayoutPanelAll.RowCount = 1;
+            tableLayoutPanelAll.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tableLayoutPanelAll.Size = new System.Drawing.Size(1072, 496);
+            tableLayoutPanelAll.TabIndex = 4;
+            // 
+            // tableLayoutPanelLeft
+            // 
+            tableLayoutPanelLeft.BackColor = System.Drawing.Color.Transparent;
+            tableLayoutPanelLeft.ColumnCount = 2;
+            tableLayoutPanelLeft.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 55F));
+            tableLayoutPanelLeft.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 45F));
+            tableLayoutPanelLeft.Controls.Add(groupBox11, 0, 0);
+            tableLayoutPanelLeft.Dock = System.Windows.Forms.DockStyle.Fill;
+            tableLayoutPanelLeft.Location = new System.Drawing.Point(0, 3);
+            tableLayoutPanelLeft.Margin = new System.Windows.Forms.Padding(0, 3, 3, 3);
+            tableLayoutPanelLeft.Name = "tableLayoutPanelLeft";
+            tableLayoutPanelLeft.RowCount = 1;
+            tableLayoutPanelLeft.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tableLayoutPanelLeft.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            tableLayoutPanelLeft.Size = new System.Drawing.Size(586, 490);
+            tableLayoutPanelLeft.TabIndex = 2;
+            // 
+            // groupBox11
+            // 
+            groupBox11.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            groupBox11.BackColor = System.Drawing.Color.White;
+            tableLayoutPanelLeft.SetColumnSpan(groupBox11, 2);
+            groupBox11.Controls.Add(tbpnlSysInfo);
+            groupBox11.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
+            groupBox11.ForeColor = System.Drawing.Color.Black;
+            groupBox11.Location = new System.Drawing.Point(0, 0);
+            groupBox11.Margin = new System.Windows.Forms.Padding(0);
+            groupBox11.Name = "groupBox11";
+            groupBox11.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            groupBox11.Size = new System.Drawing.Size(586, 490);
+            groupBox11.TabIndex = 2;
+            groupBox11.TabStop = false;
+            groupBox11.Text = "系统参数";
+            // 
+            // tbpnlSysInfo
+            // 
+            tbpnlSysInfo.BackColor = System.Drawing.Color.White;
+            tbpnlSysInfo.CausesValidation = false;
+            tbpnlSysInfo.ColumnCount = 11;
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 72F));
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 10F));
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            tbpnlSysInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            tbpnlSysInfo.Controls.Add(TxtNegativeInsulation_ElectricLeakageR, 7, 5);
+            tbpnlSysInfo.Controls.Add(label116, 6, 5);
+            tbpnlSysInfo.Controls.Add(label115, 1, 5);
+            tbpnlSysInfo.Controls.Add(TxtNegativeInsulationR, 2, 5);
+            tbpnlSysInfo.Controls.Add(TxtPositiveInsulation_ElectricLeakageR, 7, 4);
+            tbpnlSysInfo.Controls.Add(label112, 6, 4);
+            tbpnlSysInfo.Controls.Add(TxtPositiveInsulationR, 2, 4);
+            tbpnlSysInfo.Controls.Add(label32, 1, 4);
+            tbpnlSysInfo.Controls.Add(label47, 1, 0);
+            tbpnlSysInfo.Controls.Add(txtVolt_Sum, 2, 0);
+            tbpnlSysInfo.Controls.Add(label96, 3, 0);
+            tbpnlSysInfo.Controls.Add(label108, 6, 0);
+            tbpnlSysInfo.Controls.Add(txtVolt_Collected, 7, 0);
+            tbpnlSysInfo.Controls.Add(label109, 8, 0);
+            tbpnlSysInfo.Controls.Add(label48, 1, 1);
+            tbpnlSysInfo.Controls.Add(txtCurrent, 2, 1);
+            tbpnlSysInfo.Controls.Add(label97, 3, 1);
+            tbpnlSysInfo.Controls.Add(label110, 6, 1);
+            tbpnlSysInfo.Controls.Add(txtVolt_Loader, 7, 1);
+            tbpnlSysInfo.Controls.Add(label111, 8, 1);
+            tbpnlSysInfo.Controls.Add(label1, 1, 2);
+            tbpnlSysInfo.Controls.Add(label3_DiverterU, 3, 2);
+            tbpnlSysInfo.Controls.Add(label5, 6, 2);
+            tbpnlSysInfo.Controls.Add(label6_HallCurrentU, 8, 2);
+            tbpnlSysInfo.Controls.Add(Txt_DiverterCurrent, 2, 2);
+            tbpnlSysInfo.Controls.Add(Txt_HallCurrent, 7, 2);
+            tbpnlSysInfo.Controls.Add(label114, 9, 4);
+            tbpnlSysInfo.Controls.Add(label118, 9, 5);
+            tbpnlSysInfo.Controls.Add(label113, 4, 4);
+            tbpnlSysInfo.Controls.Add(label117, 4, 5);
+            tbpnlSysInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            tbpnlSysInfo.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            tbpnlSysInfo.Location = new System.Drawing.Point(3, 20);
+            tbpnlSysInfo.Name = "tbpnlSysInfo";
+            tbpnlSysInfo.RowCount = 7;
+            tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tbpnlSysInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tbpnlSysInfo.Size = new System.Drawing.Size(580, 467);
+            tbpnlSysInfo.TabIndex = 21;
+            // 
+            // TxtNegativeInsulation_ElectricLeakageR
+            // 
+            TxtNegativeInsulation_ElectricLeakageR.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtNegativeInsulation_ElectricLeakageR.BackColor = System.Drawing.Color.White;
+            TxtNegativeInsulation_ElectricLeakageR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            tbpnlSysInfo.SetColumnSpan(TxtNegativeInsulation_ElectricLeakageR, 2);
+            TxtNegativeInsulation_ElectricLeakageR.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            TxtNegativeInsulation_ElectricLeakageR.Location = new System.Drawing.Point(414, 121);
+            TxtNegativeInsulation_ElectricLeakageR.Margin = new System.Windows.Forms.Padding(1);
+            TxtNegativeInsulation_ElectricLeakageR.Multiline = true;
+            TxtNegativeInsulation_ElectricLeakageR.Name = "TxtNegativeInsulation_ElectricLeakageR";
+            TxtNegativeInsulation_ElectricLeakageR.ReadOnly = true;
+            TxtNegativeInsulation_ElectricLeakageR.Size = new System.Drawing.Size(99, 22);
+            TxtNegativeInsulation_ElectricLeakageR.TabIndex = 12;
+            // 
+            // label116
+            // 
+            label116.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label116.AutoSize = true;
+            label116.Location = new System.Drawing.Point(269, 123);
+            label116.Margin = new System.Windows.Forms.Padding(0);
+            label116.Name = "label116";
+            label116.Size = new System.Drawing.Size(144, 17);
+            label116.TabIndex = 3;
+            label116.Text = "负极绝缘漏电阻值";
+            label116.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label115
+            // 
+            label115.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label115.AutoSize = true;
+            label115.Location = new System.Drawing.Point(20, 123);
+            label115.Margin = new System.Windows.Forms.Padding(0);
+            label115.Name = "label115";
+            label115.Size = new System.Drawing.Size(110, 17);
+            label115.TabIndex = 3;
+            label115.Text = "负极绝缘阻值";
+            label115.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TxtNegativeInsulationR
+            // 
+            TxtNegativeInsulationR.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtNegativeInsulationR.BackColor = System.Drawing.Color.White;
+            TxtNegativeInsulationR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            tbpnlSysInfo.SetColumnSpan(TxtNegativeInsulationR, 2);
+            TxtNegativeInsulationR.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            TxtNegativeInsulationR.Location = new System.Drawing.Point(131, 121);
+            TxtNegativeInsulationR.Margin = new System.Windows.Forms.Padding(1);
+            TxtNegativeInsulationR.Multiline = true;
+            TxtNegativeInsulationR.Name = "TxtNegativeInsulationR";
+            TxtNegativeInsulationR.ReadOnly = true;
+            TxtNegativeInsulationR.Size = new System.Drawing.Size(99, 22);
+            TxtNegativeInsulationR.TabIndex = 10;
+            // 
+            // TxtPositiveInsulation_ElectricLeakageR
+            // 
+            TxtPositiveInsulation_ElectricLeakageR.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtPositiveInsulation_ElectricLeakageR.BackColor = System.Drawing.Color.White;
+            TxtPositiveInsulation_ElectricLeakageR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            tbpnlSysInfo.SetColumnSpan(TxtPositiveInsulation_ElectricLeakageR, 2);
+            TxtPositiveInsulation_ElectricLeakageR.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            TxtPositiveInsulation_ElectricLeakageR.Location = new System.Drawing.Point(414, 97);
+            TxtPositiveInsulation_ElectricLeakageR.Margin = new System.Windows.Forms.Padding(1);
+            TxtPositiveInsulation_ElectricLeakageR.Multiline = true;
+            TxtPositiveInsulation_ElectricLeakageR.Name = "TxtPositiveInsulation_ElectricLeakageR";
+            TxtPositiveInsulation_ElectricLeakageR.ReadOnly = true;
+            TxtPositiveInsulation_ElectricLeakageR.Size = new System.Drawing.Size(99, 22);
+            TxtPositiveInsulation_ElectricLeakageR.TabIndex = 12;
+            // 
+            // label112
+            // 
+            label112.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label112.AutoSize = true;
+            label112.Location = new System.Drawing.Point(269, 99);
+            label112.Margin = new System.Windows.Forms.Padding(0);
+            label112.Name = "label112";
+            label112.Size = new System.Drawing.Size(144, 17);
+            label112.TabIndex = 5;
+            label112.Text = "正极绝缘漏电阻值";
+            label112.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TxtPositiveInsulationR
+            // 
+            TxtPositiveInsulationR.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            TxtPositiveInsulationR.BackColor = System.Drawing.Color.White;
+            TxtPositiveInsulationR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            tbpnlSysInfo.SetColumnSpan(TxtPositiveInsulationR, 2);
+            TxtPositiveInsulationR.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            TxtPositiveInsulationR.Location = new System.Drawing.Point(131, 97);
+            TxtPositiveInsulationR.Margin = new System.Windows.Forms.Padding(1);
+            TxtPositiveInsulationR.Multiline = true;
+            TxtPositiveInsulationR.Name = "TxtPositiveInsulationR";
+            TxtPositiveInsulationR.ReadOnly = true;
+            TxtPositiveInsulationR.Size = new System.Drawing.Size(99, 22);
+            TxtPositiveInsulationR.TabIndex = 10;
+            // 
+            // label32
+            // 
+            label32.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label32.AutoSize = true;
+            label32.Location = new System.Drawing.Point(20, 99);
+            label32.Margin = new System.Windows.Forms.Padding(0);
+            label32.Name = "label32";
+            label32.Size = new System.Drawing.Size(110, 17);
+            label32.TabIndex = 3;
+            label32.Text = "正极绝缘阻值";
+            label32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label47
+            // 
+            label47.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label47.AutoSize = true;
+            label47.Location = new System.Drawing.Point(88, 3);
+            label47.Margin = new System.Windows.Forms.Padding(0);
+            label47.Name = "label47";
+            label47.Size = new System.Drawing.Size(42, 17);
+            label47.TabIndex = 0;
+            label47.Text = "总压";
+            label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtVolt_Sum
+            // 
+            txtVolt_Sum.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtVolt_Sum.BackColor = System.Drawing.Color.White;
+            txtVolt_Sum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            txtVolt_Sum.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            txtVolt_Sum.Location = new System.Drawing.Point(131, 1);
+            txtVolt_Sum.Margin = new System.Windows.Forms.Padding(1);
+            txtVolt_Sum.Multiline = true;
+            txtVolt_Sum.Name = "txtVolt_Sum";
+            txtVolt_Sum.ReadOnly = true;
+            txtVolt_Sum.Size = new System.Drawing.Size(70, 22);
+            txtVolt_Sum.TabIndex = 7;
+            // 
+            // label96
+            // 
+            label96.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label96.AutoSize = true;
+            label96.Location = new System.Drawing.Point(202, 3);
+            label96.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label96.Name = "label96";
+            label96.Size = new System.Drawing.Size(17, 17);
+            label96.TabIndex = 14;
+            label96.Text = "V";
+            label96.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label108
+            // 
+            label108.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label108.AutoSize = true;
+            label108.Location = new System.Drawing.Point(353, 3);
+            label108.Margin = new System.Windows.Forms.Padding(0);
+            label108.Name = "label108";
+            label108.Size = new System.Drawing.Size(60, 17);
+            label108.TabIndex = 0;
+            label108.Text = "C+电压";
+            label108.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtVolt_Collected
+            // 
+            txtVolt_Collected.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtVolt_Collected.BackColor = System.Drawing.Color.White;
+            txtVolt_Collected.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            txtVolt_Collected.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            txtVolt_Collected.Location = new System.Drawing.Point(414, 1);
+            txtVolt_Collected.Margin = new System.Windows.Forms.Padding(1);
+            txtVolt_Collected.Multiline = true;
+            txtVolt_Collected.Name = "txtVolt_Collected";
+            txtVolt_Collected.ReadOnly = true;
+            txtVolt_Collected.Size = new System.Drawing.Size(58, 22);
+            txtVolt_Collected.TabIndex = 7;
+            // 
+            // label109
+            // 
+            label109.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label109.AutoSize = true;
+            label109.Location = new System.Drawing.Point(473, 3);
+            label109.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label109.Name = "label109";
+            label109.Size = new System.Drawing.Size(17, 17);
+            label109.TabIndex = 14;
+            label109.Text = "V";
+            label109.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label48
+            // 
+            label48.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label48.AutoSize = true;
+            label48.Location = new System.Drawing.Point(88, 27);
+            label48.Margin = new System.Windows.Forms.Padding(0);
+            label48.Name = "label48";
+            label48.Size = new System.Drawing.Size(42, 17);
+            label48.TabIndex = 1;
+            label48.Text = "电流";
+            label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtCurrent
+            // 
+            txtCurrent.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtCurrent.BackColor = System.Drawing.Color.White;
+            txtCurrent.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            txtCurrent.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            txtCurrent.Location = new System.Drawing.Point(131, 25);
+            txtCurrent.Margin = new System.Windows.Forms.Padding(1);
+            txtCurrent.Multiline = true;
+            txtCurrent.Name = "txtCurrent";
+            txtCurrent.ReadOnly = true;
+            txtCurrent.Size = new System.Drawing.Size(70, 22);
+            txtCurrent.TabIndex = 8;
+            // 
+            // label97
+            // 
+            label97.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label97.AutoSize = true;
+            label97.Location = new System.Drawing.Point(202, 27);
+            label97.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label97.Name = "label97";
+            label97.Size = new System.Drawing.Size(17, 17);
+            label97.TabIndex = 14;
+            label97.Text = "A";
+            label97.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label110
+            // 
+            label110.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label110.AutoSize = true;
+            label110.Location = new System.Drawing.Point(337, 27);
+            label110.Margin = new System.Windows.Forms.Padding(0);
+            label110.Name = "label110";
+            label110.Size = new System.Drawing.Size(76, 17);
+            label110.TabIndex = 0;
+            label110.Text = "负载电压";
+            label110.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtVolt_Loader
+            // 
+            txtVolt_Loader.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtVolt_Loader.BackColor = System.Drawing.Color.White;
+            txtVolt_Loader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            txtVolt_Loader.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            txtVolt_Loader.Location = new System.Drawing.Point(414, 25);
+            txtVolt_Loader.Margin = new System.Windows.Forms.Padding(1);
+            txtVolt_Loader.Multiline = true;
+            txtVolt_Loader.Name = "txtVolt_Loader";
+            txtVolt_Loader.ReadOnly = true;
+            txtVolt_Loader.Size = new System.Drawing.Size(58, 22);
+            txtVolt_Loader.TabIndex = 7;
+            // 
+            // label111
+            // 
+            label111.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label111.AutoSize = true;
+            label111.Location = new System.Drawing.Point(473, 27);
+            label111.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label111.Name = "label111";
+            label111.Size = new System.Drawing.Size(17, 17);
+            label111.TabIndex = 14;
+            label111.Text = "V";
+            label111.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label1
+            // 
+            label1.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label1.AutoSize = true;
+            label1.Location = new System.Drawing.Point(37, 51);
+            label1.Margin = new System.Windows.Forms.Padding(0);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(93, 17);
+            label1.TabIndex = 0;
+            label1.Text = "分流器电流";
+            label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label3_DiverterU
+            // 
+            label3_DiverterU.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label3_DiverterU.AutoSize = true;
+            label3_DiverterU.Location = new System.Drawing.Point(202, 51);
+            label3_DiverterU.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label3_DiverterU.Name = "label3_DiverterU";
+            label3_DiverterU.Size = new System.Drawing.Size(17, 17);
+            label3_DiverterU.TabIndex = 14;
+            label3_DiverterU.Text = "A";
+            label3_DiverterU.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label5
+            // 
+            label5.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            label5.AutoSize = true;
+            label5.Location = new System.Drawing.Point(337, 51);
+            label5.Margin = new System.Windows.Forms.Padding(0);
+            label5.Name = "label5";
+            label5.Size = new System.Drawing.Size(76, 17);
+            label5.TabIndex = 0;
+            label5.Text = "霍尔电流";
+            label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label6_HallCurrentU
+            // 
+            label6_HallCurrentU.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label6_HallCurrentU.AutoSize = true;
+            label6_HallCurrentU.Location = new System.Drawing.Point(473, 51);
+            label6_HallCurrentU.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label6_HallCurrentU.Name = "label6_HallCurrentU";
+            label6_HallCurrentU.Size = new System.Drawing.Size(17, 17);
+            label6_HallCurrentU.TabIndex = 14;
+            label6_HallCurrentU.Text = "A";
+            label6_HallCurrentU.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Txt_DiverterCurrent
+            // 
+            Txt_DiverterCurrent.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_DiverterCurrent.BackColor = System.Drawing.Color.White;
+            Txt_DiverterCurrent.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            Txt_DiverterCurrent.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            Txt_DiverterCurrent.Location = new System.Drawing.Point(131, 49);
+            Txt_DiverterCurrent.Margin = new System.Windows.Forms.Padding(1);
+            Txt_DiverterCurrent.Multiline = true;
+            Txt_DiverterCurrent.Name = "Txt_DiverterCurrent";
+            Txt_DiverterCurrent.ReadOnly = true;
+            Txt_DiverterCurrent.Size = new System.Drawing.Size(70, 22);
+            Txt_DiverterCurrent.TabIndex = 7;
+            // 
+            // Txt_HallCurrent
+            // 
+            Txt_HallCurrent.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            Txt_HallCurrent.BackColor = System.Drawing.Color.White;
+            Txt_HallCurrent.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            Txt_HallCurrent.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            Txt_HallCurrent.Location = new System.Drawing.Point(414, 49);
+            Txt_HallCurrent.Margin = new System.Windows.Forms.Padding(1);
+            Txt_HallCurrent.Multiline = true;
+            Txt_HallCurrent.Name = "Txt_HallCurrent";
+            Txt_HallCurrent.ReadOnly = true;
+            Txt_HallCurrent.Size = new System.Drawing.Size(58, 22);
+            Txt_HallCurrent.TabIndex = 7;
+            // 
+            // label114
+            // 
+            label114.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label114.AutoSize = true;
+            label114.Location = new System.Drawing.Point(514, 99);
+            label114.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label114.Name = "label114";
+            label114.Size = new System.Drawing.Size(43, 17);
+            label114.TabIndex = 14;
+            label114.Text = "Ω/V";
+            label114.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label118
+            // 
+            label118.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label118.AutoSize = true;
+            label118.Location = new System.Drawing.Point(514, 123);
+            label118.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label118.Name = "label118";
+            label118.Size = new System.Drawing.Size(43, 17);
+            label118.TabIndex = 14;
+            label118.Text = "Ω/V";
+            label118.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label113
+            // 
+            label113.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label113.AutoSize = true;
+            label113.Location = new System.Drawing.Point(231, 99);
+            label113.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label113.Name = "label113";
+            label113.Size = new System.Drawing.Size(25, 17);
+            label113.TabIndex = 14;
+            label113.Text = "Ω";
+            label113.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label117
+            // 
+            label117.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            label117.AutoSize = true;
+            label117.Location = new System.Drawing.Point(231, 123);
+            label117.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            label117.Name = "label117";
+            label117.Size = new System.Drawing.Size(25, 17);
+            label117.TabIndex = 14;
+            label117.Text = "Ω";
+            label117.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // tableLayoutPanelRight
+            // 
+            tableLayoutPanelRight.ColumnCount = 1;
+            tableLayoutPanelRight.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            tableLayoutPanelRight.Controls.Add(grpbxSerialPort, 0, 0);
+            tableLayoutPanelRight.Controls.Add(grpbxSystemStaus, 0, 1);
+            tableLayoutPanelRight.Controls.Add(grpbxAlarmStatus, 0, 2);
+            tableLayoutPanelRight.Dock = System.Windows.Forms.DockStyle.Fill;
+            tableLayoutPanelRight.Location = new System.Drawing.Point(592, 3);
+            tableLayoutPanelRight.Name = "tableLayoutPanelRight";
+            tableLayoutPanelRight.RowCount = 3;
+            tableLayoutPanelRight.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tableLayoutPanelRight.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tableLayoutPanelRight.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            tableLayoutPanelRight.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            tableLayoutPanelRight.Size = new System.Drawing.Size(477, 490);
+            tableLayoutPanelRight.TabIndex = 3;
+            // 
+            // grpbxSerialPort
+            // 
+            grpbxSerialPort.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            grpbxSerialPort.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
+            grpbxSerialPort.ForeColor = System.Drawing.Color.Black;
+            grpbxSerialPort.Location = new System.Drawing.Point(0, 0);
+            grpbxSerialPort.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
         }
     }
 }

@@ -1,690 +1,663 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-using PublicClass.Common;
-using System.Threading;
-using System.Collections.Concurrent;
+using System.IO.Ports;
 using System.Linq;
-using PublicClass;
-using LargeEnergyStorage_BCU_HSU.CAN;
-using LargeEnergyStorage_BCU_HSU.ZenriRen;
+using System.Threading;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
 using LargeEnergyStorage_BCU_HSU.Ecan;
-using LargeEnergyStorage_BCU_HSU.CustomControls;
+using LargeEnergyStorage_BCU_HSU.LorroRix;
+using LargeEnergyStorage_BCU_HSU.ZenriRen;
+using PublicClass.Common;
+using static PublicClass.Common.EnumObj;
+using Color = System.Drawing.Color;
+using Font = System.Drawing.Font;
+using FontStyle = System.Drawing.FontStyle;
+using TabControl = System.Windows.Forms.TabControl;
+using System.IO.Compression;
 
 namespace LargeEnergyStorage_BCU_HSU
 {
-    public partial class FrmMain : Form
-    {
-        #region func
-        /// <summary>
-        /// windows窗口 Loaded   
-        /// </summary>
-        /// <param name="sender"><see cref="object" />对象源</param>
-        /// <param name="e"><see cref="EventArgs" /> 实例用于启用事件。</param>
-        public void Form1_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                tabControl1.TabPages.RemoveByKey(Tbpage_DefaultParams.Name);
-
-                ToolsFullName = GetType().FullName;
-                #region 创建通讯 设备
-                // The form's Tag picks the bus. "USBCAN" builds the CAN device, the CAN control
-                // panel and the CAN upgrade page. Any other value, including null, takes the
-                // serial path.
-                if ((Tag?.ToString() ?? "") == "USBCAN")
-                {
-                    MCan = new ComProc(PublicClass.Common.EnumObj.CmmDevType.Can);
-                    CanControls canCtrl = new CanControls(MCan, prBar, this)
-                    {
-                        Name = "BmsCanCtrl",
-                        Dock = DockStyle.Fill,
-                        AutoScaleMode = AutoScaleMode.None
-                    };
-                    grpbxSerialPort.Controls.Add(canCtrl);
-                    GrpTestFrame.Visible = true;
-                    LEG_CAN_Upgrade.FrmCanUpgrade canForms = new LEG_CAN_Upgrade.FrmCanUpgrade()
-                    {
-                        TopLevel = false,
-                        FormBorderStyle = FormBorderStyle.None,
-                        Parent = this,
-                        Dock = DockStyle.Fill
-                    };
-                    tabPage8.Controls.Add(canForms);
-                    canForms.Show();
-                }
-                else
-                {
-                    MCan = new ComProc(PublicClass.Common.EnumObj.CmmDevType.Rs);
-                    RsControls rsCtrl = new RsControls(MCan, prBar, this)
-                    {
-                        Dock = DockStyle.Fill,
-                        AutoScaleMode = AutoScaleMode.None
-                    };
-                    grpbxSerialPort.Controls.Add(rsCtrl);
-                    LostPortList();
-                    Column2.Visible = false;
-                    Column3.Visible = false;
-                    Column6.Visible = false;
-
-                    groupBox18.Visible = true;
-                    // The serial upgrade page receives the shared ComProc through Tag, so both
-                    // pages use one connection. The CAN upgrade page is not given MCan here.
-                    LEG_RS_Upgrade.FrmMain rs485Forms = new LEG_RS_Upgrade.FrmMain()
-                    {
-                        TopLevel = false,
-                        FormBorderStyle = FormBorderStyle.None,
-                        Parent = this,
-                        Tag = MCan,
-                        Dock = DockStyle.Fill
-                    };
-                    tabPage8.Controls.Add(rs485Forms);
-                    rs485Forms.Show();
-                }
-                #endregion
-
-                // The auto-save table name joins the device type with the start time to the
-                // second, so every launch writes to a new table.
-                _atuoSaveTableName = MCan.CommunicationDevTye + "_" + DateTime.Now.ToString("yyyy_MM_dd-HHmmss");
-
-                MyUiMethod.SetControlText(LblFrameMsg, "");
-                cmbxPksn.SelectedItem = "30";
-
-                // The PWM percent list runs 0–100 in steps of 1, with 20 preselected. The rate
-                // list runs 100–10000 in steps of 100, with 2000 preselected. SelectedItem matches
-                // by string, so the defaults must match these item texts.
-                for (int i = 0; i <= 100; i++)
-                {
-                    CmbxDefault_PwmPercent.Items.Add((i.ToString() ?? ""));
-                }
-
-                CmbxDefault_PwmPercent.SelectedItem = "20";
-
-                for (int i = 1; i <= 100; i++)
-                {
-                    CmbxDefault_PwmRate.Items.Add(((i * 100).ToString() ?? ""));
-                }
-
-                CmbxDefault_PwmRate.SelectedItem = "2000";
-
-                //语言加载。Language
-                Thread thLng = new Thread(_ => { this.UiLoadLanguage(); }) { Priority = ThreadPriority.Highest };
-                thLng.Start();
-
-                //记载历史参数
-                ThreadPool.QueueUserWorkItem(_ => { LoadParams(); });
-
-                //监听线程
-                MonitorAnalysisTimerStart();
-                //实时数据存储
-                RealDataToDataBaseTimerStart();
-                //界面显示
-                RealTimeDataSaveShowTimerStart();
-                //界面更新
-                UiShowTimerStart();
-
-                //进度条
-                StartProgressBarTimer();
-
-                //顶层载入等待界面
-                WaitFormInit();
-
-                comboBox5.SelectedIndex = 0;
-            }
-            catch (Exception ex)
-            {
-                MyLog.WriteErrorLog(ex.Message, ex);
-            }
-            finally
-            {
-                // The dispose handler and UIinit run in finally, so they are still hooked even if
-                // the device or page setup above throws.
-                Disposed += new EventHandler(Form1_Dispose);
-                UIinit();
-
-            }
-        }
-
-        /// <summary>
-        /// 窗口初始位置
-        /// </summary>
-        public void WaitFormInit()
-        {
-            // The wait panel is moved onto the form itself and centred. The 10 and 188 pixel
-            // offsets reduce the area the panel is centred in; for a 1000×800 form, x =
-            // (990−530)/2 = 230 and y = (612−99)/2 = 256.
-            Controls.Add(tableLayoutPanel31);
-            tableLayoutPanel31.Size = new Size(530, 99);
-            int x = (int)(((Width - 10) - tableLayoutPanel31.Width) * 0.5);
-            int y = (int)(((Height - 188) - tableLayoutPanel31.Height) * 0.5);
-            tableLayoutPanel31.Location = new Point(x, y);
-            tableLayoutPanel31.BringToFront();
-        }
-
-        /// <summary>
-        /// 等待界面 关闭
-        /// </summary> 
-        public void WaitingClose(int waitTime = 500)
-        {
-            // This sleeps on the calling thread. On the UI thread it freezes the window for
-            // waitTime milliseconds, which is 500 by default.
-            Thread.Sleep(waitTime);
-             
-            //等待界面
-            MyUiMethod.SetControlVisible(tableLayoutPanel31, false);
-            _isEnable = true;
-        }
-
-        /// <summary>
-        /// 显示-》然后关闭
-        /// </summary> 
-        public void WaitingShowThenClose(EnumObj.ImgType icon, string msg, int waitTime = 500)
-        {
-            WaitingShow(icon, msg);
-            // DoEvents lets the panel paint before the sleep in WaitingClose blocks the thread.
-            System.Windows.Forms.Application.DoEvents();
-            //停一会
-            WaitingClose(waitTime);
-        }
-
-        /// <summary>
-        /// 等待&非等待 界面 显示
-        /// </summary> 
-        public void WaitingShow(EnumObj.ImgType icon, string text)
-        {
-            // This re-invokes itself on the UI thread, so it can be called from worker threads.
-            if (InvokeRequired)
-            {
-                WaitingShowCb method = new WaitingShowCb(this.WaitingShow);
-                Invoke(method, icon, text);
-            }
-            else
-            {
-                // _isEnable is cleared while the wait panel is shown and set again by
-                // WaitingClose.
-                if (_isEnable)
-                {
-                    _isEnable = false;
-                }
-
-                if (lblMsgContent.Text != text)
-                {
-                    lblMsgContent.Text = text;
-                }
-
-                // The icon and colour change only when the icon differs from the one stored in
-                // Tag. ImgType.None keeps the current look and changes only the text.
-                if (icon != EnumObj.ImgType.None && (pcIcon.Tag?.ToString() ?? "") != icon.ToString())
-                {
-                    tableLayoutPanel31.Tag = icon.ToString();
-                    pcIcon.Tag = icon.ToString();
-
-                    switch (icon)
-                    {
-                        case EnumObj.ImgType.DoIng:
-                            pcIcon.Image = PublicClass.Properties.Resources.loading;
-                            tableLayoutPanel31.BackColor = Color.FromArgb(39, 134, 184);
-                            break;
-
-                        case EnumObj.ImgType.OK:
-                            tableLayoutPanel31.BackColor = Color.LimeGreen;
-                            pcIcon.Image = PublicClass.Properties.Resources.ok;
-                            break;
-
-                        case EnumObj.ImgType.Error:
-                            tableLayoutPanel31.BackColor = Color.OrangeRed;
-                            pcIcon.Image = PublicClass.Properties.Resources.warning;
-                            break;
-                    }
-                }
-
-                if (!tableLayoutPanel31.Visible)
-                {
-                    tableLayoutPanel31.Visible = true;
-                }
-            }
-        }
-
-        #region realtime send rec data
-        private void ShowRecSendData()
-        {
-            if (MCan.CanFrameToGridView_Que.Count < 1) return;
-            List<CanFrame_PC> canFm_lst = new List<CanFrame_PC>();
-
-            // The count is read once inside the lock, and exactly that many frames are dequeued.
-            // Frames enqueued after this point wait for the next call. The early count check above
-            // is outside the lock and only skips empty calls.
-            lock (MCan.CanFrameToGridView_Que)
-            {
-                for (int i = MCan.CanFrameToGridView_Que.Count, j = 0; j < i; j++)
-                {
-                    canFm_lst.Add(MCan.CanFrameToGridView_Que.Dequeue());
-                }
-            }
-
-
-            List<DataGridViewRow> rows = new List<DataGridViewRow>();
-
-            foreach (CanFrame_PC fm in canFm_lst)
-            {
-                DataGridViewRow dw = new DataGridViewRow();
-                dw.CreateCells(GrdRecAndSend);
-
-
-                dw.Cells[0].Value = fm.Dt.ToString("HH:mm:ss.fff");
-                dw.Cells[1].Value = "0x" + fm.ID.ToString("X2");
-
-                // The command column uses Cmd_CAN or Cmd_RS depending on the device type. Both are
-                // padded to four hex digits, so 0x1A shows as "0x001A".
-                dw.Cells[2].Value = "0x" + (MCan.CommunicationDevTye == PublicClass.Common.EnumObj.CmmDevType.Can
-                                       ? fm.Cmd_CAN.ToString("X2").PadLeft(4, '0')
-                                       : fm.Cmd_RS.ToString("X2").PadLeft(4, '0'));
-                dw.Cells[3].Value = fm.IsEnd ? "Y" : "N";
-                dw.Cells[4].Value = fm.Direction;
-                dw.Cells[5].Value = fm.DataIndex;
-                dw.Cells[6].Value = fm.DataStr;
-
-                rows.Add(dw);
-            }
-
-            UpdateGridViewData(GrdRecAndSend, rows.ToArray()); 
-             
-        }
-
-        public static void UpdateGridViewData(DataGridView gridvw, DataGridViewRow[] rws)
-        {
-            if (gridvw.InvokeRequired)
-            {
-                UpdateGridViewDataCallBack method = UpdateGridViewData;
-                gridvw.Invoke(method, gridvw, rws);
-            }
-            else
-            {
-                // Once the grid holds more than 5000 rows, it is cleared completely before the new
-                // batch is added. This keeps frame logging from growing the grid without bound.
-                if (gridvw.Rows.Count > 5000)
-                {
-                    gridvw.Rows.Clear();
-                }
-
-                gridvw.Rows.AddRange(rws);
-                if (gridvw.Rows.Count > 0)
-                {
-                    // The grid scrolls to the last row and selects it, so the newest frame stays
-                    // in view.
-                    gridvw.FirstDisplayedScrollingRowIndex = gridvw.Rows.Count - 1;
-                    gridvw.ScrollBars = ScrollBars.Both;
-                    gridvw.Rows[gridvw.Rows.Count - 1].Selected = true;
-                }
-            }
-        }
-        #endregion
-
-        #region load language
-        private void UiLoadLanguage()
-        {
-            LanguagePack.LoadLanguage(StaticParam.ToolSettingDic["SC_language"]);
-            LanguagePack.LanguageShowToUi(this, this.Controls, true);
-        }
-        #endregion
-
-        #region
-        private void UIinit()
-        {
-            txtVolt_Sum.Paint += MyUiMethod.Panel_Paint;
-        }
-        #endregion
-
-        #region monitor show ui
-        private void ShowMonitorInfoToUi()
-        {
-            try
-            {
-                // Nothing is updated while the port is closed. The fields keep their last shown
-                // values until the next open.
-                if (!MCan.IsOpened) return;
-
-                // In debug mode, values are shown even when CommStatus is not Open; otherwise
-                // closed communication shows "--".
-                bool isOpenClose = (MCan.UiMonitorInfo.CommStatus == PublicClass.Common.EnumObj.Communication.Open) ||
-                                   MCan.IsDebug;
-
-                // A copy of MonitorData is taken so the fields shown below come from one snapshot.
-                // Without it, the communication side could change values halfway through the
-                // update.
-                MonitoringRowData monitorData = (MonitoringRowData)ObjectCopy.Copy(MCan.UiMonitorInfo.MonitorData);
-
-                // In debug mode, each group is refreshed only once its part flag is finished.
-                // Outside debug mode, every group is refreshed on each call.
-                if (monitorData.IsPart2_finished || !MCan.IsDebug) 
-                    MyUiMethod.SetControlText(lblVersion, isOpenClose ? (monitorData.Version_Out) : "--");
-
-                if (monitorData.IsPart3_finished || !MCan.IsDebug)
-                    MyUiMethod.SetControlText(lblBarcode, isOpenClose ? monitorData.Sn : "--");
-
-                if (monitorData.IsPart4_finished || !MCan.IsDebug)
-                {
-                    MyUiMethod.SetControlText(txtVolt_Sum, isOpenClose ? monitorData.TotalVolt_Sum.ToString("f3") : "--");
-
-                    MyUiMethod.SetControlText(txtVolt_Loader,
-                        isOpenClose ? monitorData.LoaderVolt.ToString("f3") : "--");
-
-                    MyUiMethod.SetControlText(txtVolt_Collected,
-                        isOpenClose ? monitorData.TotalVolt_Collected.ToString("f3") : "--");
-
-                    MyUiMethod.SetControlText(txtCurrent, isOpenClose ? monitorData.Current.ToString("f2") : "--");
-
-                    // The diverter and Hall current fields and their labels are shown only when
-                    // the device reports a value. Visibility is left unchanged while the link is
-                    // not open.
-                    if (isOpenClose) MyUiMethod.SetControlVisible(label1, monitorData.DiverterCurrent.HasValue);
-                    if (isOpenClose) MyUiMethod.SetControlVisible(Txt_DiverterCurrent, monitorData.DiverterCurrent.HasValue);
-                    if (isOpenClose) MyUiMethod.SetControlVisible(label3_DiverterU, monitorData.DiverterCurrent.HasValue);
-
-                    MyUiMethod.SetControlText(Txt_DiverterCurrent,
-                        isOpenClose
-                            ? (monitorData.DiverterCurrent.HasValue
-                                ? ((double)monitorData.DiverterCurrent).ToString("f2")
-                                : "")
-                            : "--");
-
-                    if (isOpenClose) MyUiMethod.SetControlVisible(label5, monitorData.HallCurrent.HasValue);
-                    if (isOpenClose) MyUiMethod.SetControlVisible(Txt_HallCurrent, monitorData.HallCurrent.HasValue);
-                    if (isOpenClose) MyUiMethod.SetControlVisible(label6_HallCurrentU, monitorData.HallCurrent.HasValue);
-
-                    MyUiMethod.SetControlText(Txt_HallCurrent,
-                        isOpenClose
-                            ? (monitorData.HallCurrent.HasValue ? ((double)monitorData.HallCurrent).ToString("f2") : "")
-                            : "--");
-                }
-
-                if (monitorData.IsPart5_finished || !MCan.IsDebug)
-                {
-                    MyUiMethod.SetControlText(textBox1, isOpenClose ? GetSystemStatusStr(monitorData.SystemStatus) : "--");
-
-                    MyUiMethod.SetControlText(TxtAN1,
-                        isOpenClose ? GetNormalOrAbnormal(monitorData.InsulationMonitoring_PositiveShortCircuit) : "--");
-
-                    MyUiMethod.SetControlText(TxtAN2,
-                        isOpenClose ? GetNormalOrAbnormal(monitorData.InsulationMonitoring_NegativeShortCircuit) : "--");
-
-                    MyUiMethod.SetControlText(TxtAN3,
-                        isOpenClose ? GetNormalOrAbnormal(monitorData.ADC_chip_communication) : "--");
-
-                    MyUiMethod.SetControlText(TxtAN4,
-                        isOpenClose ? GetNormalOrAbnormal(monitorData.HallSensorCommunication) : "--");
-                }
-
-                if (monitorData.IsPart6_finished || !MCan.IsDebug)
-                {
-                    MyUiMethod.SetControlText(TxtPositiveInsulationR,
-                        isOpenClose ? monitorData.PositiveInsulationR.ToString() : "--");
-                    MyUiMethod.SetControlText(TxtNegativeInsulationR,
-                        isOpenClose ? monitorData.NegativeInsulationR.ToString() : "--");
-                    MyUiMethod.SetControlText(TxtPositiveInsulation_ElectricLeakageR,
-                        isOpenClose ? monitorData.PositiveInsulation_ElectricLeakageR.ToString() : "--");
-                    MyUiMethod.SetControlText(TxtNegativeInsulation_ElectricLeakageR,
-                        isOpenClose ? monitorData.NegativeInsulation_ElectricLeakageR.ToString() : "--");
- 
-                }
-
-            }
-            catch (Exception ex)
-            {
-                MyLog.WriteErrorLog(ex.Message, ex);
-            }
-        }
-
-        #endregion
-
-        #region monitor data format
-        private void RealDataFormat(List<MonitoringRowData> monitorInfoList)
-        {
-            if (monitorInfoList.Count < 1) return;
-            List<Dictionary<double, string>> rowValueList = new List<Dictionary<double, string>>();
-
-            foreach (var realtimeData in monitorInfoList)
-            {
-                // Keys are language-pack text IDs. DataToGridView uses them both as column names
-                // and as the lookup for header text. The timestamp is taken when the row is
-                // formatted, not when the reading arrived, so all rows in one batch share nearly
-                // the same time.
-                Dictionary<double, string> rowValue = new Dictionary<double, string>
-                {
-                    {601, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")},
-                    {604, realtimeData.TotalVolt_Sum.ToString("f3")},
-                    {604.1, realtimeData.LoaderVolt.ToString("f3")},
-                    {605.1, realtimeData.TotalVolt_Collected.ToString("f3")},
-                    {603, realtimeData.Current.ToString("f2")},
-                    {605.2, realtimeData.Version_Out},
-                    {605.3, realtimeData.Sn},  
-                    {605.4, GetSystemStatusStr(realtimeData.SystemStatus)},
-                    {605.5, GetNormalOrAbnormal(realtimeData.InsulationMonitoring_PositiveShortCircuit)},
-                    {605.6, GetNormalOrAbnormal(realtimeData.InsulationMonitoring_NegativeShortCircuit)},
-                    {605.7, GetNormalOrAbnormal(realtimeData.ADC_chip_communication)},
-                    {605.8, GetNormalOrAbnormal(realtimeData.HallSensorCommunication)},
-                    {606.1, realtimeData.PositiveInsulationR.ToString()},
-                    {606.2, realtimeData.NegativeInsulationR.ToString()},
-                    {606.3, realtimeData.PositiveInsulation_ElectricLeakageR.ToString()},
-                    {606.4, realtimeData.NegativeInsulation_ElectricLeakageR.ToString()},
-                };
-
-                rowValueList.Add(rowValue);
-            }
-
-            // Formatted rows are queued only while auto-save is on; otherwise they are discarded.
-            // Each row dictionary is added to both queues, so the list view and the database
-            // writer share the same instances.
-            if (_isAutoSave)
-            {
-                //listview list
-                lock (_realRowsToListViewQue)
-                {
-                    foreach (var rowValue in rowValueList)
-                    {
-                        _realRowsToListViewQue.Enqueue(rowValue);
-                    }
-                }
-
-                //database list
-                lock (_realRowsToDataBaseQue)
-                {
-                    foreach (var rowValue in rowValueList)
-                    {
-                        _realRowsToDataBaseQue.Enqueue(rowValue);
-                    }
-                }
-
-            }
-        }
-
-        public string GetNormalOrAbnormal(int val)
-        {
-            string str;
-            // Any positive value counts as a fault, and zero or negative counts as normal.
-            if (val > 0)
-            {
-                str = LanguagePack.GetLanguageText(611, "故障");
-            }
-            else
-            {
-                str =
-                    LanguagePack.GetLanguageText(666, "正常");
-            }
-            return str;
-        }
-
-        public string GetSystemStatusStr(int val)
-        {
-            string str = "";
-            if (val == 0)
-            {
-                str = LanguagePack.GetLanguageText(666, "正常");
-            }
-            else if (val == 1)
-            {
-                str = LanguagePack.GetLanguageText(611, "故障");
-            }
-            else if (val == 2)
-            {
-                str = LanguagePack.GetLanguageText(612, "升级中");
-            }
-
-            // Status codes other than 0, 1 and 2 produce an empty string.
-            return str;
-        }
-
-        private void DataToGridView(DataGridView gridVw, List<Dictionary<double, string>> rows, bool isToBottom)
-        {
-            if (rows.Count < 1) return;
-
-            if (gridVw.InvokeRequired)
-            {
-                RealTimeDataToListViewCallBack method = DataToGridView;
-                gridVw.Invoke(method, gridVw, rows, isToBottom);
-            }
-            else
-            {
-                try
-                {
-                    List<double> listKey = new List<double>();
-                    // Only the first row's keys are read. All rows in a batch are assumed to share
-                    // the same key set.
-                    foreach (var row in rows)
-                    {
-                        if (listKey.Count < 1)
-                        {
-                            listKey.AddRange(row.Keys);
-                        }
-
-                        break;
-                    }
-
-                    if (gridVw.Columns.Count <= 0)
-                    {
-                        foreach (double key in listKey)
-                        {
-                            string headText = LanguagePack.GetLanguageText(key);
-                            gridVw.ColumnHeadersDefaultCellStyle = new DataGridViewCellStyle
-                                {Font = new Font("微软雅黑", 11F, FontStyle.Bold)};
-
-                            // Columns whose key is listed in SuperAdminViewColunms are drawn in
-                            // blue. They are visible only when the logged-in user is superAdmin,
-                            // but their values are still added to every row.
-                            bool isAccessSubmoduleToColumn =
-                                ZenriRen.CommonMethod.SuperAdminViewColunms.Contains(key.ToString());
-
-                            DataGridViewTextBoxColumn gridViewTextBoxColumn = new DataGridViewTextBoxColumn
-                            {
-                                Tag = key,
-                                HeaderText = headText,
-                                Name = key.ToString(),
-                                ReadOnly = true,
-                                SortMode = DataGridViewColumnSortMode.NotSortable,
-                                DefaultCellStyle = new DataGridViewCellStyle
-                                    {Font = new Font("微软雅黑", 11F)}
-                            };
-
-                            if (isAccessSubmoduleToColumn)
-                            {
-                                gridViewTextBoxColumn.DefaultCellStyle.ForeColor = Color.Blue;
-
-                                gridViewTextBoxColumn.Visible = ZenriRen.CommonMethod.UserType_login ==
-                                                                PublicClass.Common.EnumObj.UserType.superAdmin
-                                    ? true
-                                    : false;
-                            }
-                            else
-                            {
-                                gridViewTextBoxColumn.DefaultCellStyle.ForeColor = Color.Black;
-                                gridViewTextBoxColumn.Visible = true;
-                            }
-
-
-                            // Keys are doubles such as 604.1, so they are matched with a tolerance
-                            // of 1e-7 rather than with ==. Key 601, the timestamp, is frozen so it
-                            // stays visible while scrolling sideways.
-                            if (key == 601)
-                            {
-                                gridViewTextBoxColumn.Frozen = true;
-                                gridViewTextBoxColumn.Width = 200;
-                            }
-                            else if (Math.Abs(key - 602.3) < 0.0000001
-                                     || Math.Abs(key - 602.1) < 0.0000001
-                                     || Math.Abs(key - 602.2) < 0.0000001
-                                     || Math.Abs(key - 609) < 0.0000001
-                                     || Math.Abs(key - 610) < 0.0000001
-                                     || Math.Abs(key - 611) < 0.0000001
-
-                                     || Math.Abs(key - 121) < 0.0000001
-                                     || Math.Abs(key - 128) < 0.0000001
-                                     || Math.Abs(key - 130) < 0.0000001
-                                     || Math.Abs(key - 131) < 0.0000001)
-                            {
-                                gridViewTextBoxColumn.Width = 200;
-                            }
-                            else if (Math.Abs(key - 10001) < 0.0000001
-                                     || Math.Abs(key - 20001) < 0.0000001
-                                )
-                            {
-                                gridViewTextBoxColumn.AutoSizeMode =
-                                    DataGridViewAutoSizeColumnMode.DisplayedCells;
-                            }
-                            else
-                            {
-                                gridViewTextBoxColumn.AutoSizeMode =
-                                    DataGridViewAutoSizeColumnMode.ColumnHeader;
-                            }
-
-                            gridVw.Columns.Add(gridViewTextBoxColumn);
-                            Application.DoEvents();
-                        }
-
-                        gridVw.RowsDefaultCellStyle = _realDataGvwContentCellStyle;
-
-                        // If fewer columns than keys were created, the columns are cleared and
-                        // this batch is dropped. The headers are then rebuilt on the next call
-                        // instead of rows being added to a partial header.
-                        if (gridVw.ColumnCount < listKey.Count)
-                        {
-                            gridVw.Columns.Clear();
-                            return;
-                        }
-                    }
-
-                    // Only the grid named "gridvwRealData" is cleared once it exceeds MaxRowCount,
-                    // and the whole grid is wiped rather than trimmed. Other grids passed in grow
-                    // without limit here.
-                    if (gridVw.Name == "gridvwRealData" && gridVw.RowCount > MaxRowCount)
-                    {
-                        gridVw.Rows.Clear();
-                    }
-
-                    // Column headers are built only when the grid has no columns yet, so the key
-                    // order of the first row fixes the column order. Each row's values are copied
-                    // in dictionary order, which for rows built by RealDataFormat follows the
-                    // order of the initializer. Adding, removing or reordering keys there shifts
-                    // every value under a different header.
-                    foreach (var row in rows)
-                    {
-                        string[] arrRow = new string[row.Values.Count];
-                        row.Values.CopyTo(arrRow, 0);
-                        gridVw.Rows.Add(arrRow);
-                    }
-
-                    if (isToBottom && gridVw.RowCount > 0)
-                    {
-                        gridVw.FirstDisplayedScrollingRowIndex = gridVw.RowCount - 1;
-                        gridVw.Rows[gridVw.RowCount - 1].Selected = true;
-                    }
-                }
-                catch
-                {
-                }
-            }
-        }
-        #endregion  
-        #endregion
-    }
+	public partial class FrmMain : Form
+	{
+		public LogHelper MyLog = new LogHelper("CALVIRIX_BCU");
+		private Dictionary<string, ParamSetting> ProtectParams_RangeDic = new Dictionary<string, ParamSetting>();
+		public ComProc MCan = null;
+		public string ToolsFullName = "";
+		public string BmsProtocolVer = "";
+		public UiMethod MyUiMethod = new UiMethod();
+		private bool _isEnable = true;
+		private bool _isAutoSave;
+		/// <summary>
+		/// Two separate queues hold the same row shape. One feeds the grid display and one feeds
+		/// the database writer, so each consumer drains its own copy.
+		/// </summary>
+		private readonly Queue<Dictionary<double, string>> _realRowsToListViewQue = new Queue<Dictionary<double, string>>();
+		private readonly Queue<Dictionary<double, string>> _realRowsToDataBaseQue = new Queue<Dictionary<double, string>>();
+		private readonly DataGridViewCellStyle _realDataGvwContentCellStyle = new DataGridViewCellStyle
+		{
+			Font = new Font("宋体", 11F, FontStyle.Regular),
+			Tag = "Regular"
+		};
+		/// <summary>
+		/// Row limit named for the live data grid. This constant is not referenced in the code
+		/// here.
+		/// </summary>
+		private const int MaxRowCount = 2000;
+		private bool _isFirstMaxValOfCycle = true;
+		private string _atuoSaveTableName = null;
+		private System.Threading.Timer _progressBarTimer;
+		private System.Threading.Timer _analysisTimer;
+		private System.Threading.Timer _realTimeDataPickTimer;
+		private System.Threading.Timer _realTimeDataSaveShowTimer;
+		private int _totalRecordRowCount;
+		
+
+
+
+		private bool _isRealDataToBottom = false;
+
+
+
+
+		#region 组件
+
+		/// <summary>
+		/// Threading timers fire on thread-pool threads, so their callbacks must marshal back to
+		/// the UI thread before touching controls.
+		/// </summary>
+		private System.Threading.Timer _uiShowTimer;
+		private static ToolTip _toolTip1;
+		private static int _x;
+        private bool IsSuperAdmin = false;
+        private bool IsLogin = false;
+        private bool IsAutoClearInput = false;
+        #region Windows 窗体设计器生成的代码
+
+        private IContainer components = null;
+		private TabControl tabControl1;
+		private TabPage tabPage1;
+		private GroupBox grpbxSystemStaus;
+		private GroupBox grpbxAlarmStatus;
+		private GroupBox groupBox11;
+		private TextBox txtCurrent;
+		private TextBox txtVolt_Sum;
+		private Label label48;
+		private Label label47;
+		private TabPage tab_RealTimeData;
+		private CheckBox chk_AutomaticStorage;
+		private TabPage tabPage5;
+		private TableLayoutPanel tbpnlSysInfo;
+		private TableLayoutPanel tableLayoutPanelAll;
+		private TableLayoutPanel tableLayoutPanelLeft;
+		private TableLayoutPanel tableLayoutPanelRight;
+		private TableLayoutPanel tableLayoutPanel33;
+		private TableLayoutPanel tableLayoutPanelOut;
+		private TableLayoutPanel tableLayoutPanel32;
+		private Label lblVersionlbl;
+		private Label lblVersion;
+		private Label lblBarcodelbl;
+		private Label lblBarcode;
+		private Label lblMsglbl;
+		private Label label1line;
+		internal ProgressBarX prBar;
+		private TabPage TbpgFrame;
+		private TableLayoutPanel tableLayoutPanel2;
+		private DataGridView GrdRecAndSend;
+		private CheckBox ChkRSdataShow;
+		private Button BtnClearRecSendDataGw;
+		private GroupBox GrpTestFrame;
+		private TableLayoutPanel tableLayoutPanel3;
+		private TableLayoutPanel tableLayoutPanel7;
+		private Label label16;
+		private TextBox textBox4;
+		private Label label17;
+		private TextBox textBox5;
+		private TextBox textBox6;
+		private Button BtnTestFrameSend;
+		private Label LblFrameMsg;
+		private Label label18;
+		private TabPage TbpgSysSet;
+		internal TableLayoutPanel tbpnlSysSetting;
+		private TableLayoutPanel tbpnlSysSettingLeft;
+		private GroupBox grpVolt;
+		private TableLayoutPanel tableLayoutPanel11;
+		private Button button34;
+		private Label label126;
+		private TextBox textBox65;
+		private Button button33;
+		private TextBox textBox66;
+		private Label label127;
+		private GroupBox grpCurr;
+		private TableLayoutPanel tableLayoutPanel12;
+		private Label LblChgVal;
+		private Button BtnChgCaliSet;
+		private TextBox TxtChgVal;
+		private Label LblZeroInputChg;
+		private TextBox TxtCHG_ZeroCurr;
+		private Button BtnZeroInput;
+		private TableLayoutPanel tbpnlSysSettingRight;
+		private GroupBox groupBox34;
+		private TableLayoutPanel tableLayoutPanel18;
+		private TextBox txtPksn;
+		private Label lblPkLength;
+		private ComboBox cmbxPksn;
+		private CheckBox chkAutoClearInput;
+		private Button btnPackSn;
+		private Label LblPwd;
+		private TextBox TxtPwd;
+		private Button button12;
+		private Label label34;
+		private Button button14;
+		internal TableLayoutPanel tbpnlRealData;
+		private CheckBox chk_DisPlayRealTimeData;
+		private Button Btn_ClearRealTimeData;
+		private Label lblHasRecordCount;
+		private Button btn_SaveRealTimeData;
+		private Label lblSaveTbName;
+		private Label lblRealTbName;
+		private DataGridView gridvwRealData;
+		private TableLayoutPanel pnlRowSelectedSet;
+		private RadioButton rdNone;
+		private RadioButton rdCell;
+		private RadioButton rdMultiColumn;
+		private RadioButton rdSingleRow;
+		private RadioButton rdMultiRow;
+		private Button btnReSaveRealData;
+		private CheckBox chkRealDataToBottom;
+		private Button BtnGetTotalVoltCaliInfo;
+		private Label label95;
+		private TextBox TxtInerSolftVer;
+		private Label label96;
+		private Label label97;
+		private DataGridViewTextBoxColumn Column1;
+		private DataGridViewTextBoxColumn Column2;
+		private DataGridViewTextBoxColumn Column7;
+		private DataGridViewTextBoxColumn Column3;
+		private DataGridViewTextBoxColumn Column4;
+		private DataGridViewTextBoxColumn Column6;
+		private DataGridViewTextBoxColumn Column5;
+		private DataGridViewTextBoxColumn Column8;
+		private GroupBox groupBox18;
+		private TableLayoutPanel tableLayoutPanel4;
+		private Label label4;
+		private TableLayoutPanel tableLayoutPanel45;
+		private Label label12;
+		private TextBox textBox7;
+		private TextBox textBox13;
+		private Button button13;
+		private Label label103;
+		private Label label108;
+		private TextBox txtVolt_Collected;
+		private Label label109;
+		private Label label110;
+		private TextBox txtVolt_Loader;
+		private Label label111;
+		private Label label32;
+		private TextBox TxtPositiveInsulationR;
+		private Label label112;
+		private TextBox TxtPositiveInsulation_ElectricLeakageR;
+		private Label label113;
+		private Label label114;
+		private Label label115;
+		private Label label116;
+		private TextBox TxtNegativeInsulationR;
+		private TextBox TxtNegativeInsulation_ElectricLeakageR;
+		private Label label117;
+		private Label label118;
+		private TabPage tabPage8;
+		internal System.Windows.Forms.GroupBox grpbxSerialPort;
+		private TextBox textBox1;
+		private Label label2fdsg;
+		private TextBox TxtAN1;
+		private Label label3dsg;
+		private Label label6dsag;
+		private Label label7dg;
+		private TextBox TxtAN2;
+		private TextBox TxtAN3;
+		private TextBox TxtAN4;
+		private TabPage tbPageExportHistory;
+		private TableLayoutPanel tableLayoutPanel29;
+		private Label lblAllTables;
+		private ListBox lstTableNames;
+		private TableLayoutPanel tableLayoutPanel36;
+		internal Button btnExportHistory;
+		internal Button btnDeletetb;
+		private Label label8;
+		private RadioButton Rdo_TotalVoltTarget0;
+		private RadioButton Rdo_TotalVoltTarget1;
+		private RadioButton Rdo_TotalVoltTarget2;
+		private GroupBox GrpTotalVoltCali;
+		private TableLayoutPanel tableLayoutPanel5;
+		private TableLayoutPanel tableLayoutPanel6;
+		private Label LblTotalV_K1;
+		private TextBox TxtTotalV_K1;
+		private Label LblTotalV_K2;
+		private Label LblTotalV_K3;
+		private Label LblTotalV_K4;
+		private Label LblTotalV_K5;
+		private Label LblTotalV_K6;
+		private TextBox TxtTotalV_K2;
+		private TextBox TxtTotalV_K3;
+		private TextBox TxtTotalV_K4;
+		private TextBox TxtTotalV_K5;
+		private TextBox TxtTotalV_K6;
+		private GroupBox GrpDiverter;
+		private TableLayoutPanel tableLayoutPanel9;
+		private Label LblDiverterFn;
+		private Button BtnDiverterGet;
+		private Button BtnDiverterSet;
+		private Label LblDiverterSp;
+		private TextBox txtDiverterCurr1;
+		private ComboBox cmbxDiverterFn1;
+		private GroupBox GrpHall;
+		private TableLayoutPanel tableLayoutPanel10;
+		private Label LblHall;
+		private Button BtnHallSensorSet;
+		private Button BtnHallSensorGet;
+		private ComboBox comboBox2;
+		private Label LblZeroInputDsg;
+		private TextBox TxtDSG_ZeroCurr;
+		private Button BtnChgCaliGet;
+		private ComboBox comboBox3;
+		private Label LblChgCaliType;
+		private Button BtnChgCaliReset;
+		private Label LblDsgCaliType;
+		private ComboBox comboBox4;
+		private Label LblDsgVal;
+		private TextBox TxtDsgVal;
+		private Button BtnDsgCaliSet;
+		private Button BtnDsgCaliGet;
+		private Button BtnDsgCaliReset;
+		private TextBox TxtChgK;
+		private Label LblChgK;
+		private Label LblChgDiff;
+		private TextBox TxtChgDiff;
+		private Label LblDsgK;
+		private Label LblDsgDiff;
+		private TextBox TxtDsgK;
+		private TextBox TxtDsgDiff;
+		private TableLayoutPanel tableLayoutPanel31;
+		private TableLayoutPanel tableLayoutPanel8;
+		private PictureBox pcIcon;
+		private Label lblMsgContent;
+		private ComboBox comboBox5;
+		private Label label2;
+		private Label label3line;
+		private TabPage Tbpage_DefaultParams;
+		private TableLayoutPanel Tbpnl_defaultParams_All;
+		private TableLayoutPanel Tbpnl_defaultParams_Buttons;
+		private Button BtnDefaultGet;
+		private Button BtnDefaultSet;
+		private TableLayoutPanel Tbpnl_defaultParams_Right;
+		private ComboBox CmbxDefault_Sampling;
+		private TableLayoutPanel Tbpnl_defaultParams_Tps;
+		private CheckBox ChkDefault_TP_Location1;
+		private CheckBox ChkDefault_TP_Location2;
+		private CheckBox ChkDefault_TP_Location3;
+		private CheckBox ChkDefault_TP_Location4;
+		private CheckBox ChkDefault_TP_Location5;
+		private CheckBox ChkDefault_TP_Location6;
+		private CheckBox ChkDefault_TP_Location7;
+		private CheckBox ChkDefault_TP_Location8;
+		private CheckBox ChkDefault_TP_Location9;
+		private CheckBox ChkDefault_TP_Location10;
+		private CheckBox ChkDefault_TP_Location11;
+		private CheckBox ChkDefault_TP_Location12;
+		private CheckBox ChkDefault_TP_Location13;
+		private CheckBox ChkDefault_TP_Location14;
+		private CheckBox ChkDefault_TP_Location15;
+		private CheckBox ChkDefault_TP_Location16;
+		private CheckBox ChkDefault_TP_Location17;
+		private CheckBox ChkDefault_TP_Location18;
+		private CheckBox ChkDefault_TP_Location19;
+		private CheckBox ChkDefault_TP_Location20;
+		private CheckBox ChkDefault_TP_Location21;
+		private CheckBox ChkDefault_TP_Location22;
+		private CheckBox ChkDefault_TP_Location23;
+		private CheckBox ChkDefault_TP_Location24;
+		private CheckBox ChkDefault_TP_Location25;
+		private CheckBox ChkDefault_TP_Location26;
+		private CheckBox ChkDefault_TP_Location27;
+		private CheckBox ChkDefault_TP_Location28;
+		private CheckBox ChkDefault_TP_Location29;
+		private CheckBox ChkDefault_TP_Location30;
+		private CheckBox ChkDefault_TP_Location31;
+		private CheckBox ChkDefault_TP_Location32;
+		private CheckBox ChkDefault_TP_Location33;
+		private CheckBox ChkDefault_TP_Location34;
+		private CheckBox ChkDefault_TP_Location35;
+		private CheckBox ChkDefault_TP_Location36;
+		private CheckBox ChkDefault_TP_Location37;
+		private CheckBox ChkDefault_TP_Location38;
+		private CheckBox ChkDefault_TP_Location39;
+		private CheckBox ChkDefault_TP_Location40;
+		private CheckBox ChkDefault_TP_Location41;
+		private CheckBox ChkDefault_TP_Location42;
+		private CheckBox ChkDefault_TP_Location43;
+		private CheckBox ChkDefault_TP_Location44;
+		private CheckBox ChkDefault_TP_Location45;
+		private CheckBox ChkDefault_TP_Location46;
+		private CheckBox ChkDefault_TP_Location47;
+		private CheckBox ChkDefault_TP_Location48;
+		private CheckBox ChkDefault_TP_Location49;
+		private CheckBox ChkDefault_TP_Location50;
+		private CheckBox ChkDefault_TP_Location51;
+		private CheckBox ChkDefault_TP_Location52;
+		private CheckBox ChkDefault_TP_Location53;
+		private CheckBox ChkDefault_TP_Location54;
+		private CheckBox ChkDefault_TP_Location55;
+		private CheckBox ChkDefault_TP_Location56;
+		private CheckBox ChkDefault_TP_Location57;
+		private CheckBox ChkDefault_TP_Location58;
+		private CheckBox ChkDefault_TP_Location59;
+		private CheckBox ChkDefault_TP_Location60;
+		private CheckBox ChkDefault_TP_Location61;
+		private CheckBox ChkDefault_TP_Location62;
+		private CheckBox ChkDefault_TP_Location63;
+		private CheckBox ChkDefault_TP_Location64;
+		private Label Lbl_default_TpLocation_lbl;
+		private Label Lbl_default_SamplingFn_lbl;
+		private TextBox Txt_default_tpCount;
+		private Label Lbl_default_TpCount_lbl;
+		private TableLayoutPanel Tbpnl_defaultParams_Left;
+		private Label Lbl_default_CloseFanCellTemp_lbl;
+		private TextBox Txt_default_OpenFanDzTemp;
+		private Label Lbl_default_Unit6_lbl;
+		private ComboBox CmbxDefault_PwmRate;
+		private Label Lbl_default_PwmRate_lbl;
+		private Label Lbl_default_PwmPercent_lbl;
+		private ComboBox CmbxDefault_PwmPercent;
+		private Label Lbl_default_Unit5_lbl;
+		private TextBox Txt_default_CloaseFanDzTemp;
+		private Label Lbl_default_CloseFanDzTemp_lbl;
+		private TextBox Txt_default_CloseFanCellTemp;
+		private Label Lbl_default_OpenFanDzTemp_lbl;
+		private Label Lbl_default_Unit4_lbl;
+		private Label Lbl_default_OpenFanCellTemp_lbl;
+		private TextBox Txt_default_OpenFanCellTemp;
+		private Label Lbl_default_CellsCount_lbl;
+		private TextBox Txt_default_CellsCount;
+		private Label Lbl_default_Unit3_lbl;
+		private Label Lbl_default_TempCount_lbl;
+		private TextBox Txt_default_TempCount;
+		private Label Lbl_default_DzCount_lbl;
+		private TextBox Txt_default_dzCount;
+		private Label Lbl_default_Unit2_lbl;
+		private Label Lbl_default_FanFn_lbl;
+		private ComboBox CmbxDefault_FanFn;
+		private Label Lbl_default_Unit1_lbl;
+		private TableLayoutPanel tableLayoutPanel13;
+		private Label label1;
+		private Label label3_DiverterU;
+		private Label label5;
+		private Label label6_HallCurrentU;
+		private TextBox Txt_DiverterCurrent;
+		private TextBox Txt_HallCurrent;
+		private Label LblHallModel;
+		private Label label6;
+		private ComboBox comboBox6;
+		private TextBox textBox2;
+		private Label label7;
+		private Label Lbl_chg_low;
+		private TextBox textBox8;
+		private Button button1;
+		private Label Lbl_chg_hi;
+		private TextBox textBox9;
+		private Button button2;
+		private Label Lbl_dsg_low;
+		private Label Lbl_dsg_hi;
+		private TextBox textBox10_dsg_low;
+		private TextBox textBox11_dsg_hi;
+		private Button button3;
+		private Button button4;
+		private Label Lbl_chg_rate_low;
+		private Label Lbl_chg_diff_low;
+		private TextBox textBox12;
+		private TextBox textBox14;
+		private Button button5;
+		private Label Lbl_chg_rate_hi;
+		private Label Lbl_chg_diff_hi;
+		private TextBox textBox15;
+		private TextBox textBox16;
+		private Button button6;
+		private Label Lbl_dsg_rate_low;
+		private Label Lbl_dsg_diff_low;
+		private Label Lbl_dsg_rate_hi;
+		private Label Lbl_dsg_diff_hi;
+		private TextBox textBox17;
+		private TextBox textBox18;
+		private TextBox textBox19;
+		private TextBox textBox20;
+		private Button button7;
+		private Button button8;
+		private Label LblHallModel2;
+		private ComboBox comboBox7;
+		private Button button9;
+		private GroupBox GrpDiverter2;
+		private TableLayoutPanel tableLayoutPanel1;
+		private Label LblDiverterFn2;
+		private Label LblDiverterSp2;
+		private TextBox txtDiverterCurr2;
+		private Button BtnDiverterSet2;
+		private Button BtnDiverterGet2;
+		private ComboBox cmbxDiverterFn2;
+		private Button btnExport;
+
+		/// <summary>
+		/// If InitializeComponent throws, the exception is swallowed and the form may come up
+		/// partly built. In that case the FormClosing handler is not attached either.
+		/// </summary>
+		public FrmMain()
+		{
+			try
+			{
+				InitializeComponent();
+				FormClosing += Form1_FormClosing;
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		/// <summary>
+		/// Exports only after a table is chosen. GetTop10Datas is used purely as a check that
+		/// stored data exists; a null result shows a warning. The table itself is not read here.
+		/// </summary>
+		public void ExportRecordDatas()
+		{
+			if (lstTableNames.SelectedIndex < 0)
+			{
+				WaitingShowThenClose(ImgType.Warn, LanguagePack.GetLanguageText(659.1, "请在上面的列表中选择要导出的表。", null), 500);
+				return;
+			}
+
+			string tableName = lstTableNames.SelectedItem?.ToString() ?? "";
+
+			// SelectedIndex >= 0 was checked above, so SelectedItem is expected to be set. The ""
+			// fallback only covers a null item.
+			var dbHelper = new AllaZo(tableName);
+			var dt = dbHelper.GetTop10Datas();
+			if (dt == null)
+			{
+				WaitingShowThenClose(ImgType.Warn, LanguagePack.GetLanguageText(660d, "没有可保存的数据。", null), 500);
+			}
+			else
+			{
+				var frmSaveDataOption = new FrmSaveData(tableName, this)
+				{
+					StartPosition = FormStartPosition.CenterScreen
+				};
+				// ShowDialog blocks until the save dialog closes. The probe table is disposed only
+				// afterwards, and only on this branch, since dt is null on the other one.
+				frmSaveDataOption.ShowDialog();
+				dt.Dispose();
+			}
+		}
+		/// <summary>
+		/// Must touch lstTableNames on the UI thread, so cross-thread callers are marshalled
+		/// through tabControl1.Invoke. The call blocks until the UI thread finishes.
+		/// </summary>
+		public void LoadTableNameList(string cmmDevTypeName)
+		{
+			if (tabControl1.InvokeRequired)
+			{
+				var captcha = new LoadTableNameListCallBack(LoadTableNameList);
+				tabControl1.Invoke(captcha, new object[] { cmmDevTypeName });
+				return;
+			}
+			var dal = new AllaZo(null);
+			var tableNameList = dal.GetTableNameList(cmmDevTypeName);
+			lstTableNames.Items.Clear();
+			// An empty name list leaves the box cleared with no selection, so ExportRecordDatas
+			// will warn instead of exporting. Otherwise the last table in the returned order is
+			// preselected.
+			if (tableNameList.Count > 0)
+			{
+				lstTableNames.Items.AddRange(tableNameList.ToArray());
+				lstTableNames.SelectedIndex = tableNameList.Count - 1;
+			}
+		}
+
+		// 获取集合数本地数据库里面的信息
+		public void LoadParams()
+		{
+			try
+			{
+				// A fresh dictionary replaces the old one, so parameters removed from the store
+				// don't linger after a reload.
+				this.ProtectParams_RangeDic = new Dictionary<string, ParamSetting>();
+
+				var dal = new ParamSettingDal();
+				var lst = dal.GetParams();
+				foreach (ParamSetting mParamSetting in lst)
+				{
+					// Dictionary.Add throws on a duplicate ItemName. The catch below then stops
+					// the load, leaving only the entries read before the duplicate.
+					ProtectParams_RangeDic.Add(mParamSetting.ItemName, mParamSetting);
+				}
+			}
+			catch
+			{
+				// ignored
+			}
+		}
+
+		/// <summary>
+		/// Handles WM_DEVICECHANGE (0x219) before default processing so the serial port list is
+		/// rebuilt when hardware is removed. Only wParam 0x8000 triggers a refresh; 32772 (0x8004)
+		/// is matched but deliberately does nothing. Any other wParam falls through.
+		/// base.DefWndProc is always called afterwards, so the message is never swallowed.
+		/// </summary>
+		protected override void DefWndProc(ref Message m)
+		{
+			const int DEVICECHANGE = 0x219;// 设备状态改变的消息
+
+			if (m.Msg == DEVICECHANGE)
+			{
+				switch (m.WParam.ToInt32())
+				{
+					case 32772:
+						break;
+					case 0x8000:
+						LostPortList();
+						break;
+				}
+			}
+			base.DefWndProc(ref m);
+		}
+		/// <summary>
+		/// Adds any port name not already in the combo box and then selects the first entry. Ports
+		/// that have disappeared are never removed, so stale names stay listed. When called off the
+		/// UI thread it re-invokes itself on the combo box's thread. Exceptions are swallowed,
+		/// leaving the list unchanged.
+		/// </summary>
+		public static void LostPortList(ComboBox cmbx)
+		{
+			if (cmbx.InvokeRequired)
+			{
+				var captcha = new ShowPortsCallBack(LostPortList);
+				cmbx.Invoke(captcha, new object[] { cmbx });
+				return;
+			}
+			try
+			{
+				var sPorts = SerialPort.GetPortNames();
+				foreach (var sPort in sPorts)
+				{
+					if (!cmbx.Items.Contains(sPort))
+						cmbx.Items.Add(sPort);
+				}
+
+				// Selection is reset to index 0 on every refresh whenever at least one port
+				// exists, which discards the user's earlier choice. With no ports present the
+				// current selection is left as it was.
+				if (sPorts.Length != 0)
+				{
+					cmbx.SelectedIndex = 0;
+				}
+			}
+			catch (Exception)
+			{
+               
+			}
+		}
+		/// <summary>
+		/// Refreshes the port list only while the active link is BMS_ECAN and a "CmbxBmsPort" combo
+		/// box exists somewhere under grpbxSerialPort. Otherwise it does nothing, including when
+		/// MCan is still null.
+		/// </summary>
+		private void LostPortList()
+		{
+			if ((MCan != null) && (MCan.CommunicationDevTye == CmmDevType.BMS_ECAN))
+			{
+				var findControl = this.grpbxSerialPort.Controls.Find("CmbxBmsPort", true);
+				if (findControl.Length > 0)
+				{
+					// The `as` cast yields null if the found control is not a ComboBox. Passing
+					// null into LostPortList(ComboBox) would throw on the InvokeRequired check.
+					var cbx = findControl[0] as ComboBox;
+					LostPortList(cbx);
+				}
+			}
+		}
+      
+
+		/// <summary>
+		/// Shutdown order: reset FrmClosedWaitHandler first, then close the CAN channel, then end
+		/// the message loop and the process. Environment.Exit ends the process even if background
+		/// threads or timers are still running, so nothing after this handler gets a chance to run.
+		/// </summary>
+		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (MCan != null)
+			{
+				MCan.FrmClosedWaitHandler.Reset();
+				MCan.Can_Close();
+
+			}
+			// ExitThread alone would leave any foreground worker threads alive. The Exit call that
+			// follows forces the whole process down with the current exit code.
+			System.Windows.Forms.Application.ExitThread();
+			System.Environment.Exit(System.Environment.ExitCode);
+		}
+
+		/// <summary>
+		/// Releases MCan when one was created. A null MCan is skipped.
+		/// </summary>
+		public void Form1_Dispose(object sender, System.EventArgs e)
+		{
+			if (MCan != null)
+			{
+				MCan.Dispose();
+			}
+		}
+		#endregion
+
+
+
+		#endregion
+	}
 }
