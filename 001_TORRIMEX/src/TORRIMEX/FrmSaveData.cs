@@ -113,7 +113,7 @@ namespace TORRIMEX
 				// keeps a second click from starting another export while one is running.
 				new Thread((ParameterizedThreadStart)delegate
 				{
-					MainFrm.WaitingShow((ImgType)1, msg);
+					MainFrm.WaitingShow(ImgType.Waiting, msg);
 					SaveExcel(MyTableName);
 					base.DialogResult = DialogResult.OK;
 				}).Start();
@@ -121,7 +121,7 @@ namespace TORRIMEX
 			catch (Exception ex)
 			{
 				MainFrm.MyLog.WriteErrorLog(ex.Message, ex);
-				MainFrm.WaitingShow((ImgType)2, LanguagePack.GetLanguageText(40.0, "保存实时数据失败", null));
+				MainFrm.WaitingShow(ImgType.Warning, LanguagePack.GetLanguageText(40.0, "保存实时数据失败", null));
 			}
 		}
 
@@ -173,10 +173,10 @@ namespace TORRIMEX
 			Cells cells = sheet.Cells;
 			sheet.Name = sheetName;
 			Style headerStyle = wb.Styles[wb.Styles.Add()];
-			headerStyle.HorizontalAlignment = (TextAlignmentType)7;
-			headerStyle.VerticalAlignment = (TextAlignmentType)1;
+			headerStyle.HorizontalAlignment = TextAlignmentType.Left;
+			headerStyle.VerticalAlignment = TextAlignmentType.Center;
 			headerStyle.ForegroundColor = Color.Silver;
-			headerStyle.Pattern = (BackgroundType)1;
+			headerStyle.Pattern = BackgroundType.Solid;
 			headerStyle.IsLocked = true;
 			headerStyle.Font.Name = "微软雅黑";
 			headerStyle.Font.IsBold = true;
@@ -244,8 +244,8 @@ namespace TORRIMEX
 					// file.
 					workbook.Worksheets.RemoveAt(0);
 					ExcelRowStyle = workbook.Styles[0];
-					ExcelRowStyle.HorizontalAlignment = (TextAlignmentType)7;
-					ExcelRowStyle.VerticalAlignment = (TextAlignmentType)1;
+					ExcelRowStyle.HorizontalAlignment = TextAlignmentType.Left;
+					ExcelRowStyle.VerticalAlignment = TextAlignmentType.Center;
 					ExcelRowStyle.IsLocked = false;
 					ExcelRowStyle.Font.Name = "宋体";
 					ExcelRowStyle.Font.Size = 12;
@@ -263,7 +263,7 @@ namespace TORRIMEX
 						// The counter doubles as the row index, so data starts at row 1 under the
 						// header at row 0.
 						sheetsRowCountDic[sheet.Name]++;
-						if ((object)cells == null)
+						if (cells == null)
 						{
 							cells = sheet.Cells;
 						}
@@ -287,7 +287,7 @@ namespace TORRIMEX
 						{
 							string text = LanguagePack.GetLanguageText(592.0, "正在执行中，请稍候...", null);
 							string msg = text + "   " + savedCount;
-							MainFrm.WaitingShow((ImgType)0, msg);
+							MainFrm.WaitingShow(ImgType.None, msg);
 						}
 						if (IsOutOfRowCount(sheetsRowCountDic))
 						{

@@ -355,7 +355,7 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
                                 transmit_data.transmit_type = 0; //发送数据的类型。=0 时为正常发送，= 1 时为单次发送，= 2 时为自发自收，=3 时为单次自发自收。
                                 IntPtr transmit = Marshal.AllocHGlobal(Marshal.SizeOf(transmit_data));
                                 Marshal.StructureToPtr(transmit_data, transmit, true);
-                                uint ret = ZLGCAN.Method.ZCAN_Transmit((System.IntPtr)channel_handle_zlg, transmit, 1); //[参数3]:发送CAN帧数量
+                                uint ret = ZLGCAN.Method.ZCAN_Transmit(channel_handle_zlg, transmit, 1); //[参数3]:发送CAN帧数量
                                 Marshal.FreeHGlobal(transmit);
                                 if (ret == 1)
                                 {
@@ -508,7 +508,7 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
                         break;
                     case EnumObj.CanType_Enum.ZLGCAN:
                         ZLGCAN.ZCAN_Receive_Data[] can_data_list = new ZLGCAN.ZCAN_Receive_Data[100];
-                        uint len = ZLGCAN.Method.ZCAN_GetReceiveNum((System.IntPtr)channel_handle_zlg, (byte)0);
+                        uint len = ZLGCAN.Method.ZCAN_GetReceiveNum(channel_handle_zlg, (byte)0);
                         if (len != 0)
                         {
                             int res_size = Marshal.SizeOf(typeof(ZLGCAN.ZCAN_Receive_Data));
@@ -516,7 +516,7 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
                             // the Receive call may return fewer frames, and only that many are
                             // read back.
                             IntPtr res_ptr = Marshal.AllocHGlobal((int)len * res_size);
-                            len = ZLGCAN.Method.ZCAN_Receive((System.IntPtr)channel_handle_zlg, res_ptr, len, 50);
+                            len = ZLGCAN.Method.ZCAN_Receive(channel_handle_zlg, res_ptr, len, 50);
                             for (int index = 0; index < len; ++index)
                             {
                                 ZLGCAN.ZCAN_Receive_Data item_Receive_data = (ZLGCAN.ZCAN_Receive_Data)Marshal.PtrToStructure((System.IntPtr)((System.IntPtr)res_ptr + index * res_size), typeof(ZLGCAN.ZCAN_Receive_Data));

@@ -18,7 +18,7 @@ namespace LargeEnergyStorage_BCU_HSU.LorroRix
         /// <param name="ps">参数设定</param>
         public bool UpdateParam(ParamSetting ps)
         {
-            DbHelper helper = new DbHelper((DataBaseType)0);
+            DbHelper helper = new DbHelper(DataBaseType.Upper);
             // ParamName is the only string value here, so its single quotes are doubled; the
             // numbers use the current culture, so a comma decimal separator would give text that
             // no longer parses as a number.
@@ -37,7 +37,7 @@ namespace LargeEnergyStorage_BCU_HSU.LorroRix
             // On no match, null or empty name, the caller gets an empty setting with Id 0 and all
             // values 0 instead of null.
             ParamSetting ps = new ParamSetting();
-            DbHelper helper = new DbHelper((DataBaseType)0);
+            DbHelper helper = new DbHelper(DataBaseType.Upper);
             string sql = string.Format("select  *  from [ParamSetting] us where us.ParamName='{0}' ;", paramName?.Replace("'", "''"));
             DataTable dt = helper.GetTableBySql(sql);
             if (dt != null && dt.Rows.Count > 0)
@@ -74,7 +74,7 @@ namespace LargeEnergyStorage_BCU_HSU.LorroRix
         public List<ParamSetting> GetParams(int? paramType = default)
         {
             List<ParamSetting> result = new List<ParamSetting>();
-            DbHelper helper = new DbHelper((DataBaseType)0);
+            DbHelper helper = new DbHelper(DataBaseType.Upper);
             StringBuilder sql = new StringBuilder("select  *  from [ParamSetting] us");
             if (paramType.HasValue)
             {
