@@ -343,7 +343,8 @@ namespace TORRIMEX
                 }
             }
 
-            // The message pack is searched first; when a control is passed, the control pack is searched next.
+            // The message pack is searched first; when a control is passed, the control pack is
+            // searched next.
             var tmpLanguageLp = GetLanguageEntityById(id) ?? (ctrl != null ? ControlLanguagePack.Find(l => l.Id == id) : null);
             if (tmpLanguageLp != null) //语言文件中存在此code则关联更新为该code的text，code加tag中
             {

@@ -289,9 +289,9 @@ namespace LargeEnergyStorage_BCU_HSU
                             sumRows += table.Rows.Count;
                         }
                     }
-                    // As long as pages or unwritten rows remain, file numbering is switched on. The first file is
-                    // saved as "(1)" only if a split happens.
-                    if (!isTheEnd || (table != null && table.Rows.Count > 0)) _isMultFile = true;
+                    // As long as pages or unwritten rows remain, file numbering is switched on. The
+                    // first file is saved as "(1)" only if a split happens.
+                    if (!isTheEnd || savedRows < sumRows) _isMultFile = true;
                     //保存
                     wb.Save(ExcelAutoSavePath);
                     //获取数据完毕，进行保存 

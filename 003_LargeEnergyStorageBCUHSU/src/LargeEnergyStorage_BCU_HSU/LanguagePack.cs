@@ -98,7 +98,7 @@ namespace LargeEnergyStorage_BCU_HSU
                             Id = id,
                         };
 
-                        tempPack.TextType = (rowCol.GetCell(1))?.ToString() ?? "";
+                        tempPack.TextType = rowCol.GetCell(1)?.ToString() ?? "";
                         // A cell that starts with "--" counts as empty for control name,
                         // description and text.
                         tempPack.ControlName = ((rowCol.GetCell(2))?.ToString() ?? "").StartsWith("--") ? "" : (rowCol.GetCell(2))?.ToString() ?? "";
