@@ -48,7 +48,7 @@ namespace TORRIMEX
             }
 
             // The busy flag is raised inside the worker, and it is cleared as soon as Send returns
-            // rather than in finally. Any path that returns before that point leaves it set.
+            // rather than in finally, or in catch when building or sending the frames throws.
             ThreadPool.QueueUserWorkItem(_ =>
             {
                 IsManualRequesting = true;
@@ -109,6 +109,8 @@ namespace TORRIMEX
                 }
                 catch (Exception)
                 {
+                    IsManualRequesting = false;
+                    WaitingShowThenClose(ImgType.Warming, LanguagePack.GetLanguageText(65, "操作失败"));
                 }
                 finally
                 {

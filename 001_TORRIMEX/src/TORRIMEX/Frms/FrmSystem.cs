@@ -538,30 +538,23 @@ namespace TORRIMEX.Frms
 
         private void Btn_Offset_set_Click(object sender, EventArgs e)
         {
-            // Builds the same 0x36 frame from the same three text boxes as Button19_Click, so the
-            // two handlers must stay in step.
-            bool firstValid = this.BmsMainForm.CheckInput(this.textBox14, true);
-            bool secondValid = this.BmsMainForm.CheckInput(this.textBox15, true);
-            bool thirdValid = this.BmsMainForm.CheckInput(this.textBox16, true);
-            if (!(firstValid && secondValid && thirdValid))
+            // Writes the four maximum counts, one byte each in the order the 0x39 reply holds
+            // them, with 0x38 (inferred: the set command just below its read, as 0x36/0x37).
+            bool firstValid = this.BmsMainForm.CheckInput(this.TxtMax_Bmu_Cell_Count, true);
+            bool secondValid = this.BmsMainForm.CheckInput(this.TxtMax_Bmu_Temp_Count, true);
+            bool thirdValid = this.BmsMainForm.CheckInput(this.TxtMax_Bmu_Count, true);
+            bool fourthValid = this.BmsMainForm.CheckInput(this.TxtMax_Bcu_Count, true);
+            if (!(firstValid && secondValid && thirdValid && fourthValid))
             {
                 this.BmsMainForm.WaitingShowThenClose(ImgType.Error, LanguagePack.GetLanguageText(651.15, "操作失败：输入错误"), 1200);
                 return;
             }
-            ushort.TryParse(this.textBox14.Text, out ushort first);
-            uint.TryParse(this.textBox15.Text, out uint second);
-            // Same scaling as Button19_Click: the value is divided by 100 and only the low 16 bits
-            // are kept.
-            second /= 100;
-            ushort.TryParse(this.textBox16.Text, out ushort third);
             byte[] frame = new byte[8];
-            frame[1] = 0x36;
-            frame[2] = (byte) (first >> 8);
-            frame[3] = (byte) (first & 0xff);
-            frame[4] = (byte) (second >> 8);
-            frame[5] = (byte) (second & 0xff);
-            frame[6] = (byte) (third >> 8);
-            frame[7] = (byte) (third & 0xff);
+            frame[1] = 0x38;
+            frame[2] = (byte) decimal.Parse(this.TxtMax_Bmu_Cell_Count.Text);
+            frame[3] = (byte) decimal.Parse(this.TxtMax_Bmu_Temp_Count.Text);
+            frame[4] = (byte) decimal.Parse(this.TxtMax_Bmu_Count.Text);
+            frame[5] = (byte) decimal.Parse(this.TxtMax_Bcu_Count.Text);
             this.BmsMainForm.ManualSendFrames(new List<byte[]> { frame }, true, 2, 0);
         }
 

@@ -298,7 +298,7 @@ namespace TORRIMEX.ZenriRen
         /// <summary>特殊状态</summary>
         public byte SpecialStatus_LL { get; set; }
         /// <summary>特殊状态</summary>
-        public byte SpecialStatus_Str { get; set; }
+        public string SpecialStatus_Str { get; set; }
         public string SpecialStatus_Str_Hex { get; set; }
     }
 }
