@@ -30,6 +30,7 @@ namespace TORRIMEX.CAN
 
         private readonly System.Threading.Timer _recTimer;//can接收时间
         private System.Threading.Timer _monitorTimer;
+        private readonly object _sendLock = new object();
 
         private IntPtr device_handle_zlg;
         private IntPtr channel_handle_zlg;
@@ -185,14 +186,20 @@ namespace TORRIMEX.CAN
         public ResponseInfo Send(List<CAN_OBJ> sendList, bool isSetting = false, BmsType BmsType = BmsType.HostBMS)
         {
             // The command is taken from bytes 0 and 1 of the first frame, so sendList must hold at
-            // least one frame with 8 data bytes.
-            Response = new ResponseInfo()
+            // least one frame with 8 data bytes. A request that finds another in flight (a monitor
+            // request that passed its pause check as a manual one began) waits for it first, so
+            // neither takes the other's reply.
+            lock (_sendLock)
             {
-                SendCmd = (ushort)(sendList[0].data[0] << 8 | sendList[0].data[1]),
-                Result = RequestResult.Reqesting,
-                ResponseMsg = "",
-                BmsType = BmsType
-            };
+                WaitMonitorStoped();
+                Response = new ResponseInfo()
+                {
+                    SendCmd = (ushort)(sendList[0].data[0] << 8 | sendList[0].data[1]),
+                    Result = RequestResult.Reqesting,
+                    ResponseMsg = "",
+                    BmsType = BmsType
+                };
+            }
 
             var resultObj = new ResponseInfo()
             {

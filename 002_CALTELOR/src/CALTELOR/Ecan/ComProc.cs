@@ -157,8 +157,14 @@ namespace CALTELOR.Ecan
         public ResponseInfo Can_Send(List<CAN_OBJ> sendList, bool isSetting = false, bool isToAll = false)
         {
             // The command code is the first two data bytes of the first frame, big-endian; an
-            // empty list throws here before anything is sent.
-            Response = new ResponseInfo() { SendCmd = (UInt16)((sendList[0].data[0] << 8) + (sendList[0].data[1])), Result = EnumObj.RequestResult.Reqesting, ResponseMsg = "" };
+            // empty list throws here before anything is sent. A request that finds another in
+            // flight (a monitor request that passed its pause check as a manual one began) waits
+            // for it first, so neither takes the other's reply.
+            lock (_sendLock)
+            {
+                WaitMonitorStoped();
+                Response = new ResponseInfo() { SendCmd = (UInt16)((sendList[0].data[0] << 8) + (sendList[0].data[1])), Result = EnumObj.RequestResult.Reqesting, ResponseMsg = "" };
+            }
             var resInfo = new ResponseInfo() { SendCmd = Response.SendCmd };
 
             // Reassembly state and serial leftovers are reset per request so fragments of an
@@ -732,6 +738,7 @@ namespace CALTELOR.Ecan
 
         #region 监控首次尝试上位机模拟测试
         private System.Threading.Timer _monitorTimer;
+        private readonly object _sendLock = new object();
 
         /// <summary>
         /// 通过计时器开启单独的监控线程

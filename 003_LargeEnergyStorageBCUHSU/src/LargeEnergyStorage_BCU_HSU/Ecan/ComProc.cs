@@ -131,6 +131,7 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
         /// 监控定时器
         /// </summary>
         private System.Threading.Timer _monitorTimer;
+        private readonly object _sendLock = new object();
 
         /// <summary>
         /// 监控显示数据
@@ -195,14 +196,20 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
         {
             // Response is shared with the receive paths: its SendCmd filters incoming frames and
             // its Result is set by the receivers to end the wait below. It has to be replaced
-            // before any bytes go out so a fast reply is not rejected.
-            Response = new ResponseInfo
+            // before any bytes go out so a fast reply is not rejected. A request that finds another
+            // in flight (a monitor request that passed its pause check as a manual one began) waits
+            // for it first, so neither takes the other's reply.
+            lock (_sendLock)
             {
-                TargetType = targetType,
-                SendCmd = (ushort)((sendList[0].data[0] << 8) + sendList[0].data[1]),
-                Result = EnumObj.RequestResult.Sending,
-                ResponseMsg = "",
-            };
+                WaitMonitorStoped();
+                Response = new ResponseInfo
+                {
+                    TargetType = targetType,
+                    SendCmd = (ushort)((sendList[0].data[0] << 8) + sendList[0].data[1]),
+                    Result = EnumObj.RequestResult.Sending,
+                    ResponseMsg = "",
+                };
+            }
             // A separate copy is returned because Response is reset to a blank object once the
             // call ends.
             var response = new ResponseInfo
