@@ -1614,13 +1614,17 @@ namespace TORRIMEX.CAN
         public ResponseInfo PortSend(byte[] allBytes)
         {
             // Expects bytes that are already a full serial frame, with the command in bytes 3 and
-            // 4. No header or CRC is added here.
-            Response = new ResponseInfo()
+            // 4. No header or CRC is added here. Like Send, it waits for a request in flight first.
+            lock (_sendLock)
             {
-                SendCmd = (ushort)(allBytes[3] << 8 | allBytes[4]),
-                Result = RequestResult.Reqesting,
-                ResponseMsg = ""
-            };
+                WaitMonitorStoped();
+                Response = new ResponseInfo()
+                {
+                    SendCmd = (ushort)(allBytes[3] << 8 | allBytes[4]),
+                    Result = RequestResult.Reqesting,
+                    ResponseMsg = ""
+                };
+            }
 
             var resultObj = new ResponseInfo()
             {

@@ -986,8 +986,12 @@ namespace CALTELOR.Ecan
         public ResponseInfo PortSend(byte[] allBytes)
         {
             // Caller supplies a full serial frame; bytes 3..4 must be the command, matching the
-            // layout Can_Send builds.
-            Response = new ResponseInfo() { SendCmd = (UInt16)((allBytes[3] << 8) + (allBytes[4])), Result = EnumObj.RequestResult.Reqesting, ResponseMsg = "" };
+            // layout Can_Send builds. Like Can_Send, it waits for a request in flight first.
+            lock (_sendLock)
+            {
+                WaitMonitorStoped();
+                Response = new ResponseInfo() { SendCmd = (UInt16)((allBytes[3] << 8) + (allBytes[4])), Result = EnumObj.RequestResult.Reqesting, ResponseMsg = "" };
+            }
             var resInfo = new ResponseInfo() { SendCmd = Response.SendCmd };
             AddrCmd_RecFrames_Dic = new Dictionary<string, List<CanFrame_PC>>();
             _surplusByte = new byte[0];

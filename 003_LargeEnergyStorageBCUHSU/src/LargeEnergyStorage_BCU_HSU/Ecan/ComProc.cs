@@ -1059,16 +1059,21 @@ namespace LargeEnergyStorage_BCU_HSU.Ecan
         }
         /// <summary>
         /// Sends a caller-built serial frame as-is; bytes 3 and 4 must hold the command, which
-        /// becomes the filter for the reply. The wait is fixed at 3 s.
+        /// becomes the filter for the reply. The wait is fixed at 3 s. Like Send, it first waits
+        /// for a request in flight.
         /// </summary>
         public ResponseInfo PortSend(byte[] allBytes)
         {
-            Response = new ResponseInfo
+            lock (_sendLock)
             {
-                SendCmd = (ushort)((allBytes[3] << 8) + allBytes[4]),
-                Result = EnumObj.RequestResult.Sending,
-                ResponseMsg = "",
-            };
+                WaitMonitorStoped();
+                Response = new ResponseInfo
+                {
+                    SendCmd = (ushort)((allBytes[3] << 8) + allBytes[4]),
+                    Result = EnumObj.RequestResult.Sending,
+                    ResponseMsg = "",
+                };
+            }
             var response = new ResponseInfo
             {
                 SendCmd = Response.SendCmd
